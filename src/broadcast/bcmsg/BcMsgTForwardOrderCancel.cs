@@ -1,0 +1,14 @@
+namespace veldadex.broadcast.bcmsg
+{
+    /// <summary>
+    /// Cancel push for a forward order. Every field starts as "" instead of null.
+    /// </summary>
+    public class BcMsgTForwardOrderCancel : BcMsgBase
+    {
+        public string orderNo = "";
+        public string instID = "";
+        public string clientID = "";
+        public string memberID = "";
+        public string traderID = "";
+    }
+}

@@ -1,0 +1,4 @@
+namespace veldadex.control {
+	partial class TextBoxGold {
+	}
+}

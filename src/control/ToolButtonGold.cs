@@ -1,0 +1,14 @@
+namespace veldadex.control
+{
+    using System.Windows.Forms;
+
+    /// <summary>
+    /// Adds nothing to ToolStripButton yet.
+    /// </summary>
+    public class ToolButtonGold : ToolStripButton
+    {
+        public ToolButtonGold():base()
+        {
+        }
+    }
+}

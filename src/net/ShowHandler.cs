@@ -1,0 +1,7 @@
+namespace veldadex.net
+{    
+    /// <summary>
+    /// Parameterless callback used to trigger a display.
+    /// </summary>
+    public delegate void ShowHandler();
+}

@@ -1,0 +1,17 @@
+using veldadex.trans.comm;
+using veldadex.trans.@struct.hs;
+
+namespace veldadex.trans.msg.rsp
+{
+    /// <summary>
+    /// 废弃
+    /// </summary>
+    public class RspT2013 : RspBase
+    {
+        /// <summary>
+        /// Class is marked obsolete. Only this flag is declared beyond the base reply.
+        /// </summary>
+        public int oper_flag = 0; //操作标志 -- 短整型 5
+
+    }
+}

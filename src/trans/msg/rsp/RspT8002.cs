@@ -1,0 +1,21 @@
+namespace veldadex.trans.msg.rsp
+{
+	/// <summary>
+	///	Response(会员批量修改密码) 的摘要说明。
+	/// </summary>
+	public class RspT8002 : veldadex.trans.base_class.msg.rsp.RspBase
+	{
+
+		/// <summary>
+		/// oper_flag	2个字符		操作标志位
+		/// </summary>
+		public int oper_flag = 0 ;
+
+		/// <summary>
+		/// Only oper_flag is carried; it starts at 0 on a new instance.
+		/// </summary>
+		public RspT8002()
+		{
+		}
+	}
+}

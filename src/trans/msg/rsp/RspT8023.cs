@@ -1,0 +1,26 @@
+namespace veldadex.trans.msg.rsp
+{
+	/// <summary>
+	/// Response(签章单查询) 的摘要说明。
+	/// </summary>
+	public class RspT8023 : veldadex.trans.base_class.msg.rsp.RspBase
+	{
+
+		/// <summary>
+		/// oper_flag	2个字符		操作标志位
+		/// </summary>
+		public int oper_flag = 0 ;
+
+		/// <summary>
+		/// alm_result	Array	应答跟随报文 信息 （详见数据结构）
+		/// </summary>
+		public veldadex.message.impl.ArrayListMsg alm_result = new veldadex.message.impl.ArrayListMsg() ;
+
+		/// <summary>
+		/// alm_result is created here as an empty list, so it is never null on a new instance.
+		/// </summary>
+		public RspT8023()
+		{
+		}
+	}
+}

@@ -1,0 +1,11 @@
+namespace veldadex.trans.msg.rsp
+{
+    public class RspT8030 : RspBase
+    {
+        public int oper_flag = 0;//操作标志
+        /// <summary>
+        /// Result rows returned by the query.
+        /// </summary>
+        public ArrayListMsg alm_result = new ArrayListMsg();
+    }
+}
