@@ -112,10 +112,10 @@ namespace veldadex.control
 
         public DataGridViewGold()
         {
-            this.DefaultCellStyle.Font = global::veldadex.control.Global.GGridFont;
-            this.DefaultCellStyle.BackColor = global::veldadex.control.Global.GGridBackColor;
-            this.DefaultCellStyle.ForeColor = global::veldadex.control.Global.GGrigForeColor;
-            this.AlternatingRowsDefaultCellStyle.BackColor = global::veldadex.control.Global.GGridInvRowBackColor;
+            this.DefaultCellStyle.Font = global::Global.GGridFont;
+            this.DefaultCellStyle.BackColor = global::Global.GGridBackColor;
+            this.DefaultCellStyle.ForeColor = global::Global.GGrigForeColor;
+            this.AlternatingRowsDefaultCellStyle.BackColor = global::Global.GGridInvRowBackColor;
             this.RowHeadersWidthSizeMode = DataGridViewRowHeadersWidthSizeMode.DisableResizing;
             this.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.ColumnHeadersDefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;

@@ -10,7 +10,7 @@ namespace veldadex.control
     /// Text box whose MaxLength counts bytes in the system default encoding rather than characters,
     /// and which can check phone numbers and postcodes when focus leaves.
     /// </summary>
-    public class TextBoxGold : TextBox
+    public partial class TextBoxGold : TextBox
     {
         const int WM_CONTEXTMENU = 0x007B;
 

@@ -4,7 +4,6 @@ using System.Drawing;
 using veldadex.comm;
 using veldadex.trans.form.query;
 using veldadex.trans.form.system;
-using veldadex.control.model;
 using System.Reflection;
 
 namespace veldadex.control

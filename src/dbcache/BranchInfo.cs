@@ -2,7 +2,6 @@ using veldadex.trans;
 using veldadex.broadcast;
 using veldadex.comm;
 using veldadex.dbcache;
-using veldadex.datasource;
 
 namespace veldadex.dbcache
 {

@@ -3,10 +3,7 @@ using veldadex.trans.msg;
 using veldadex.trans.msg.req;
 using veldadex.trans.msg.rsp;
 using veldadex.net;
-using veldadex.db;
-using veldadex.db.oledb;
 using veldadex.control;
-using veldadex.simu.form.risk;
 
 namespace veldadex.dbcache
 {

@@ -1,4 +1,3 @@
-using veldadex.dal;
 using veldadex.comm;
 using veldadex.trans.msg;
 

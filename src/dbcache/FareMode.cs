@@ -1,4 +1,3 @@
-using veldadex.db.oledb;
 using veldadex.comm;
 using veldadex.trans.msg;
 using veldadex.net;

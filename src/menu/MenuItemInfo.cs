@@ -6,7 +6,6 @@ using System.Drawing;
 #endregion
 
 #region ----------------------自定义引用----------------------
-using veldadex.ui;
 using veldadex.comm;
 using veldadex.trans.msg;
 #endregion

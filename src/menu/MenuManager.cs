@@ -5,7 +5,6 @@ using System.Reflection;
 
 using veldadex.comm;
 using veldadex.control;
-using veldadex.trans.form.transaction;
 
 namespace veldadex.menu
 {

@@ -8,7 +8,6 @@ using veldadex.comm;
 using veldadex.trans.msg;
 using veldadex.control.query;
 using System.Threading;
-using ylinkui;
 
 namespace veldadex.net
 {

@@ -6,7 +6,6 @@ using System.IO;
 using System.Windows.Forms;
 using System.Diagnostics;
 using System.Threading;
-using veldadex.net.Download;
 using veldadex.comm;
 using veldadex.trans.msg;
 

@@ -8,6 +8,7 @@ using System.Security.Cryptography;
 
 using veldadex.net;
 using veldadex.comm;
+using veldadex.trans.msg;
 using veldadex.trans.msg.req;
 using veldadex.trans.msg.rsp;
 

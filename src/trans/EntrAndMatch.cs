@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using veldadex.rest;
 using veldadex.dbcache;
 using veldadex.broadcast.bcmsg;
 using veldadex.trans.msg;

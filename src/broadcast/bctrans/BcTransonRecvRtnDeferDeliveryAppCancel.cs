@@ -1,6 +1,5 @@
 using veldadex.broadcast;
 using veldadex.broadcast.bcmsg;
-using veldadex.tpf.def;
 using veldadex.trans;
 using veldadex.control;
 

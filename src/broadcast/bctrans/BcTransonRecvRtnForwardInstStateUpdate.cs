@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using veldadex.broadcast.bcmsg;
-using veldadex.tpf.def;
 using veldadex.trans;
 using veldadex.broadcast;
 

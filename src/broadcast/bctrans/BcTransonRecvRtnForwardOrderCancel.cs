@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using Microsoft.Office.Interop.Excel;
-using Excel = Microsoft.Office.Interop.Excel;
 using veldadex.trans.form.query;
 using veldadex.broadcast.bcmsg;
 using veldadex.comm;

@@ -1,11 +1,7 @@
 using System.Windows.Forms ;
-using veldadex.library ;
-using veldadex.trans.gui ;
 using veldadex.broadcast ;
 using veldadex.broadcast.bcmsg ;
 using veldadex.trans ;
-using veldadex.dbhandler ;
-using veldadex.message.impl ;
 namespace veldadex.broadcast.bctrans
 {
 	/// <summary>

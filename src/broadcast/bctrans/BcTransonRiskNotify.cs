@@ -1,11 +1,7 @@
 using System.Windows.Forms ;
-using veldadex.control.gui ;
 using veldadex.broadcast ;
 using veldadex.broadcast.bcmsg ;
 using veldadex.trans ;
-using veldadex.message.impl ;
-using veldadex.library ;
-using veldadex.dbhandler ;
 namespace veldadex.broadcast.bctrans
 {
 	/// <summary>

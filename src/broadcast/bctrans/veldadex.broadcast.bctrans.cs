@@ -1,9 +1,7 @@
 using veldadex.comm;
-using veldadex.broadcast.bctask;
 using veldadex.broadcast.bcmsg;
 using veldadex.trans;
 using veldadex.trans.msg;
-using veldadex.trans.task;
 
 namespace veldadex.broadcast.bctrans
 {

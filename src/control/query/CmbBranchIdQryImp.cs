@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using veldadex.language;
 
 using veldadex.comm;
 using veldadex.trans.msg;

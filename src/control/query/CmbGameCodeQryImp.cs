@@ -2,13 +2,10 @@ using System;
 using System.Windows.Forms;
 
 using veldadex.comm;
-using veldadex.constant;
 using veldadex.control;
 using veldadex.dbcache;
-using veldadex.trans.tran;
 using veldadex.trans.msg;
 
-using veldadex.trans.msg.common;
 using veldadex.trans.msg.req;
 using veldadex.trans.msg.rsp;
 

@@ -5,7 +5,7 @@ namespace veldadex.control.query
 	/// <summary>
 	/// 查询类控件(现货合约远期) 的控制处理层
 	/// </summary>
-	public class CmbProdCodeTFQryImp : veldadex.control.query.CmbProdCodeQryImp , veldadex.control.base_class.IQueryControl
+	public class CmbProdCodeTFQryImp : veldadex.control.query.CmbProdCodeQryImp , veldadex.control.query.IQueryControl
 	{
 
 		/// <summary>

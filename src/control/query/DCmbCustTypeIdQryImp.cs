@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using veldadex.language;
 
 using veldadex.comm;
 using veldadex.trans.msg;

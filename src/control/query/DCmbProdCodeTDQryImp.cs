@@ -6,7 +6,7 @@ namespace veldadex.control.query
 	/// <summary>
 	/// 查询类控件(复盘初始现货品种) 的控制处理层
 	/// </summary>
-	public class DCmbProdCodeTDQryImp : veldadex.control.query.DCmbProdCodeQryImp , veldadex.control.base_class.IQueryControl
+	public class DCmbProdCodeTDQryImp : veldadex.control.query.DCmbProdCodeQryImp , veldadex.control.query.IQueryControl
 	{
 
 		/// <summary>

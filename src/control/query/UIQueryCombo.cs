@@ -1,10 +1,7 @@
 using System;
-using veldadex.control.predicate;
 using veldadex.trans.msg;
 using veldadex.dbcache;
 using veldadex.comm;
-using veldadex.trade;
-using veldadex.control.def;
 
 namespace veldadex.control.query
 {

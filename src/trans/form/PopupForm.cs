@@ -1,4 +1,3 @@
-using comm;
 using System;
 using System.Windows.Forms;
 using veldadex.comm;
@@ -46,6 +45,14 @@ namespace veldadex.trans.form
         public void ShowForm()
         {
         	
+            Show();
+        }
+
+        /// <summary>
+        /// 菜单按类名打开窗口时调用，参数为菜单的调用参数
+        /// </summary>
+        public virtual void ShowForm(string v_sPara)
+        {
             Show();
         }
         #endregion

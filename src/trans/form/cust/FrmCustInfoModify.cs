@@ -2,18 +2,13 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using veldadex.comm.log;
 using veldadex.control;
 using veldadex.control.query;
 using veldadex.dbcache;
 using veldadex.trans.msg;
-using entity = veldadex.trans.entity;
 using veldadex.comm;
-using veldadex.trans.msg.@base;
 using veldadex.trans.msg.req;
 using veldadex.trans.msg.rsp;
-using veldadex.trans.trade;
-using veldadex.trans.chart;
 
 namespace veldadex.trans.form.cust
 {

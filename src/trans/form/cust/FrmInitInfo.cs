@@ -1,35 +1,19 @@
 using System;
 using System.Windows.Forms;
 using veldadex.control;
-using veldadex.control.action;
-using veldadex.control.basic;
-using veldadex.control.cache;
-using veldadex.control.dictionary;
-using veldadex.control.format;
-using veldadex.control.other;
 using veldadex.control.query;
-using veldadex.control.security;
-using veldadex.control.validation;
 
 using veldadex.comm;
-using veldadex.comm.Delegate;
-using veldadex.sql;
 using veldadex.dbcache;
-using veldadex.config;
 
-using veldadex.log;
 using veldadex.trans;
-using veldadex.trans.action;
 using veldadex.trans.msg;
-using veldadex.trans.msg.form;
 using veldadex.trans.msg.req;
 using veldadex.trans.msg.rsp;
-using veldadex.trans.pub;
-using veldadex.trans.pub.action;
 
 namespace veldadex.trans.form.cust
 {
-	public class FrmInitInfo : veldadex.trans.msg.form.PopupForm
+	public class FrmInitInfo : veldadex.trans.form.PopupForm
 	{
         protected ReqT2994 req2994 = new ReqT2994();
         protected RspT2994 rsp2994 = new RspT2994();
@@ -37,7 +21,7 @@ namespace veldadex.trans.form.cust
         private ButtonGold btnCancel;
         private ButtonGold btnInit;
         private GroupBoxGold groupBoxGold1;
-        private LabelQryImp labelQryImp1;
+        private LabelQueryImp labelQryImp1;
 
 		public FrmInitInfo()
 		{
@@ -104,7 +88,7 @@ namespace veldadex.trans.form.cust
             this.btnCancel = new veldadex.control.ButtonGold();
             this.btnInit = new veldadex.control.ButtonGold();
             this.groupBoxGold1 = new veldadex.control.GroupBoxGold();
-            this.labelQryImp1 = new veldadex.control.query.LabelQryImp();
+            this.labelQryImp1 = new veldadex.control.query.LabelQueryImp();
             this.groupBoxGold1.SuspendLayout();
             this.SuspendLayout();
             // 

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using veldadex.comm;
 using veldadex.dbcache;
-using veldadex.trans.deskmsg;
 using veldadex.trans.msg;
 using veldadex.trans.msg.req;
 using veldadex.trans.msg.rsp;

@@ -19,15 +19,15 @@ namespace veldadex.trans.form.fund
 		private veldadex.control.GroupBoxGold btnClose;
 		private veldadex.control.ComboBoxChar trans_type;
 		private veldadex.control.DateTimePickerGold dtStart;
-		private veldadex.control.query.LabelQryImp labelQryImp2;
-		private veldadex.control.query.LabelQryImp labelQryImp1;
+		private veldadex.control.query.LabelQueryImp labelQryImp2;
+		private veldadex.control.query.LabelQueryImp labelQryImp1;
 		private veldadex.control.ButtonGold btnQuery;
 		private veldadex.control.ButtonGold btnCancel;
-		private veldadex.control.query.LabelQryImp labelQryImp3;
+		private veldadex.control.query.LabelQueryImp labelQryImp3;
 		private veldadex.control.DateTimePickerGold dtEnd;
-		private veldadex.control.query.LabelQryImp labelQryImp4;
+		private veldadex.control.query.LabelQueryImp labelQryImp4;
 		private veldadex.control.ButtonGold btnRefresh;
-		private veldadex.control.query.LabelQryImp lbBalance;
+		private veldadex.control.query.LabelQueryImp lbBalance;
 		/// <summary>
 		/// 清理所有正在使用的资源。
 		/// </summary>
@@ -55,20 +55,20 @@ namespace veldadex.trans.form.fund
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
 			this.WorkGroupBox = new veldadex.control.GroupBoxGold();
-			this.lbBalance = new veldadex.control.query.LabelQryImp();
+			this.lbBalance = new veldadex.control.query.LabelQueryImp();
 			this.btnRefresh = new veldadex.control.ButtonGold();
-			this.labelQryImp3 = new veldadex.control.query.LabelQryImp();
+			this.labelQryImp3 = new veldadex.control.query.LabelQueryImp();
 			this.groupBoxGold3 = new veldadex.control.GroupBoxGold();
 			this.dgvResult = new veldadex.control.DataGridViewGold();
 			this.btnClose = new veldadex.control.GroupBoxGold();
 			this.dtEnd = new veldadex.control.DateTimePickerGold();
-			this.labelQryImp4 = new veldadex.control.query.LabelQryImp();
+			this.labelQryImp4 = new veldadex.control.query.LabelQueryImp();
 			this.btnCancel = new veldadex.control.ButtonGold();
 			this.btnQuery = new veldadex.control.ButtonGold();
 			this.trans_type = new veldadex.control.ComboBoxChar();
 			this.dtStart = new veldadex.control.DateTimePickerGold();
-			this.labelQryImp2 = new veldadex.control.query.LabelQryImp();
-			this.labelQryImp1 = new veldadex.control.query.LabelQryImp();
+			this.labelQryImp2 = new veldadex.control.query.LabelQueryImp();
+			this.labelQryImp1 = new veldadex.control.query.LabelQueryImp();
 			this.WorkGroupBox.SuspendLayout();
 			this.groupBoxGold3.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.dgvResult)).BeginInit();

@@ -36,11 +36,11 @@ namespace veldadex.trans.form.game
             this.dgvResult = new veldadex.control.DataGridViewGold();
             this.groupBoxGold1 = new veldadex.control.GroupBoxGold();
             this.dtExchDate = new veldadex.control.DateTimePickerGold();
-            this.labelQryImp3 = new veldadex.control.query.LabelQryImp();
+            this.labelQryImp3 = new veldadex.control.query.LabelQueryImp();
             this.cmbCustName = new veldadex.control.ComboBoxChar();
             this.cmbBranchId = new veldadex.control.ComboBoxChar();
-            this.labelQryImp2 = new veldadex.control.query.LabelQryImp();
-            this.labelQryImp1 = new veldadex.control.query.LabelQryImp();
+            this.labelQryImp2 = new veldadex.control.query.LabelQueryImp();
+            this.labelQryImp1 = new veldadex.control.query.LabelQueryImp();
             this.bnClose = new veldadex.control.ButtonGold();
             this.btnQuery = new veldadex.control.ButtonGold();
             this.WorkGroupBox.SuspendLayout();
@@ -245,11 +245,11 @@ namespace veldadex.trans.form.game
         private veldadex.control.GroupBoxGold groupBoxGold1;
         private veldadex.control.ButtonGold btnQuery;
         private veldadex.control.ButtonGold bnClose;
-        private veldadex.control.query.LabelQryImp labelQryImp1;
-        private veldadex.control.query.LabelQryImp labelQryImp2;
+        private veldadex.control.query.LabelQueryImp labelQryImp1;
+        private veldadex.control.query.LabelQueryImp labelQryImp2;
         private veldadex.control.ComboBoxChar cmbBranchId;
         private veldadex.control.ComboBoxChar cmbCustName;
         private veldadex.control.DateTimePickerGold dtExchDate;
-        private veldadex.control.query.LabelQryImp labelQryImp3;
+        private veldadex.control.query.LabelQueryImp labelQryImp3;
     }
 }

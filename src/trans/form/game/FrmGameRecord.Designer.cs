@@ -34,8 +34,8 @@ namespace veldadex.trans.form.game
             this.dateTimePickerGold1 = new veldadex.control.DateTimePickerGold();
             this.buttonGold2 = new veldadex.control.ButtonGold();
             this.buttonGold1 = new veldadex.control.ButtonGold();
-            this.labelQryImp2 = new veldadex.control.query.LabelQryImp();
-            this.labelQryImp1 = new veldadex.control.query.LabelQryImp();
+            this.labelQryImp2 = new veldadex.control.query.LabelQueryImp();
+            this.labelQryImp1 = new veldadex.control.query.LabelQueryImp();
             this.dateTimePickerGold2 = new veldadex.control.DateTimePickerGold();
             this.WorkGroupBox.SuspendLayout();
             this.gbResult.SuspendLayout();
@@ -201,8 +201,8 @@ namespace veldadex.trans.form.game
         private veldadex.control.DataGridViewGold dataGridViewGold1;
         private veldadex.control.GroupBoxGold gbResult;
         private veldadex.control.GroupBoxGold groupBoxGold1;
-        private veldadex.control.query.LabelQryImp labelQryImp1;
-        private veldadex.control.query.LabelQryImp labelQryImp2;
+        private veldadex.control.query.LabelQueryImp labelQryImp1;
+        private veldadex.control.query.LabelQueryImp labelQryImp2;
         private veldadex.control.ButtonGold buttonGold1;
         private veldadex.control.ButtonGold buttonGold2;
         private veldadex.control.DateTimePickerGold dateTimePickerGold1;

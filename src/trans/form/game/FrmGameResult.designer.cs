@@ -36,8 +36,8 @@ namespace veldadex.trans.form.game
             this.dataGridViewGold1 = new veldadex.control.DataGridViewGold();
             this.buttonGold1 = new veldadex.control.ButtonGold();
             this.buttonGold2 = new veldadex.control.ButtonGold();
-            this.labelQryImp4 = new veldadex.control.query.LabelQryImp();
-            this.labelQryImp3 = new veldadex.control.query.LabelQryImp();
+            this.labelQryImp4 = new veldadex.control.query.LabelQueryImp();
+            this.labelQryImp3 = new veldadex.control.query.LabelQueryImp();
             this.comboBoxChar4 = new veldadex.control.ComboBoxChar();
             this.comboBoxChar3 = new veldadex.control.ComboBoxChar();
             this.groupBoxGold1 = new veldadex.control.GroupBoxGold();
@@ -219,8 +219,8 @@ namespace veldadex.trans.form.game
         private veldadex.control.GroupBoxGold groupBoxGold1;
         private veldadex.control.ComboBoxChar comboBoxChar3;
         private veldadex.control.ComboBoxChar comboBoxChar4;
-        private veldadex.control.query.LabelQryImp labelQryImp3;
-        private veldadex.control.query.LabelQryImp labelQryImp4;
+        private veldadex.control.query.LabelQueryImp labelQryImp3;
+        private veldadex.control.query.LabelQueryImp labelQryImp4;
         private veldadex.control.ButtonGold buttonGold2;
         private veldadex.control.ButtonGold buttonGold1;
     }

@@ -52,7 +52,7 @@ namespace veldadex.trans.form.game
             m_reqT8998 = new ReqT8998();
             m_rspT8998 = new RspT8998();
             m_reqT8998.oper_flag = 1;
-            m_reqT8998.acct_no = veldadex.trans.msg.Global.GReqHead.user_id;
+            m_reqT8998.acct_no = Global.GReqHead.user_id;
 
             //同步通讯
             veldadex.trans.msg.MsgUtil.TransForNormal(m_reqT8998, m_rspT8998);
@@ -80,7 +80,7 @@ namespace veldadex.trans.form.game
             m_reqT8998 = new ReqT8998();
             m_rspT8998 = new RspT8998();
             m_reqT8998.oper_flag = 1;
-            m_reqT8998.acct_no = veldadex.trans.msg.Global.GReqHead.user_id;
+            m_reqT8998.acct_no = Global.GReqHead.user_id;
             MsgUtil.TransForNormal(m_reqT8998, m_rspT8998);//执行通讯协议
 
             if (MsgUtil.CheckRspCode(m_rspT8998))
@@ -124,7 +124,7 @@ namespace veldadex.trans.form.game
             m_rspT8998 = new RspT8998();
             m_reqT8998.oper_flag = 2;
             m_reqT8998.match_no = this.lvResult.GetCellValue("game_no", this.lvResult.SelectedIndex);
-            m_reqT8998.acct_no = veldadex.trans.msg.Global.GReqHead.user_id;
+            m_reqT8998.acct_no = Global.GReqHead.user_id;
             if (DialogResult.Yes == CommUtil.ShowYesNoMsg("确认要报名大赛" + m_reqT8998.match_no + "吗？"))
             {
                 MsgUtil.TransForNormal(m_reqT8998, m_rspT8998);

@@ -1,7 +1,6 @@
 using veldadex.control;
 using veldadex.control.query;
 using veldadex.trans.msg;
-using veldadex.trans.msg.form;
 
 namespace veldadex.trans.form.game
 {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using veldadex.trans.msg;
-using veldadex.trans.msg.form;
 using veldadex.trans.msg.req;
 using veldadex.trans.msg.rsp;
 using veldadex.control;

@@ -17,9 +17,9 @@ namespace veldadex.trans.form.notify
 
 		private veldadex.control.GroupBoxGold WorkGroupBox;
 		private veldadex.control.RichTextBoxGold MessageContent;
-		private veldadex.control.query.LabelQryImp labelQryImp2;
+		private veldadex.control.query.LabelQueryImp labelQryImp2;
 		private veldadex.control.RichTextBoxGold MessageTitle;
-		private veldadex.control.query.LabelQryImp labelQryImp1;
+		private veldadex.control.query.LabelQueryImp labelQryImp1;
 		private veldadex.control.ButtonGold buttonGold1;
 		//
 		// 必需的设计者变量
@@ -37,9 +37,9 @@ namespace veldadex.trans.form.notify
 			this.WorkGroupBox = new veldadex.control.GroupBoxGold();
 			this.buttonGold1 = new veldadex.control.ButtonGold();
 			this.MessageContent = new veldadex.control.RichTextBoxGold();
-			this.labelQryImp2 = new veldadex.control.query.LabelQryImp();
+			this.labelQryImp2 = new veldadex.control.query.LabelQueryImp();
 			this.MessageTitle = new veldadex.control.RichTextBoxGold();
-			this.labelQryImp1 = new veldadex.control.query.LabelQryImp();
+			this.labelQryImp1 = new veldadex.control.query.LabelQueryImp();
 			this.WorkGroupBox.SuspendLayout();
 			this.SuspendLayout();
 			// 

@@ -17,22 +17,22 @@ namespace veldadex.trans.form.other
     /// <summary>
     /// 公告查询
     /// </summary>
-    public class FrmQryNotifyOfMember : veldadex.control.PopupForm
+    public class FrmQryNotifyOfMember : veldadex.trans.form.PopupForm
     {
         private GroupBoxGold WorkGroupBox;
         private GroupBoxGold gbQuery;
         private GroupBoxGold groupBoxGold3;
         private GroupBoxGold groupBoxGold4;
         private veldadex.control.ListViewGold lvResult;
-        private LabelQryImp labelQryImp1;
+        private LabelQueryImp labelQryImp1;
         private TextBoxNumber txtNo;
         private TextBoxChar txtTitle;
-        private LabelQryImp labelQryImp2;
+        private LabelQueryImp labelQryImp2;
         private ButtonGold btnQuery;
         private veldadex.control.DateTimePickerGold dtEnd;
         private veldadex.control.DateTimePickerGold dtStart;
-        private LabelQryImp labelQryImp4;
-        private LabelQryImp labelQryImp3;
+        private LabelQueryImp labelQryImp4;
+        private LabelQueryImp labelQryImp3;
         private ButtonGold btnClose;
         private ButtonGold btnView;
         /// <summary>
@@ -74,10 +74,10 @@ namespace veldadex.trans.form.other
             this.dtEnd = new veldadex.control.DateTimePickerGold();
             this.txtTitle = new veldadex.control.TextBoxChar();
             this.btnQuery = new veldadex.control.ButtonGold();
-            this.labelQryImp2 = new veldadex.control.query.LabelQryImp();
-            this.labelQryImp4 = new veldadex.control.query.LabelQryImp();
-            this.labelQryImp3 = new veldadex.control.query.LabelQryImp();
-            this.labelQryImp1 = new veldadex.control.query.LabelQryImp();
+            this.labelQryImp2 = new veldadex.control.query.LabelQueryImp();
+            this.labelQryImp4 = new veldadex.control.query.LabelQueryImp();
+            this.labelQryImp3 = new veldadex.control.query.LabelQueryImp();
+            this.labelQryImp1 = new veldadex.control.query.LabelQueryImp();
             this.WorkGroupBox.SuspendLayout();
             this.groupBoxGold4.SuspendLayout();
             this.groupBoxGold3.SuspendLayout();

@@ -26,15 +26,15 @@ namespace veldadex.trans.form.risk
             this.dtStart = new veldadex.control.DateTimePickerGold();
             this.cmbStatus = new veldadex.control.ComboBoxCheckedList();
             this.btnQuery = new veldadex.control.ButtonGold();
-            this.labelQryImp21 = new veldadex.control.query.LabelQryImp();
+            this.labelQryImp21 = new veldadex.control.query.LabelQueryImp();
             this.btnClose = new veldadex.control.ButtonGold();
             this.cmbCreateType = new veldadex.control.ComboBoxChar();
-            this.labelQryImp7 = new veldadex.control.query.LabelQryImp();
-            this.labelQryImp4 = new veldadex.control.query.LabelQryImp();
-            this.labelQryImp20 = new veldadex.control.query.LabelQryImp();
-            this.labelQryImp19 = new veldadex.control.query.LabelQryImp();
+            this.labelQryImp7 = new veldadex.control.query.LabelQueryImp();
+            this.labelQryImp4 = new veldadex.control.query.LabelQueryImp();
+            this.labelQryImp20 = new veldadex.control.query.LabelQueryImp();
+            this.labelQryImp19 = new veldadex.control.query.LabelQueryImp();
             this.cmbProdCode = new veldadex.control.ComboBoxChar();
-            this.labelQryImp3 = new veldadex.control.query.LabelQryImp();
+            this.labelQryImp3 = new veldadex.control.query.LabelQueryImp();
             this.WorkGroupBox.SuspendLayout();
             this.groupBoxGold3.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgOrderList)).BeginInit();
@@ -303,19 +303,19 @@ namespace veldadex.trans.form.risk
         private veldadex.control.GroupBoxGold WorkGroupBox;
         private veldadex.control.GroupBoxGold groupBoxGold2;
         private veldadex.control.ComboBoxChar cmbCreateType;
-        private veldadex.control.query.LabelQryImp labelQryImp4;
+        private veldadex.control.query.LabelQueryImp labelQryImp4;
         private veldadex.control.ComboBoxChar cmbProdCode;
-        private veldadex.control.query.LabelQryImp labelQryImp3;
+        private veldadex.control.query.LabelQueryImp labelQryImp3;
         private veldadex.control.ButtonGold btnClose;
-        private veldadex.control.query.LabelQryImp labelQryImp7;
+        private veldadex.control.query.LabelQueryImp labelQryImp7;
         private veldadex.control.GroupBoxGold groupBoxGold3;
         private veldadex.control.DataGridViewGold dgOrderList;
         private veldadex.control.ButtonGold btnQuery;
         private veldadex.control.ComboBoxCheckedList cmbStatus;
-        private veldadex.control.query.LabelQryImp labelQryImp20;
-        private veldadex.control.query.LabelQryImp labelQryImp19;
+        private veldadex.control.query.LabelQueryImp labelQryImp20;
+        private veldadex.control.query.LabelQueryImp labelQryImp19;
         private veldadex.control.DateTimePickerGold dtEnd;
         private veldadex.control.DateTimePickerGold dtStart;
-        private veldadex.control.query.LabelQryImp labelQryImp21;
+        private veldadex.control.query.LabelQueryImp labelQryImp21;
     }
 }

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using veldadex.dbcache;
 using veldadex.comm;
-using veldadex.main;
 using veldadex.trans.msg;
 using veldadex.trans.msg.req;
 using veldadex.trans.msg.rsp;

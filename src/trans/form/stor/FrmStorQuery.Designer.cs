@@ -29,7 +29,7 @@ namespace veldadex.trans.form.stor {
             this.lbformula = new veldadex.control.query.LabelQueryImp();
             this.lblVarietyInfo = new veldadex.control.query.LabelQueryImp();
             this.txtWeight = new veldadex.control.TextBoxNumber();
-            this.labelQryImp4 = new veldadex.control.query.LabelQryImp();
+            this.labelQryImp4 = new veldadex.control.query.LabelQueryImp();
             this.btnClose = new veldadex.control.ButtonGold();
             this.btnDiscount = new veldadex.control.ButtonGold();
             this.groupBoxGold2 = new veldadex.control.GroupBoxGold();
@@ -212,7 +212,7 @@ namespace veldadex.trans.form.stor {
         private veldadex.control.ButtonGold btnClose;
         private veldadex.control.ButtonGold btnQuery;
         private veldadex.control.TextBoxNumber txtWeight;
-        private veldadex.control.query.LabelQryImp labelQryImp4;
+        private veldadex.control.query.LabelQueryImp labelQryImp4;
         private veldadex.control.query.LabelQueryImp lblVarietyInfo;
         private veldadex.control.query.LabelQueryImp lbformula;
         private veldadex.control.ListViewGold lvResult;

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using veldadex.comm;
 using veldadex.control;
-using veldadex.constant;
 using veldadex.trans.msg;
 using veldadex.dbcache;
 
@@ -16,7 +15,7 @@ namespace veldadex.trans.form.stor
     /// 重要代码:账户折现
     /// 
     /// </summary>
-    public partial class FrmStorQuery : veldadex.control.NormalBaseForm
+    public partial class FrmStorQuery : NormalBaseForm
     {
         /// <summary>
         /// 用于明细控件

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using veldadex.comm;
 using veldadex.control;
-using veldadex.constant;
 using veldadex.trans.msg;
 using veldadex.dbcache;
 
@@ -15,7 +14,7 @@ namespace veldadex.trans.form.system
     /// <summary>
     /// 重要代码: 查询预约开户客户
     /// </summary>
-    public partial class FrmCustAdvanceGet : veldadex.control.PopupForm
+    public partial class FrmCustAdvanceGet : veldadex.trans.form.PopupForm
     {
 
         // 自动生成需要

@@ -17,9 +17,9 @@ namespace veldadex.trans.form.system
         private ButtonGold CloseButtonGold;
         private ButtonGold ConfirmButtonGold;
         private IContainer components = null;
-        private LabelQryImp labelQryImp1;
-        private LabelQryImp labelQryImp2;
-        private LabelQryImp labelQryImp3;
+        private LabelQueryImp labelQryImp1;
+        private LabelQueryImp labelQryImp2;
+        private LabelQueryImp labelQryImp3;
         private TextBoxKeyBoard ConfirmPwdBoxChar;
         private bool HasModify = false;
         private bool IsCoerce = false;
@@ -137,11 +137,11 @@ namespace veldadex.trans.form.system
             this.ConfirmPwdBoxChar = new TextBoxKeyBoard();
             this.NewPwdBoxChar = new TextBoxKeyBoard();
             this.OldPwdBoxChar = new TextBoxKeyBoard();
-            this.labelQryImp3 = new LabelQryImp();
+            this.labelQryImp3 = new LabelQueryImp();
             this.CloseButtonGold = new ButtonGold();
             this.ConfirmButtonGold = new ButtonGold();
-            this.labelQryImp2 = new LabelQryImp();
-            this.labelQryImp1 = new LabelQryImp();
+            this.labelQryImp2 = new LabelQueryImp();
+            this.labelQryImp1 = new LabelQueryImp();
             this.WorkGroup.SuspendLayout();
             base.SuspendLayout();
             this.WorkGroup.Controls.Add(this.ConfirmPwdBoxChar);

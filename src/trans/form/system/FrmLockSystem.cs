@@ -6,12 +6,7 @@ using System.Windows.Forms;
 
 using veldadex.comm;
 using veldadex.dbcache;
-using veldadex.settled;
-using veldadex.listner;
-using veldadex.trans.system;
-using veldadex.trans.userinfo;
 using veldadex.trans.msg.req;
-using veldadex.exception;
 using veldadex.control.query;
 
 namespace veldadex.trans.form.system
@@ -23,7 +18,7 @@ namespace veldadex.trans.form.system
 	{
 		private veldadex.control.GroupBoxGold WorkGroup;
 		private veldadex.control.TextBoxKeyBoard ConfirmPwdBoxChar;
-		private veldadex.control.query.LabelQryImp labelQryImp2;
+		private veldadex.control.query.LabelQueryImp labelQryImp2;
 		private veldadex.control.ButtonGold buttonGold1;
 		private veldadex.control.ButtonGold buttonGold2;
 		private System.ComponentModel.IContainer components = null;		
@@ -126,7 +121,7 @@ namespace veldadex.trans.form.system
 			this.buttonGold2 = new veldadex.control.ButtonGold();
 			this.buttonGold1 = new veldadex.control.ButtonGold();
 			this.ConfirmPwdBoxChar = new veldadex.control.TextBoxKeyBoard();
-			this.labelQryImp2 = new veldadex.control.query.LabelQryImp();
+			this.labelQryImp2 = new veldadex.control.query.LabelQueryImp();
 			this.WorkGroup.SuspendLayout();
 			this.SuspendLayout();
 			// 

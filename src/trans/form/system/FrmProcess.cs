@@ -12,7 +12,7 @@ namespace veldadex.trans.form.system
 	/// <summary>
 	/// 处理进度条窗口，多线程调用，生命周期短
 	/// </summary>
-	public class FrmProcess : veldadex.layout.PopupForm
+	public class FrmProcess : veldadex.trans.form.PopupForm
 	{
 	    private System.Windows.Forms.ProgressBar progressBar1;
 	    /// <summary> 

@@ -4,12 +4,10 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using veldadex.comm;
-using veldadex.language;
 using veldadex.trans.msg;
 using veldadex.trans.msg.req;
 using veldadex.trans.msg.rsp;
 using veldadex.control;
-using ylinkui;
 
 namespace veldadex.trans.form.system
 {
@@ -23,11 +21,11 @@ namespace veldadex.trans.form.system
         private veldadex.control.TextBoxKeyBoard NewPwdBoxChar;
         private veldadex.control.ButtonGold ConfirmButtonGold;
         private veldadex.control.TextBoxKeyBoard ConfirmPwdBoxChar;
-        private veldadex.control.query.LabelQryImp labelQryImp2;
-        private veldadex.control.query.LabelQryImp labelQryImp1;
+        private veldadex.control.query.LabelQueryImp labelQryImp2;
+        private veldadex.control.query.LabelQueryImp labelQryImp1;
         private veldadex.control.ButtonGold CloseButtonGold;
         private veldadex.control.TextBoxKeyBoard OldPwdBoxChar;
-        private veldadex.control.query.LabelQryImp labelQryImp3;
+        private veldadex.control.query.LabelQueryImp labelQryImp3;
         private ReqT2022 m_reqT2022 = new ReqT2022();
         private RspT2022 m_rspT2022 = new RspT2022();
         /// <summary> 
@@ -199,11 +197,11 @@ namespace veldadex.trans.form.system
             this.OldPwdBoxChar = new veldadex.control.TextBoxKeyBoard();
             this.ConfirmPwdBoxChar = new veldadex.control.TextBoxKeyBoard();
             this.NewPwdBoxChar = new veldadex.control.TextBoxKeyBoard();
-            this.labelQryImp3 = new veldadex.control.query.LabelQryImp();
+            this.labelQryImp3 = new veldadex.control.query.LabelQueryImp();
             this.CloseButtonGold = new veldadex.control.ButtonGold();
             this.ConfirmButtonGold = new veldadex.control.ButtonGold();
-            this.labelQryImp2 = new veldadex.control.query.LabelQryImp();
-            this.labelQryImp1 = new veldadex.control.query.LabelQryImp();
+            this.labelQryImp2 = new veldadex.control.query.LabelQueryImp();
+            this.labelQryImp1 = new veldadex.control.query.LabelQueryImp();
             this.WorkGroup.SuspendLayout();
             this.SuspendLayout();
             // 

@@ -56,10 +56,10 @@ namespace veldadex.trans.form.system
 
         void FrmNetworkConfig_Load(object sender, EventArgs e)
         {
-            BackColor = veldadex.trans.Global.GBackColor;
+            BackColor = Global.GBackColor;
             // The icon is only loaded when INIT_LOCK is set.
-            if (veldadex.trans.Global.INIT_LOCK)
-                Icon = System.Drawing.Icon.ExtractAssociatedIcon(Application.StartupPath + IniFile.readConfigByString(Constant.TITLE_ICON_PATH + veldadex.trans.Global.ImageCode));
+            if (Global.INIT_LOCK)
+                Icon = System.Drawing.Icon.ExtractAssociatedIcon(Application.StartupPath + IniFile.readConfigByString(Constant.TITLE_ICON_PATH + Global.ImageCode));
             LoadNetInfo();
         }
 

@@ -14,9 +14,9 @@ namespace veldadex.trans.form.system
     {
         private GroupBoxGold WorkGroupBox;
         private RichTextBoxGold MessageContent;
-        private LabelQryImp labelQryImp2;
+        private LabelQueryImp labelQryImp2;
         private RichTextBoxGold MessageTitle;
-        private LabelQryImp labelQryImp1;
+        private LabelQueryImp labelQryImp1;
         private ButtonGold buttonGold1;
         private System.ComponentModel.IContainer components = null;
 
@@ -43,9 +43,9 @@ namespace veldadex.trans.form.system
             this.WorkGroupBox = new veldadex.control.GroupBoxGold();
             this.buttonGold1 = new veldadex.control.ButtonGold();
             this.MessageContent = new veldadex.control.RichTextBoxGold();
-            this.labelQryImp2 = new veldadex.control.query.LabelQryImp();
+            this.labelQryImp2 = new veldadex.control.query.LabelQueryImp();
             this.MessageTitle = new veldadex.control.RichTextBoxGold();
-            this.labelQryImp1 = new veldadex.control.query.LabelQryImp();
+            this.labelQryImp1 = new veldadex.control.query.LabelQueryImp();
             this.WorkGroupBox.SuspendLayout();
             this.SuspendLayout();
             // 

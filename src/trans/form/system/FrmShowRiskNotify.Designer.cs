@@ -36,12 +36,12 @@ namespace veldadex.trans.form.system
             this.txtAcctNo = new veldadex.control.TextBoxChar();
             this.MessageTitle = new veldadex.control.TextBoxChar();
             this.buttonGold1 = new veldadex.control.ButtonGold();
-            this.labelQryImp6 = new veldadex.control.query.LabelQryImp();
-            this.labelQryImp5 = new veldadex.control.query.LabelQryImp();
-            this.labelQryImp3 = new veldadex.control.query.LabelQryImp();
-            this.labelQryImp4 = new veldadex.control.query.LabelQryImp();
-            this.labelQryImp2 = new veldadex.control.query.LabelQryImp();
-            this.labelQryImp1 = new veldadex.control.query.LabelQryImp();
+            this.labelQryImp6 = new veldadex.control.query.LabelQueryImp();
+            this.labelQryImp5 = new veldadex.control.query.LabelQueryImp();
+            this.labelQryImp3 = new veldadex.control.query.LabelQueryImp();
+            this.labelQryImp4 = new veldadex.control.query.LabelQueryImp();
+            this.labelQryImp2 = new veldadex.control.query.LabelQueryImp();
+            this.labelQryImp1 = new veldadex.control.query.LabelQueryImp();
             this.groupBoxGold1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -258,12 +258,12 @@ namespace veldadex.trans.form.system
         #endregion
 
         private veldadex.control.GroupBoxGold groupBoxGold1;
-        private veldadex.control.query.LabelQryImp labelQryImp1;
-        private veldadex.control.query.LabelQryImp labelQryImp2;
-        private veldadex.control.query.LabelQryImp labelQryImp5;
-        private veldadex.control.query.LabelQryImp labelQryImp3;
-        private veldadex.control.query.LabelQryImp labelQryImp4;
-        private veldadex.control.query.LabelQryImp labelQryImp6;
+        private veldadex.control.query.LabelQueryImp labelQryImp1;
+        private veldadex.control.query.LabelQueryImp labelQryImp2;
+        private veldadex.control.query.LabelQueryImp labelQryImp5;
+        private veldadex.control.query.LabelQueryImp labelQryImp3;
+        private veldadex.control.query.LabelQueryImp labelQryImp4;
+        private veldadex.control.query.LabelQueryImp labelQryImp6;
         private veldadex.control.ButtonGold buttonGold1;
         private veldadex.control.TextBoxChar txtDate;
         private veldadex.control.TextBoxChar txtZhuibao;

@@ -3,16 +3,11 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using veldadex.view;
 using veldadex.control;
 using veldadex.control.query;
-using veldadex.trans.service.data;
-using veldadex.trans.business;
-using veldadex.trans.log;
 using veldadex.trans.msg;
 using veldadex.trans.msg.rsp;
 using veldadex.trans.msg.req;
-using veldadex.trans.field;
 
 namespace veldadex.trans.form.trader
 {

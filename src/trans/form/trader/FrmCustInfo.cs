@@ -5,10 +5,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using veldadex.control;
 using veldadex.trans.form;
-using veldadex.util;
 using veldadex.trans.msg;
 using veldadex.trans.msg.rsp;
-using veldadex.trans.fun;
 using veldadex.dbcache;
 
 namespace veldadex.trans.form.trader {

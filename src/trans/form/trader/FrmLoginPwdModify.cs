@@ -12,10 +12,10 @@ namespace veldadex.trans.form.trader
         private veldadex.control.GroupBoxGold WorkGroupBox;
         private veldadex.control.GroupBoxGold groupBoxGold1;
         private veldadex.control.TextBoxGold OldPwdBoxChar;
-        private veldadex.control.query.LabelQryImp labelQryImp3;
+        private veldadex.control.query.LabelQueryImp labelQryImp3;
         private veldadex.control.TextBoxGold ConfirmPwdBoxChar;
-        private veldadex.control.query.LabelQryImp labelQryImp2;
-        private veldadex.control.query.LabelQryImp labelQryImp1;
+        private veldadex.control.query.LabelQueryImp labelQryImp2;
+        private veldadex.control.query.LabelQueryImp labelQryImp1;
         private veldadex.control.TextBoxGold NewPwdBoxChar;
         private veldadex.control.GroupBoxGold groupBoxGold2;
         private veldadex.control.ButtonGold CloseButtonGold;
@@ -115,7 +115,7 @@ namespace veldadex.trans.form.trader
             m_reqT2022 = new ReqT2022();
             m_rspT2022 = new RspT2022();
             m_reqT2022.oper_flag = 1;
-            m_reqT2022.acct_no = veldadex.trans.msg.Global.GReqHead.user_id;
+            m_reqT2022.acct_no = Global.GReqHead.user_id;
             m_reqT2022.old_exch_pwd = CommUtil.MD5(OldPwdBoxChar.Text);
             m_reqT2022.exch_pwd = CommUtil.MD5(NewPwdBoxChar.Text);
             //同步通讯
@@ -151,10 +151,10 @@ namespace veldadex.trans.form.trader
             this.ConfirmButtonGold = new veldadex.control.ButtonGold();
             this.groupBoxGold1 = new veldadex.control.GroupBoxGold();
             this.OldPwdBoxChar = new veldadex.control.TextBoxGold();
-            this.labelQryImp3 = new veldadex.control.query.LabelQryImp();
+            this.labelQryImp3 = new veldadex.control.query.LabelQueryImp();
             this.ConfirmPwdBoxChar = new veldadex.control.TextBoxGold();
-            this.labelQryImp2 = new veldadex.control.query.LabelQryImp();
-            this.labelQryImp1 = new veldadex.control.query.LabelQryImp();
+            this.labelQryImp2 = new veldadex.control.query.LabelQueryImp();
+            this.labelQryImp1 = new veldadex.control.query.LabelQueryImp();
             this.NewPwdBoxChar = new veldadex.control.TextBoxGold();
             this.WorkGroupBox.SuspendLayout();
             this.groupBoxGold2.SuspendLayout();

@@ -8,13 +8,11 @@ using veldadex.comm;
 using veldadex.control;
 using veldadex.control.query;
 using veldadex.dbcache;
-using veldadex.security;
 using veldadex.trans.msg;
 using veldadex.trans.msg.rsp;
 using veldadex.trans.msg.req;
 using veldadex.trans.form.system;
 using veldadex.broadcast.bcmsg;
-using veldadex.resources;
 
 namespace veldadex.trans.form.trader
 {
@@ -103,9 +101,9 @@ namespace veldadex.trans.form.trader
 		RspP4001 m_rspP4001 = null;
 		private ButtonGold btnRefrush;
 		private ButtonGold btnStorProd;
-		private LabelQryImp lbRight;
-		private LabelQryImp lbLeft;
-		private LabelQryImp lbMax;
+		private LabelQueryImp lbRight;
+		private LabelQueryImp lbLeft;
+		private LabelQueryImp lbMax;
 		/// <summary>
 		/// This one waiting dialog is reused by every refresh.
 		/// </summary>
@@ -1108,9 +1106,9 @@ namespace veldadex.trans.form.trader
 
 		private void InitializeComponent() {
             this.groupBoxGold1 = new veldadex.control.GroupBoxGold();
-            this.lbMax = new veldadex.control.query.LabelQryImp();
-            this.lbRight = new veldadex.control.query.LabelQryImp();
-            this.lbLeft = new veldadex.control.query.LabelQryImp();
+            this.lbMax = new veldadex.control.query.LabelQueryImp();
+            this.lbRight = new veldadex.control.query.LabelQueryImp();
+            this.lbLeft = new veldadex.control.query.LabelQueryImp();
             this.btnStorProd = new veldadex.control.ButtonGold();
             this.labelQueryImp9 = new veldadex.control.query.LabelQueryImp();
             this.labDownPrice = new veldadex.control.query.LabelQueryImp();

@@ -3,7 +3,7 @@ namespace veldadex.trans.msg.req
 	/// <summary>
 	/// Request(品种码表修改) 的摘要说明。
 	/// </summary>
-	public class ReqT1003 : veldadex.trans.base_class.msg.req.ReqBase
+	public class ReqT1003 : ReqBase
 	{
 
 		/// <summary>

@@ -2,14 +2,11 @@ namespace veldadex.trans.msg.req
 {
 	using System;
 	using veldadex.trans;
-	using veldadex.dbhandler;
-	using veldadex.message.impl;
-	using veldadex.message;
 
 	/// <summary>
 	/// Request(客户/客户类型与费率比照) 的摘要说明。
 	/// </summary>
-	public class ReqT2027 : veldadex.trans.base_class.msg.req.ReqBase
+	public class ReqT2027 : ReqBase
 	{
 
 		/// <summary>

@@ -1,13 +1,11 @@
 namespace veldadex.trans.msg.req
 {
 	using veldadex.trans;
-	using veldadex.dbhandler;
-	using veldadex.message;
 
 	/// <summary>
 	/// Request(客户转合约经纪业务总部版) 的摘要说明。
 	/// </summary>
-	public class ReqT2994 : veldadex.trans.base_class.msg.req.ReqBase
+	public class ReqT2994 : ReqBase
 	{
 
 		/// <summary>

@@ -1,12 +1,10 @@
 namespace veldadex.trans.msg.req
 {
 	using veldadex.trans;
-	using veldadex.dbhandler;
-	using veldadex.message;
 	/// <summary>
 	/// Request(个人客户改指定证券公司) 的摘要说明。
 	/// </summary>
-	public class ReqT2995 : veldadex.trans.base_class.msg.req.ReqBase
+	public class ReqT2995 : ReqBase
 	{
 		/// <summary>
 		/// oper_flag	2个字符	操作标志位

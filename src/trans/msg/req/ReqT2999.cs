@@ -1,4 +1,3 @@
-using veldadex.trans.@struct.hs;
 
 namespace veldadex.trans.msg.req
 {

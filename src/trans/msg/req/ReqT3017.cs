@@ -3,7 +3,7 @@ namespace veldadex.trans.msg.req
 	/// <summary>
 	/// Request(普通合同转合同资金转账[总支->分支]) 的摘要说明。
 	/// </summary>
-	public class ReqT3017 : veldadex.trans.base_class.msg.req.ReqBase
+	public class ReqT3017 : ReqBase
 	{
 		/// <summary>
 		/// oper_flag	2个字符	操作标志位

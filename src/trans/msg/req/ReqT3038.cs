@@ -1,12 +1,10 @@
 namespace veldadex.trans.msg.req
 {
 	using veldadex.trans;
-	using veldadex.dbhandler;
-	using veldadex.message;
 	/// <summary>
 	/// Request(初始资金查询T8) 的摘要说明。
 	/// </summary>
-	public class ReqT3038 : veldadex.trans.base_class.msg.req.ReqBase
+	public class ReqT3038 : ReqBase
 	{
 
 		/// <summary>

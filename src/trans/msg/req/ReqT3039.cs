@@ -1,12 +1,10 @@
 namespace veldadex.trans.msg.req
 {
 	using veldadex.trans;
-	using veldadex.dbhandler;
-	using veldadex.message;
 	/// <summary>
 	/// Request(现金流水查询T8) 的摘要说明。
 	/// </summary>
-	public class ReqT3039 : veldadex.trans.base_class.msg.req.ReqBase
+	public class ReqT3039 : ReqBase
 	{
 
 		/// <summary>

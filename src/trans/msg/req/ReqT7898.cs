@@ -1,11 +1,10 @@
 namespace veldadex.trans.msg.req
 {
 	using veldadex.trans;
-	using veldadex.dbhandler;
 	/// <summary>
 	/// Request(强平结果查询) 的摘要说明。
 	/// </summary>
-	public class ReqT7898 : veldadex.trans.base_class.msg.req.ReqBase
+	public class ReqT7898 : ReqBase
 	{
 
 		/// <summary>

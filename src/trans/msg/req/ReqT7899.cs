@@ -1,11 +1,10 @@
 namespace veldadex.trans.msg.req
 {
 	using veldadex.trans;
-	using veldadex.dbhandler;
 	/// <summary>
 	/// Request(强制平仓设置) 的摘要说明。
 	/// </summary>
-	public class ReqT7899 : veldadex.trans.base_class.msg.req.ReqBase
+	public class ReqT7899 : ReqBase
 	{
 		/// <summary>
 		/// oper_flag	2个字符	操作标志位

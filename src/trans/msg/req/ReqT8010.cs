@@ -1,9 +1,5 @@
 using System;
 
-using veldadex.trans.function;
-using veldadex.trans.service.data;
-using veldadex.trans.exception;
-using veldadex.trans.log;
 using veldadex.trans.msg;
 
 namespace veldadex.trans.msg.req

@@ -1,11 +1,10 @@
 namespace veldadex.trans.msg.req
 {
 	using veldadex.trans;
-	using veldadex.dbhandler;
 	/// <summary>
 	/// Request(撮合资料录入) 的摘要说明。
 	/// </summary>
-	public class ReqT8899 : veldadex.trans.base_class.msg.req.ReqBase
+	public class ReqT8899 : ReqBase
 	{
 
 		/// <summary>

@@ -3,7 +3,7 @@ namespace veldadex.trans.msg.req
 	/// <summary>
 	/// Request(撮合资料查询) 的摘要说明。
 	/// </summary>
-	public class ReqT8998 : veldadex.trans.base_class.msg.req.ReqBase
+	public class ReqT8998 : ReqBase
 	{
 
 		/// <summary>

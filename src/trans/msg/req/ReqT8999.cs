@@ -1,11 +1,10 @@
 namespace veldadex.trans.msg.req
 {
 	using veldadex.trans;
-	using veldadex.dbhandler;
 	/// <summary>
 	/// Request(普通合同开户信息修改) 的摘要说明。
 	/// </summary>
-	public class ReqT8999 : veldadex.trans.base_class.msg.req.ReqBase
+	public class ReqT8999 : ReqBase
 	{
 		/// <summary>
 		/// oper_flag	2个字符	操作标志位

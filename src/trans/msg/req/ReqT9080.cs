@@ -3,7 +3,7 @@ namespace veldadex.trans.msg.req
 	/// <summary>
 	/// Request(按操作员分配客户费率) 的摘要说明。
 	/// </summary>
-	public class ReqT9080 : veldadex.trans.base_class.msg.req.ReqBase
+	public class ReqT9080 : ReqBase
 	{
 
 		/// <summary>

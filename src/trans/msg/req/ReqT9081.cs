@@ -3,7 +3,7 @@ namespace veldadex.trans.msg.req
 	/// <summary>
 	/// Request(客户费率信息维护) 的摘要说明。
 	/// </summary>
-	public class ReqT9081 : veldadex.trans.base_class.msg.req.ReqBase
+	public class ReqT9081 : ReqBase
 	{
 
 		/// <summary>

@@ -1,10 +1,6 @@
 using System;
 
 
-using veldadex.trans.function;
-using veldadex.trans.service.data;
-using veldadex.trans.exception;
-using veldadex.trans.log;
 using veldadex.trans.msg;
 
 namespace veldadex.trans.msg.rsp

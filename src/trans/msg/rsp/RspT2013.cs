@@ -1,5 +1,3 @@
-using veldadex.trans.comm;
-using veldadex.trans.@struct.hs;
 
 namespace veldadex.trans.msg.rsp
 {

@@ -5,7 +5,7 @@ namespace veldadex.trans.msg.rsp
 	/// <summary>
 	///	Response(客户类型调整) 的摘要说明。
 	/// </summary>
-	public class RspT2020 : veldadex.trans.base_class.msg.rsp.RspBase
+	public class RspT2020 : RspBase
 	{
 		/// <summary>
 		/// oper_flag	2个字符		操作标志位
@@ -20,12 +20,12 @@ namespace veldadex.trans.msg.rsp
 		/// <summary>
 		/// alm_old_cust_type	Array	是 原客户分类身份 信息 （详见数据结构）
 		/// </summary>
-		public veldadex.message.impl.ArrayListMsg alm_old_cust_type = new veldadex.message.impl.ArrayListMsg() ;
+		public veldadex.trans.msg.ArrayListMsg alm_old_cust_type = new veldadex.trans.msg.ArrayListMsg() ;
 
 		/// <summary>
 		/// alm_new_cust_type	Array	是 要调整的客户分类身份 信息 （详见数据结构）
 		/// </summary>
-		public veldadex.message.impl.ArrayListMsg alm_new_cust_type = new veldadex.message.impl.ArrayListMsg() ;
+		public veldadex.trans.msg.ArrayListMsg alm_new_cust_type = new veldadex.trans.msg.ArrayListMsg() ;
 
 
 		/// <summary>

@@ -1,7 +1,3 @@
-using veldadex.trans.function;
-using veldadex.trans.service.data;
-using veldadex.trans.exception;
-using veldadex.trans.log;
 using veldadex.trans.msg;
 
 namespace veldadex.trans.msg.rsp

@@ -3,7 +3,7 @@ namespace veldadex.trans.msg.rsp
 	/// <summary>
 	/// Response(按客户分类身份调整合同状态) 的摘要说明。
 	/// </summary>
-	public class RspT3020 : veldadex.trans.base_class.msg.rsp.RspBase
+	public class RspT3020 : RspBase
 	{
 		/// <summary>
 		/// oper_flag	2个字符		操作标志位

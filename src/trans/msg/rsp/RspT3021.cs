@@ -3,7 +3,7 @@ namespace veldadex.trans.msg.rsp
 	/// <summary>
 	/// Response(普通合同客户类型调整明细查询) 的摘要说明。
 	/// </summary>
-	public class RspT3021 : veldadex.trans.base_class.msg.rsp.RspBase
+	public class RspT3021 : RspBase
 	{
 
 		/// <summary>
@@ -14,7 +14,7 @@ namespace veldadex.trans.msg.rsp
 		/// <summary>
 		/// alm_custtype_list	Array	否 客户类型调整明细查询列表 信息 （详见数据结构）
 		/// </summary>
-		public veldadex.message.impl.ArrayListMsg alm_custtype_list = new veldadex.message.impl.ArrayListMsg() ;
+		public veldadex.trans.msg.ArrayListMsg alm_custtype_list = new veldadex.trans.msg.ArrayListMsg() ;
 
 		/// <summary>
 		/// alm_custtype_list starts as an empty list, so a new instance holds zero rows.

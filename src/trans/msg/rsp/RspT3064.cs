@@ -3,7 +3,7 @@ namespace veldadex.trans.msg.rsp
 	/// <summary>
 	/// Response(开户资料查询) 的摘要说明。
 	/// </summary>
-	public class RspT3064 : veldadex.trans.base_class.msg.rsp.RspBase
+	public class RspT3064 : RspBase
 	{
 
 		/// <summary>
@@ -14,7 +14,7 @@ namespace veldadex.trans.msg.rsp
 		/// <summary>
 		/// alm_result	Array	应答跟随报文 信息 （详见数据结构）
 		/// </summary>
-		public veldadex.message.impl.ArrayListMsg alm_result = new veldadex.message.impl.ArrayListMsg() ;
+		public veldadex.trans.msg.ArrayListMsg alm_result = new veldadex.trans.msg.ArrayListMsg() ;
 
 		/// <summary>
 		/// alm_result is created here as an empty list, so it is never null on a new instance.

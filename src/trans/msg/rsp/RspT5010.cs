@@ -3,7 +3,7 @@ namespace veldadex.trans.msg.rsp
 	/// <summary>
 	/// Response(提货申请单查询) 的摘要说明。
 	/// </summary>
-	public class RspT5010 : veldadex.trans.base_class.msg.rsp.RspBase
+	public class RspT5010 : RspBase
 	{
 		/// <summary>
 		/// oper_flag	2个字符		操作标志位
@@ -173,7 +173,7 @@ namespace veldadex.trans.msg.rsp
 		/// <summary>
 		/// htm_take_sheet_detail	Hashtable	是 提货单详细信息 （详见数据结构）
 		/// </summary>
-		public veldadex.message.impl.HashtableMsg htm_take_sheet_detail = new veldadex.message.impl.HashtableMsg() ;
+		public veldadex.trans.msg.HashtableMsg htm_take_sheet_detail = new veldadex.trans.msg.HashtableMsg() ;
 
 
 		/// <summary>

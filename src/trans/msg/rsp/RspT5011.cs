@@ -3,7 +3,7 @@ namespace veldadex.trans.msg.rsp
 	/// <summary>
 	/// Response(提货申请单录入) 的摘要说明。
 	/// </summary>
-	public class RspT5011 : veldadex.trans.base_class.msg.rsp.RspBase
+	public class RspT5011 : RspBase
 	{
 		/// <summary>
 		/// oper_flag	2个字符		操作标志位
@@ -48,7 +48,7 @@ namespace veldadex.trans.msg.rsp
 		/// <summary>
 		/// htm_take_sheet_detail	Hashtable	否 提货单详细信息 （详见数据结构）
 		/// </summary>
-		public veldadex.message.impl.HashtableMsg htm_take_sheet_detail = new veldadex.message.impl.HashtableMsg() ;
+		public veldadex.trans.msg.HashtableMsg htm_take_sheet_detail = new veldadex.trans.msg.HashtableMsg() ;
 
 		/// <summary>
 		/// Strings start empty, self_draw and trade_draw at 0, and htm_take_sheet_detail as an

@@ -3,7 +3,7 @@ namespace veldadex.trans.msg.rsp
 	/// <summary>
 	/// Response(库单出库流水明细查询) 的摘要说明。
 	/// </summary>
-	public class RspT5033 : veldadex.trans.base_class.msg.rsp.RspBase
+	public class RspT5033 : RspBase
 	{
 		/// <summary>
 		/// oper_flag	2个字符		操作标志位
@@ -43,7 +43,7 @@ namespace veldadex.trans.msg.rsp
 		/// <summary>
 		/// htm_stor_out_flow_detail	Hashtable	否 出入库流水 信息 （详见数据结构）
 		/// </summary>
-		public veldadex.message.impl.HashtableMsg htm_stor_out_flow_detail = new veldadex.message.impl.HashtableMsg() ;
+		public veldadex.trans.msg.HashtableMsg htm_stor_out_flow_detail = new veldadex.trans.msg.HashtableMsg() ;
 
 		/// <summary>
 		/// Strings start empty, both amounts at 0 and htm_stor_out_flow_detail as an empty table,

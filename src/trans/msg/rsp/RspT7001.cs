@@ -3,7 +3,7 @@ namespace veldadex.trans.msg.rsp
 	/// <summary>
 	/// Response(分中心用户登录) 的摘要说明。
 	/// </summary>
-	public class RspT7001 : veldadex.trans.base_class.msg.rsp.RspBase
+	public class RspT7001 : RspBase
 	{
 		/// <summary>
 		/// oper_flag	2个字符		操作标志位

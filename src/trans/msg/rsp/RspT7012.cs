@@ -3,7 +3,7 @@ namespace veldadex.trans.msg.rsp
 	/// <summary>
 	///	Response(分中心用户口令取消变更) 的摘要说明。
 	/// </summary>
-	public class RspT7012 : veldadex.trans.base_class.msg.rsp.RspBase
+	public class RspT7012 : RspBase
 	{
 		/// <summary>
 		/// oper_flag	2个字符		操作标志位

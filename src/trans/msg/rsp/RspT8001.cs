@@ -3,7 +3,7 @@ namespace veldadex.trans.msg.rsp
 	/// <summary>
 	/// Response(会员登录) 的摘要说明。
 	/// </summary>
-	public class RspT8001 : veldadex.trans.base_class.msg.rsp.RspBase
+	public class RspT8001 : RspBase
 	{
 
 		/// <summary>
@@ -122,62 +122,62 @@ namespace veldadex.trans.msg.rsp
 		/// <summary>
 		/// alm_menu_info	Array	是 菜单信息 （详见数据结构）
 		/// </summary>
-		public veldadex.message.impl.ArrayListMsg alm_menu_info = new veldadex.message.impl.ArrayListMsg() ;
+		public veldadex.trans.msg.ArrayListMsg alm_menu_info = new veldadex.trans.msg.ArrayListMsg() ;
 
 		/// <summary>
 		/// alm_cust_type_code	Array	是 客户分类码表 信息 （详见数据结构）
 		/// </summary>
-		public veldadex.message.impl.ArrayListMsg alm_cust_type_id = new veldadex.message.impl.ArrayListMsg() ;
+		public veldadex.trans.msg.ArrayListMsg alm_cust_type_id = new veldadex.trans.msg.ArrayListMsg() ;
 
 		/// <summary>
 		/// alm_take_man_list	Array	是 提货人信息 （详见数据结构）
 		/// </summary>
-		public veldadex.message.impl.ArrayListMsg alm_take_man_list = new veldadex.message.impl.ArrayListMsg() ;
+		public veldadex.trans.msg.ArrayListMsg alm_take_man_list = new veldadex.trans.msg.ArrayListMsg() ;
 
 		/// <summary>
 		/// alm_role_list	Array	是 角色信息 （详见数据结构）
 		/// </summary>
-		public veldadex.message.impl.ArrayListMsg alm_role_list = new veldadex.message.impl.ArrayListMsg() ;
+		public veldadex.trans.msg.ArrayListMsg alm_role_list = new veldadex.trans.msg.ArrayListMsg() ;
 
 		/// <summary>
 		/// alm_code_table_list	Array	是 码表信息 （详见数据结构）
 		/// </summary>
-		public veldadex.message.impl.ArrayListMsg alm_code_table_list = new veldadex.message.impl.ArrayListMsg() ;
+		public veldadex.trans.msg.ArrayListMsg alm_code_table_list = new veldadex.trans.msg.ArrayListMsg() ;
 
 		/// <summary>
 		/// alm_prod_code_list	Array	是 品种码表 信息 （详见数据结构）
 		/// </summary>
-		public veldadex.message.impl.ArrayListMsg alm_prod_code_list = new veldadex.message.impl.ArrayListMsg() ;
+		public veldadex.trans.msg.ArrayListMsg alm_prod_code_list = new veldadex.trans.msg.ArrayListMsg() ;
 
 		/// <summary>
 		/// alm_variety_list	Array	是 品种列表 信息 （详见数据结构）
 		/// </summary>
-		public veldadex.message.impl.ArrayListMsg alm_variety_list = new veldadex.message.impl.ArrayListMsg() ;
+		public veldadex.trans.msg.ArrayListMsg alm_variety_list = new veldadex.trans.msg.ArrayListMsg() ;
 
 		/// <summary>
 		/// alm_city_code_list	Array	是 城市信息列表 信息 （详见数据结构）
 		/// </summary>
-		public veldadex.message.impl.ArrayListMsg alm_city_code_list = new veldadex.message.impl.ArrayListMsg() ;
+		public veldadex.trans.msg.ArrayListMsg alm_city_code_list = new veldadex.trans.msg.ArrayListMsg() ;
 
 		/// <summary>
 		/// alm_fare_type_list	Array	是 交易手续费类型 信息 （详见数据结构）
 		/// </summary>
-		public veldadex.message.impl.ArrayListMsg alm_fare_type_list = new veldadex.message.impl.ArrayListMsg() ;
+		public veldadex.trans.msg.ArrayListMsg alm_fare_type_list = new veldadex.trans.msg.ArrayListMsg() ;
 
 		/// <summary>
 		/// alm_query_list	Array	是 自选查询列表 信息（详见数据结构）
 		/// </summary>
-		public veldadex.message.impl.ArrayListMsg alm_query_list = new veldadex.message.impl.ArrayListMsg() ;
+		public veldadex.trans.msg.ArrayListMsg alm_query_list = new veldadex.trans.msg.ArrayListMsg() ;
 
 		/// <summary>
 		/// alm_report_list	Array	是 自选报表列表 信息（详见数据结构）
 		/// </summary>
-		public veldadex.message.impl.ArrayListMsg alm_report_list = new veldadex.message.impl.ArrayListMsg() ;
+		public veldadex.trans.msg.ArrayListMsg alm_report_list = new veldadex.trans.msg.ArrayListMsg() ;
 
 		/// <summary>
 		/// alm_noread_bulletin_list	Array	是 未读公告列表 信息（详见数据结构）
 		/// </summary>
-		public veldadex.message.impl.ArrayListMsg alm_noread_bulletin_list = new veldadex.message.impl.ArrayListMsg() ;
+		public veldadex.trans.msg.ArrayListMsg alm_noread_bulletin_list = new veldadex.trans.msg.ArrayListMsg() ;
 
 
 		/// <summary>

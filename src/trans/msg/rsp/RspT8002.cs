@@ -3,7 +3,7 @@ namespace veldadex.trans.msg.rsp
 	/// <summary>
 	///	Response(会员批量修改密码) 的摘要说明。
 	/// </summary>
-	public class RspT8002 : veldadex.trans.base_class.msg.rsp.RspBase
+	public class RspT8002 : RspBase
 	{
 
 		/// <summary>

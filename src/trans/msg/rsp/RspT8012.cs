@@ -3,7 +3,7 @@ namespace veldadex.trans.msg.rsp
 	/// <summary>
 	/// Response(取消交易账号口令修改) 的摘要说明。
 	/// </summary>
-	public class RspT8012 : veldadex.trans.base_class.msg.rsp.RspBase
+	public class RspT8012 : RspBase
 	{
 
 		/// <summary>

@@ -3,7 +3,7 @@ namespace veldadex.trans.msg.rsp
 	/// <summary>
 	/// Response(提货申请单取消) 的摘要说明。
 	/// </summary>
-	public class RspT8013 : veldadex.trans.base_class.msg.rsp.RspBase
+	public class RspT8013 : RspBase
 	{
 		/// <summary>
 		/// oper_flag	2个字符		操作标志位

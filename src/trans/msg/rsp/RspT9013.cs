@@ -1,6 +1,4 @@
 using System.Collections;
-using veldadex.trans.base_class.msg.rsp ;
-using veldadex.message.impl ;
 
 namespace veldadex.trans.msg.rsp
 {

@@ -1,0 +1,6 @@
+namespace veldadex.broadcast.bcmsg
+{
+    public class BcMsgHeartTest : BcMsgBase
+    {
+    }
+}

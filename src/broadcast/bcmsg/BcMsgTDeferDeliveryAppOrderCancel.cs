@@ -1,0 +1,8 @@
+namespace veldadex.broadcast.bcmsg
+{
+    public class BcMsgTDeferDeliveryAppOrderCancel : BcMsgBase
+    {
+		public string orderNo = "";
+
+    }
+}

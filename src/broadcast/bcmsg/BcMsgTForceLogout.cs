@@ -1,0 +1,8 @@
+namespace veldadex.broadcast.bcmsg
+{
+    public class BcMsgTForceLogout : BcMsgBase
+    {
+		public string hint_msg = "";
+
+    }
+}

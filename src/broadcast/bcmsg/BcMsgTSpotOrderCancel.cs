@@ -1,0 +1,8 @@
+namespace veldadex.broadcast.bcmsg
+{
+    public class BcMsgTSpotOrderCancel : BcMsgBase
+    {
+		public string orderNo = "";
+
+    }
+}

@@ -1,0 +1,6 @@
+namespace veldadex.control
+{
+    public class ListViewGold : System.Windows.Forms.ListView
+    {
+    }
+}

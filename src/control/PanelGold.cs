@@ -1,0 +1,6 @@
+namespace veldadex.control
+{
+    public class PanelGold : System.Windows.Forms.Panel
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace veldadex.control
+{
+    public class TwoMenuPanel : System.Windows.Forms.Panel
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace veldadex.control.query
+{
+    public class MonthQueryImp : System.Windows.Forms.UserControl
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace veldadex.net
+{
+    public class DownloadFileInfo
+    {
+    }
+}

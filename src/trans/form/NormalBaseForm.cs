@@ -1,0 +1,6 @@
+namespace veldadex.trans.form
+{
+    public class NormalBaseForm : System.Windows.Forms.Form
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace veldadex.trans.form.system
+{
+    public class FrmCustInfoRequ : veldadex.trans.form.PopupForm
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace veldadex.trans.form.trader
+{
+    public class FrmTradeRequest : veldadex.trans.form.PopupForm
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace veldadex.trans.msg.rsp
+{
+	public class RspT6007 : RspBase
+	{
+	}
+}
