@@ -194,15 +194,15 @@ namespace veldadex
 			this.Icon=System.Drawing.Icon.ExtractAssociatedIcon(Global.LOCAL_APP_PATH+IniFile.readConfigByString(Constant.TITLE_ICON_PATH+Global.ImageCode));
             this.BackColor=Global.GToolBackColor;
 			this.RunFormTool.BackColor=Global.GToolBackColor;
-            this.MainMenu.BackgroundImage =Image.FromFile(Global.LOCAL_APP_PATH + @"\image\menubackground.gif");
+            this.MainMenu.BackgroundImage =Image.FromFile(Global.LOCAL_APP_PATH + "/image/menubackground.gif");
             this.MainMenu.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
-            this.RunFormTool.BackgroundImage =Image.FromFile(Global.LOCAL_APP_PATH + @"\image\toolbackground.gif"); 
-            this.FormTool.BackgroundImage=Image.FromFile(Global.LOCAL_APP_PATH + @"\image\labelbackground.gif"); 
+            this.RunFormTool.BackgroundImage =Image.FromFile(Global.LOCAL_APP_PATH + "/image/toolbackground.gif"); 
+            this.FormTool.BackgroundImage=Image.FromFile(Global.LOCAL_APP_PATH + "/image/labelbackground.gif"); 
 			
-			this.toolStripButton5.BackgroundImage=Image.FromFile(Global.LOCAL_APP_PATH + @"\image\1_17.gif");
-			this.toolStripButton6.BackgroundImage=Image.FromFile(Global.LOCAL_APP_PATH + @"\image\1_17.gif"); 
-			this.toolStripButton7.BackgroundImage=Image.FromFile(Global.LOCAL_APP_PATH + @"\image\1_17.gif"); 
-            this.toolStripButton4.BackgroundImage = Image.FromFile(Global.LOCAL_APP_PATH + @"\image\1_17.gif"); 
+			this.toolStripButton5.BackgroundImage=Image.FromFile(Global.LOCAL_APP_PATH + "/image/1_17.gif");
+			this.toolStripButton6.BackgroundImage=Image.FromFile(Global.LOCAL_APP_PATH + "/image/1_17.gif"); 
+			this.toolStripButton7.BackgroundImage=Image.FromFile(Global.LOCAL_APP_PATH + "/image/1_17.gif"); 
+            this.toolStripButton4.BackgroundImage = Image.FromFile(Global.LOCAL_APP_PATH + "/image/1_17.gif"); 
 
             this.toolStripButton2.BackColor = Global.GToolBackColor;
             this.toolStripButton1.BackColor = Global.GToolBackColor;

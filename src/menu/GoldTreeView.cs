@@ -149,8 +149,8 @@ namespace veldadex.menu
             tn.Name = v_MenuInfo.MenuID;
             tn.Text = v_MenuInfo.MenuName;
             // Image.FromFile throws if the file is missing, which aborts the whole menu load.
-            myImageList.Images.Add(System.Drawing.Image.FromFile(Global.LOCAL_APP_PATH + "\\" + v_MenuInfo.MenuImage11));
-            myImageList.Images.Add(System.Drawing.Image.FromFile(Global.LOCAL_APP_PATH + "\\" + v_MenuInfo.MenuImage22));
+            myImageList.Images.Add(System.Drawing.Image.FromFile(Global.LOCAL_APP_PATH + "/" + v_MenuInfo.MenuImage11));
+            myImageList.Images.Add(System.Drawing.Image.FromFile(Global.LOCAL_APP_PATH + "/" + v_MenuInfo.MenuImage22));
             // The root takes indices 0 and 1 and count starts at 1, so the first entry gets 2 and
             // 3 and the next gets 4 and 5. This holds only while each call adds exactly two
             // images.
@@ -206,8 +206,8 @@ namespace veldadex.menu
             tn.SelectedImageIndex = 1;
             // These two images must be added before any AddSubMenu call so they take indices 0 and
             // 1.
-            myImageList.Images.Add(System.Drawing.Image.FromFile(Global.LOCAL_APP_PATH + "\\image\\zj011.gif"));
-            myImageList.Images.Add(System.Drawing.Image.FromFile(Global.LOCAL_APP_PATH + "\\image\\zj012.gif"));
+            myImageList.Images.Add(System.Drawing.Image.FromFile(Global.LOCAL_APP_PATH + "/image/zj011.gif"));
+            myImageList.Images.Add(System.Drawing.Image.FromFile(Global.LOCAL_APP_PATH + "/image/zj012.gif"));
 
             this.Nodes.Add(tn);
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Text;
+using veldadex.comm;
 
 namespace veldadex.trans.msg
 {

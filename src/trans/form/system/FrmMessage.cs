@@ -165,7 +165,7 @@ namespace veldadex.trans.form.system
         {
             // Images come from the "image" folder beside the executable. A missing file leaves the
             // current background unchanged instead of throwing.
-            string imageFile = Application.StartupPath + @"\image\" + FileName;
+            string imageFile = Application.StartupPath + "/image/" + FileName;
 
             if (File.Exists(imageFile))
                 c.BackgroundImage = System.Drawing.Image.FromFile(imageFile);

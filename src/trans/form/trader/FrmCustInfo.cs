@@ -8,6 +8,7 @@ using veldadex.trans.form;
 using veldadex.trans.msg;
 using veldadex.trans.msg.rsp;
 using veldadex.dbcache;
+using veldadex.comm;
 
 namespace veldadex.trans.form.trader {
     /// <summary>
