@@ -293,5 +293,373 @@ namespace veldadex.comm
             File.WriteAllLines(v_sFile, (string[])alLines.ToArray(typeof(string)), Encoding.UTF8);
         }
         #endregion
+
+        #region 界面控件
+        /// <summary>
+        /// 把容器内（含各层子控件）Tag 写有字段名的控件的值写入报文的同名公有字段；没有该字段的控件跳过
+        /// </summary>
+        public static void BindControlToMsg(Control v_cContainer, object v_oMsg)
+        {
+            foreach (Control c in v_cContainer.Controls)
+            {
+                string sField = c.Tag as string;
+                if (sField != null && sField.Length > 0 && v_oMsg.GetType().GetField(sField, BindingFlags.Public | BindingFlags.Instance) != null)
+                    SetFieldValue(v_oMsg, sField, GetControlValue(c));
+                BindControlToMsg(c, v_oMsg);
+            }
+        }
+
+        /// <summary>
+        /// 把报文的公有字段值显示到容器内 Tag 写有同名字段的控件上；报文中没有该字段的控件不变
+        /// </summary>
+        public static void BindMsgToControl(object v_oMsg, Control v_cContainer)
+        {
+            foreach (Control c in v_cContainer.Controls)
+            {
+                string sField = c.Tag as string;
+                if (sField != null && sField.Length > 0 && v_oMsg.GetType().GetField(sField, BindingFlags.Public | BindingFlags.Instance) != null)
+                    SetControlValue(c, GetFieldValue(v_oMsg, sField));
+                BindMsgToControl(v_oMsg, c);
+            }
+        }
+
+        /// <summary>
+        /// 控件在报文中的值：下拉框为选中项的值，多选下拉框为勾选值列表，日期框为 yyyyMMdd（时间格式为 HHmmss），
+        /// 复选框为 1/0，其余为 Text
+        /// </summary>
+        private static string GetControlValue(Control c)
+        {
+            if (c is veldadex.control.query.IQueryControl)
+                return ((veldadex.control.query.IQueryControl)c).ControlValue;
+            if (c is veldadex.control.ComboBoxChar)
+                return ((veldadex.control.ComboBoxChar)c).SelectedItemValue;
+            if (c is veldadex.control.ComboBoxCheckedList)
+                return ((veldadex.control.ComboBoxCheckedList)c).CheckedItemValueString;
+            if (c is DateTimePicker)
+            {
+                DateTimePicker dtp = (DateTimePicker)c;
+                if (dtp.Format == DateTimePickerFormat.Time)
+                    return dtp.Value.ToString("HHmmss");
+                return dtp.Value.ToString("yyyyMMdd");
+            }
+            if (c is CheckBox)
+                return ((CheckBox)c).Checked ? "1" : "0";
+            return GetControlText(c);
+        }
+
+        private static void SetControlValue(Control c, object v_oValue)
+        {
+            string sValue = v_oValue is ArrayListMsg ? ((ArrayListMsg)v_oValue).ToString() : ConvertToMsgValue(v_oValue);
+            if (c is veldadex.control.query.IQueryControl)
+                ((veldadex.control.query.IQueryControl)c).ControlValue = sValue;
+            else if (c is veldadex.control.ComboBoxChar)
+                ((veldadex.control.ComboBoxChar)c).SelectedItemValue = sValue;
+            else if (c is veldadex.control.ComboBoxCheckedList)
+                ((veldadex.control.ComboBoxCheckedList)c).CheckedItemValueString = sValue;
+            else if (c is DateTimePicker)
+            {
+                DateTimePicker dtp = (DateTimePicker)c;
+                string sFormat = dtp.Format == DateTimePickerFormat.Time ? "HHmmss" : "yyyyMMdd";
+                DateTime dt;
+                if (DateTime.TryParseExact(sValue, sFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out dt))
+                    dtp.Value = dt;
+            }
+            else if (c is CheckBox)
+                ((CheckBox)c).Checked = sValue == "1";
+            else
+                SetControlText(c, sValue);
+        }
+
+        /// <summary>
+        /// 控件的 Text；控件类重新声明了 Text 时（如 TextBoxKeyBoard）取最下层类声明的那个
+        /// </summary>
+        private static string GetControlText(Control c)
+        {
+            PropertyInfo pi = GetTextProperty(c.GetType());
+            return pi == null ? c.Text : Convert.ToString(pi.GetValue(c, null));
+        }
+
+        private static void SetControlText(Control c, string v_sText)
+        {
+            PropertyInfo pi = GetTextProperty(c.GetType());
+            if (pi == null || !pi.CanWrite)
+                c.Text = v_sText;
+            else
+                pi.SetValue(c, v_sText, null);
+        }
+
+        private static PropertyInfo GetTextProperty(Type v_tType)
+        {
+            for (Type t = v_tType; t != null && t != typeof(Control); t = t.BaseType)
+            {
+                PropertyInfo pi = t.GetProperty("Text", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                if (pi != null && pi.PropertyType == typeof(string))
+                    return pi;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// 子控件按 TabIndex 排序，检查时先报界面上靠前的项
+        /// </summary>
+        private static Control[] GetChildrenByTabIndex(Control v_cContainer)
+        {
+            Control[] cs = new Control[v_cContainer.Controls.Count];
+            v_cContainer.Controls.CopyTo(cs, 0);
+            int[] keys = new int[cs.Length];
+            for (int i = 0; i < cs.Length; i++) keys[i] = cs[i].TabIndex;
+            Array.Sort(keys, cs);
+            return cs;
+        }
+
+        /// <summary>
+        /// 非空校验：IsNull 为 true 的文本框、下拉框没有输入时，焦点移到该控件并返回“TagLabel不能为空！”；都有值时返回 null
+        /// </summary>
+        public static string CheckNull(Control v_cContainer)
+        {
+            foreach (Control c in GetChildrenByTabIndex(v_cContainer))
+            {
+                bool bIsNull = false;
+                string sTagLabel = null;
+                if (c is veldadex.control.TextBoxGold)
+                {
+                    veldadex.control.TextBoxGold txt = (veldadex.control.TextBoxGold)c;
+                    bIsNull = txt.IsNull && txt.Text.Trim().Length == 0;
+                    sTagLabel = txt.TagLabel;
+                }
+                else if (c is veldadex.control.ComboBoxGold)
+                {
+                    veldadex.control.ComboBoxGold cmb = (veldadex.control.ComboBoxGold)c;
+                    bIsNull = cmb.IsNull && cmb.Text.Trim().Length == 0;
+                    sTagLabel = cmb.TagLabel;
+                }
+                if (bIsNull && c.Visible && c.Enabled)
+                {
+                    c.Focus();
+                    return sTagLabel + "不能为空！";
+                }
+                string sMsg = CheckNull(c);
+                if (sMsg != null)
+                    return sMsg;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// 必填校验：IsNotNull 为 true 的文本框、下拉框有一个为空时，焦点移到该控件并返回 true
+        /// </summary>
+        public static bool CheckControlIsNull(Control v_cContainer)
+        {
+            foreach (Control c in GetChildrenByTabIndex(v_cContainer))
+            {
+                bool bIsNull = false;
+                if (c is veldadex.control.TextBoxGold)
+                    bIsNull = ((veldadex.control.TextBoxGold)c).IsNotNull && c.Text.Trim().Length == 0;
+                else if (c is veldadex.control.ComboBoxGold)
+                    bIsNull = ((veldadex.control.ComboBoxGold)c).IsNotNull && c.Text.Trim().Length == 0;
+                if (bIsNull && c.Visible && c.Enabled)
+                {
+                    c.Focus();
+                    return true;
+                }
+                if (CheckControlIsNull(c))
+                    return true;
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// 把容器内（含各层子控件）类型为 v_tType 的控件的 Text 设为 v_sText
+        /// </summary>
+        public static void ClearControlsText(Control v_cContainer, Type v_tType, string v_sText)
+        {
+            foreach (Control c in v_cContainer.Controls)
+            {
+                if (v_tType.IsInstanceOfType(c))
+                    SetControlText(c, v_sText);
+                else
+                    ClearControlsText(c, v_tType, v_sText);
+            }
+        }
+
+        /// <summary>
+        /// 设置容器内各控件是否可用
+        /// </summary>
+        public static void SetControlsEnabled(Control v_cContainer, bool v_bEnabled)
+        {
+            foreach (Control c in v_cContainer.Controls)
+                c.Enabled = v_bEnabled;
+        }
+
+        /// <summary>
+        /// 控件左上角的屏幕坐标
+        /// </summary>
+        public static void GetLocation(Control v_cControl, ref System.Drawing.Point v_pLocation)
+        {
+            if (v_cControl.Parent != null)
+                v_pLocation = v_cControl.Parent.PointToScreen(v_cControl.Location);
+            else
+                v_pLocation = v_cControl.Location;
+        }
+        #endregion
+
+        #region 输入校验
+        /// <summary>
+        /// 去掉会破坏报文格式的字符：字段分隔符 #、菜单分隔符 | ^、单引号和 ArrayListMsg 的各层分隔符
+        /// </summary>
+        public static string StrReplace(string v_sSrc)
+        {
+            if (v_sSrc == null)
+                return v_sSrc;
+            StringBuilder sb = new StringBuilder();
+            foreach (char c in v_sSrc)
+            {
+                if (c == MsgBase.FIELD_SEPARATOR || c == '|' || c == '^' || c == '\'' || Array.IndexOf(Constant.SEPARATOR_RECORD, c) >= 0)
+                    continue;
+                sb.Append(c);
+            }
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// 密码是否为连续的数字（递增或递减，如 123456、654321）
+        /// </summary>
+        public static bool PwdIsContinue(string v_sPwd)
+        {
+            if (v_sPwd == null || v_sPwd.Length < 2 || !CheckStringIsInteger(v_sPwd))
+                return false;
+            bool bUp = true, bDown = true;
+            for (int i = 1; i < v_sPwd.Length; i++)
+            {
+                if (v_sPwd[i] - v_sPwd[i - 1] != 1) bUp = false;
+                if (v_sPwd[i - 1] - v_sPwd[i] != 1) bDown = false;
+            }
+            return bUp || bDown;
+        }
+
+        /// <summary>
+        /// 号码只含合法字符：v_sType "1" 电话号码（数字、- ( ) + 和空格），"3" 邮政编码（6位数字），其他为纯数字
+        /// </summary>
+        public static bool CheckTelephone(string v_sValue, string v_sType)
+        {
+            if (v_sValue == null)
+                return false;
+            if (v_sType == "3")
+                return v_sValue.Length == 6 && CheckStringIsInteger(v_sValue);
+            foreach (char c in v_sValue)
+            {
+                if (c >= '0' && c <= '9')
+                    continue;
+                if (v_sType == "1" && (c == '-' || c == '(' || c == ')' || c == '+' || c == ' '))
+                    continue;
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// 中国居民身份证号：15位数字，或17位数字加校验位（0-9 或 X）；出生日期须有效，18位的校验位须正确
+        /// </summary>
+        public static bool CheckIDCard_CHS(string v_sIDCard)
+        {
+            if (v_sIDCard == null)
+                return false;
+            string sId = v_sIDCard.Trim().ToUpper();
+            DateTime dt;
+            if (sId.Length == 15)
+            {
+                return CheckStringIsInteger(sId)
+                    && DateTime.TryParseExact("19" + sId.Substring(6, 6), "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out dt);
+            }
+            if (sId.Length != 18 || !CheckStringIsInteger(sId.Substring(0, 17)))
+                return false;
+            if (!DateTime.TryParseExact(sId.Substring(6, 8), "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out dt))
+                return false;
+            int[] iWeight = { 7, 9, 10, 5, 8, 4, 2, 1, 6, 3, 7, 9, 10, 5, 8, 4, 2 };
+            string sCheck = "10X98765432";
+            int iSum = 0;
+            for (int i = 0; i < 17; i++)
+                iSum += (sId[i] - '0') * iWeight[i];
+            return sId[17] == sCheck[iSum % 11];
+        }
+
+        /// <summary>
+        /// 字符串非空且只含数字 0-9
+        /// </summary>
+        public static bool CheckStringIsInteger(string v_sValue)
+        {
+            if (v_sValue == null || v_sValue.Length == 0)
+                return false;
+            foreach (char c in v_sValue)
+            {
+                if (c < '0' || c > '9')
+                    return false;
+            }
+            return true;
+        }
+        #endregion
+
+        #region 其他
+        /// <summary>
+        /// 结果集转为 DataTable：每个字段一列（字符串），每行一条记录
+        /// </summary>
+        public static System.Data.DataTable HashtableMsgToDataTable(HashtableMsg v_htmData)
+        {
+            System.Data.DataTable dt = new System.Data.DataTable();
+            ArrayListMsg almName = v_htmData.getFiledName();
+            foreach (string sName in almName)
+                dt.Columns.Add(sName, typeof(string));
+            for (int i = 0; i < v_htmData.Count; i++)
+            {
+                Hashtable ht = v_htmData[i];
+                System.Data.DataRow row = dt.NewRow();
+                foreach (string sName in almName)
+                    row[sName] = Convert.ToString(ht[sName]);
+                dt.Rows.Add(row);
+            }
+            return dt;
+        }
+
+        /// <summary>
+        /// 本机第一个非回环的 IPv4 地址，没有时返回 127.0.0.1
+        /// </summary>
+        public static string GetLocalIPv4Address()
+        {
+            try
+            {
+                foreach (System.Net.IPAddress ip in System.Net.Dns.GetHostAddresses(System.Net.Dns.GetHostName()))
+                {
+                    if (ip.AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork && !System.Net.IPAddress.IsLoopback(ip))
+                        return ip.ToString();
+                }
+            }
+            catch (System.Net.Sockets.SocketException ex)
+            {
+                WriteLog(GetExceptionMsg(ex));
+            }
+            return "127.0.0.1";
+        }
+
+        /// <summary>
+        /// 删除程序目录下某个目录（如 \config）中的文件，子目录不动；删不掉的文件记日志后跳过
+        /// </summary>
+        public static void ClearPathFile(string v_sPath)
+        {
+            string sDir = IniFile.GetAppFile(v_sPath);
+            if (!Directory.Exists(sDir))
+                return;
+            foreach (string sFile in Directory.GetFiles(sDir))
+            {
+                try
+                {
+                    File.Delete(sFile);
+                }
+                catch (Exception ex)
+                {
+                    WriteLog(GetExceptionMsg(ex));
+                }
+            }
+        }
+        #endregion
     }
 }

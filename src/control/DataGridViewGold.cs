@@ -112,10 +112,10 @@ namespace veldadex.control
 
         public DataGridViewGold()
         {
-            this.DefaultCellStyle.Font = global::Global.GGridFont;
-            this.DefaultCellStyle.BackColor = global::Global.GGridBackColor;
-            this.DefaultCellStyle.ForeColor = global::Global.GGrigForeColor;
-            this.AlternatingRowsDefaultCellStyle.BackColor = global::Global.GGridInvRowBackColor;
+            this.DefaultCellStyle.Font = global::veldadex.Global.GGridFont;
+            this.DefaultCellStyle.BackColor = global::veldadex.Global.GGridBackColor;
+            this.DefaultCellStyle.ForeColor = global::veldadex.Global.GGrigForeColor;
+            this.AlternatingRowsDefaultCellStyle.BackColor = global::veldadex.Global.GGridInvRowBackColor;
             this.RowHeadersWidthSizeMode = DataGridViewRowHeadersWidthSizeMode.DisableResizing;
             this.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.ColumnHeadersDefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
@@ -1019,7 +1019,7 @@ namespace veldadex.control
                     // Each screen has its own ini file, config\<ConfigName>.ini, under the
                     // application folder. An empty ConfigName turns loading and saving into
                     // no-ops.
-                    string iniFile = Application.StartupPath + "\\config\\" + m_sConfigName + ".ini";
+                    string iniFile = System.IO.Path.Combine(Application.StartupPath, "config", m_sConfigName + ".ini");
 
                     string sEnColumnNames = CommUtil.ReadIniValue("App", "EnColumnNames", "", iniFile);
                     string sCnColumnNames = CommUtil.ReadIniValue("App", "CnColumnNames", "", iniFile);
@@ -1054,7 +1054,7 @@ namespace veldadex.control
             {
                 if (m_sConfigName != null && m_sConfigName.Length > 0)
                 {
-                    string iniFile = Application.StartupPath + "\\config\\" + m_sConfigName + ".ini";
+                    string iniFile = System.IO.Path.Combine(Application.StartupPath, "config", m_sConfigName + ".ini");
 
                     CommUtil.WriteIniValue("App", "EnColumnNames", this.GetColumnNames().ToString(), iniFile);
                     CommUtil.WriteIniValue("App", "CnColumnNames", this.GetColumnTexts().ToString(), iniFile);
