@@ -39,6 +39,9 @@ namespace RennovelManager.Tests
         private static string TextOf(Control c)
         {
             string s = c.Text;
+            // Mono's message box draws its text itself and keeps it in a private field.
+            foreach (System.Reflection.FieldInfo fi in c.GetType().GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance))
+                if (fi.FieldType == typeof(string)) s += "|" + fi.GetValue(c);
             foreach (Control child in c.Controls) s += "|" + TextOf(child);
             return s;
         }

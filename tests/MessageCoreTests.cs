@@ -34,6 +34,7 @@ namespace RennovelManager.Tests
             Assert.StartsWith("8001", sReq);
 
             RspT8001 sent = new RspT8001();
+            sent.rsp_code = "00000000";
             sent.user_name = "张三";
             sent.no_affirm_rpt_num = 2;
             sent.alm_menu_info = new ArrayListMsg(CommUtil.GetMsgFieldValue(sReq, "alm_inte_acct_no"));
