@@ -1803,7 +1803,8 @@ private delegate void DelegateDoRecvMsg(string v_sRecvMsg);
 			// 
 			// ImgListMain
 			// 
-			this.ImgListMain.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("ImgListMain.ImageStream")));
+			// Blank placeholder images: Mono can neither read nor write an ImageListStreamer resource.
+			for (int i = 0; i < 4; i++) this.ImgListMain.Images.Add(new System.Drawing.Bitmap(16, 16));
 			this.ImgListMain.TransparentColor = System.Drawing.Color.Transparent;
 			this.ImgListMain.Images.SetKeyName(0, "blank.bmp");
 			this.ImgListMain.Images.SetKeyName(1, "");
