@@ -1,7 +1,14 @@
 #!/usr/bin/env bash
-# Builds the program, the stand-ins and the tests, starts the stand-in servers, and runs the tests under Xvfb.
+# Builds the program, the stand-in servers and the tests, starts the stand-in, and runs the tests under Xvfb.
 set -eu
 cd "$(dirname "$0")"
+dotnet build stubs/server/StubServer.csproj -nologo -v q
 dotnet build tests/RennovelManager.Tests.csproj -nologo -v q
-xvfb-run -a mono ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe \
-    tests/bin/Debug/net48/RennovelManager.Tests.dll -noshadow -parallel none
+stubs/server/start.sh tests/bin/Debug/net48 > /dev/null 2>&1 &
+STUB=$!
+trap 'kill $STUB 2>/dev/null' EXIT
+sleep 2
+# The runner sits beside the program's files, so that Application.StartupPath finds Config.ini and image/.
+cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/* bin/Debug/net48/libuser32stub.so tests/bin/Debug/net48/
+cd tests/bin/Debug/net48
+xvfb-run -a -s "-screen 0 1280x800x24" mono xunit.console.exe RennovelManager.Tests.dll -noshadow -parallel none

@@ -1,0 +1,12 @@
+#!/usr/bin/env bash
+# Builds the program and the stand-in servers, starts the stand-in, then the program on $DISPLAY
+# (under a new Xvfb when there is no display). The stand-in stops when the program ends.
+set -eu
+cd "$(dirname "$0")"
+dotnet build stubs/server/StubServer.csproj -nologo -v q
+stubs/server/start.sh bin/Debug/net48 &
+STUB=$!
+trap 'kill $STUB 2>/dev/null' EXIT
+sleep 2
+cd bin/Debug/net48
+if [ -n "${DISPLAY:-}" ]; then mono RennovelManager.exe; else xvfb-run -a -s "-screen 0 1280x800x24" mono RennovelManager.exe; fi

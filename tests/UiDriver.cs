@@ -1,0 +1,100 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Windows.Forms;
+using veldadex;
+
+namespace RennovelManager.Tests
+{
+    /// <summary>
+    /// Test helper: acts on forms as a user would, while a modal loop runs on this thread.
+    /// When(...) registers an action for the next form of a type that shows; Field reads a private control.
+    /// </summary>
+    public static class UiDriver
+    {
+        private static readonly List<KeyValuePair<Type, Action<Form>>> s_actions = new List<KeyValuePair<Type, Action<Form>>>();
+        private static Timer s_timer;
+
+        public static void When<T>(Action<T> v_action) where T : Form
+        {
+            s_actions.Add(new KeyValuePair<Type, Action<Form>>(typeof(T), f => v_action((T)f)));
+            if (s_timer == null)
+            {
+                s_timer = new Timer();
+                s_timer.Interval = 100;
+                s_timer.Tick += delegate { Run(); };
+                s_timer.Start();
+            }
+        }
+
+        private static void Run()
+        {
+            foreach (Form f in new List<Form>(Forms()))
+            {
+                if (!f.Visible) continue;
+                int i = s_actions.FindIndex(a => a.Key.IsInstanceOfType(f));
+                if (i < 0) continue;
+                Action<Form> act = s_actions[i].Value;
+                s_actions.RemoveAt(i);
+                act(f);
+                return;
+            }
+        }
+
+        private static IEnumerable<Form> Forms()
+        {
+            foreach (Form f in Application.OpenForms) yield return f;
+        }
+
+        public static T Field<T>(object v_obj, string v_sName)
+        {
+            for (Type t = v_obj.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo fi = t.GetField(v_sName, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static);
+                if (fi != null) return (T)fi.GetValue(v_obj);
+            }
+            throw new MissingFieldException(v_obj.GetType().Name, v_sName);
+        }
+
+        public static void Click(object v_form, string v_sButton)
+        {
+            Field<Button>(v_form, v_sButton).PerformClick();
+        }
+
+        /// <summary>Pumps messages until the condition holds or the time is up.</summary>
+        public static bool WaitFor(Func<bool> v_cond, int v_iMs = 10000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(v_iMs);
+            while (!v_cond())
+            {
+                if (DateTime.Now > end) return false;
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            return true;
+        }
+    }
+
+    /// <summary>
+    /// One logged-in main window for the tests that need a session, started as the program starts it.
+    /// </summary>
+    public static class TestSession
+    {
+        public static MainForm Main;
+
+        public static MainForm Login()
+        {
+            if (Main != null) return Main;
+            UiDriver.When<veldadex.trans.form.system.FrmLogin>(f =>
+            {
+                UiDriver.Field<TextBox>(f, "txtUserId").Text = "1001";
+                UiDriver.Field<veldadex.control.TextBoxKeyBoard>(f, "txtPwd").Text = "123456";
+                UiDriver.Click(f, "btnLogin");
+            });
+            Main = new MainForm();
+            Main.Show();
+            UiDriver.WaitFor(() => Main.Visible && Global.UserName.Length > 0);
+            return Main;
+        }
+    }
+}
