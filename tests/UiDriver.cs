@@ -91,6 +91,8 @@ namespace RennovelManager.Tests
                 UiDriver.Field<veldadex.control.TextBoxKeyBoard>(f, "txtPwd").Text = "123456";
                 UiDriver.Click(f, "btnLogin");
             });
+            // The unread bulletins open after the login; the tests read them elsewhere.
+            UiDriver.When<veldadex.trans.form.system.FrmUnReadNotify>(f => f.Close());
             Main = new MainForm();
             Main.Show();
             UiDriver.WaitFor(() => Main.Visible && Global.UserName.Length > 0);
