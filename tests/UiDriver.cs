@@ -96,6 +96,8 @@ namespace RennovelManager.Tests
             Main = new MainForm();
             Main.Show();
             UiDriver.WaitFor(() => Main.Visible && Global.UserName.Length > 0);
+            // The run's end closes the window: no "really quit?" prompt then.
+            typeof(MainForm).GetField("open", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(Main, false);
             return Main;
         }
     }
