@@ -116,7 +116,9 @@ namespace veldadex.trans.form.trader
 							s_UpdateColorThread.Start();
 							s_IsRunThread = true;
 						}
-						this.Size = new Size(0,0);
+						// MainForm sizes the board to its panel right after ShowForm; resizing a child form inside
+						// its own Load throws in Mono's X11 driver and the board is disposed, so it is not done here.
+						// this.Size = new Size(0,0);
             this.splitContainer1.Panel2Collapsed = true;
 						// Set last, so RowEnter events fired while InitMarketProd adds rows and
 						// while the first row is selected do not reload the book.
