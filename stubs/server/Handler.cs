@@ -20,7 +20,7 @@ namespace stub.server
         /// Request fields that select rows of a list when the request gives them a value.
         /// </summary>
         private static readonly string[] KEY_FIELDS = { "acct_no", "cust_id", "prod_code", "branch_id",
-            "variety_id", "stor_id", "local_order_no", "order_no", "match_no" };
+            "variety_id", "stor_id", "local_order_no", "order_no", "match_no", "bulletin_id", "seq_no" };
 
         private static readonly List<string> ORDER_CODES = new List<string> { "4011", "4012", "4021", "4022",
             "4041", "4042", "4043", "4044", "4045", "4046", "4047", "4048" };

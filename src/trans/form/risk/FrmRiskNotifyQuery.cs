@@ -565,6 +565,7 @@ namespace  veldadex.trans.form.risk
                 // binding so they replace what binding set with the colon-free form.
                 m_ReqT3064.begin_time = this.splitTime(txtbeiginTime.Text);
                 m_ReqT3064.end_time = this.splitTime(txtEndTime.Text);
+                veldadex.trans.msg.MsgUtil.RiskForTrans(m_ReqT3064, m_RspT3064);
                 if (veldadex.trans.msg.MsgUtil.CheckRspCode(m_RspT3064))
                 {
                     dgvResult.AddData(almColumnName, m_RspT3064.alm_result);

@@ -1,0 +1,228 @@
+using System;
+using System.Drawing;
+using System.Reflection;
+using System.Windows.Forms;
+using veldadex;
+using veldadex.control;
+using veldadex.trans.form.fund;
+using veldadex.trans.form.game;
+using veldadex.trans.form.risk;
+using veldadex.trans.form.system;
+using Xunit;
+
+namespace RennovelManager.Tests
+{
+    /// <summary>
+    /// Risk, contest, fund and notice screens against the stand-in, opened as the program opens them.
+    /// </summary>
+    public class RiskTests
+    {
+        private static T Open<T>(string v_sMenuId) where T : Form
+        {
+            UiDriver.Field<veldadex.menu.GoldTreeView>(TestSession.Login(), "goldTreeView").GoldTreeViewClick(v_sMenuId);
+            T f = null;
+            UiDriver.WaitFor(() => (f = Find<T>()) != null);
+            return f;
+        }
+
+        private static T Find<T>() where T : Form
+        {
+            foreach (Form f in Application.OpenForms)
+                if (f is T && f.Visible) return (T)f;
+            return null;
+        }
+
+        [Fact]
+        public void RiskDegreeAndContestStateShowOnTheToolbarAndTheRiskNoticePops()
+        {
+            MainForm main = TestSession.Login();
+            Assert.Contains("模拟交易大赛", UiDriver.Field<ToolStripItem>(main, "tbnGame").Text);
+            UiDriver.Field<ToolStripItem>(main, "tbtnRisk").PerformClick();
+            Assert.Equal("风险度:20%", UiDriver.Field<ToolStripItem>(main, "tbtnRisk").Text);
+            FrmMessage msg = null;
+            Assert.True(UiDriver.WaitFor(() => (msg = Find<FrmMessage>()) != null));
+            string sNotice = "";
+            UiDriver.When<FrmShowRiskNotify>(f => { sNotice = MessageBoxWatcherText(f); f.Close(); });
+            UiDriver.Click(msg, "btnView");
+            Assert.Contains("10000", sNotice);
+        }
+
+        private static string MessageBoxWatcherText(Control c)
+        {
+            string s = c.Text;
+            foreach (Control child in c.Controls) s += "|" + MessageBoxWatcherText(child);
+            return s;
+        }
+
+        [Fact]
+        public void UnreadBulletinListOpensItsDetail()
+        {
+            TestSession.Login();
+            FrmUnReadNotify f = new FrmUnReadNotify();
+            f.Show();
+            ListView lv = UiDriver.Field<ListView>(f, "lvUnRead");
+            Assert.Equal("欢迎使用模拟交易系统", lv.Items[0].SubItems[1].Text);
+            string sText = "";
+            UiDriver.When<FrmShowBulletin>(b => { sText = MessageBoxWatcherText(b); b.Close(); });
+            Rectangle r = lv.Items[0].Bounds;
+            typeof(FrmUnReadNotify).GetMethod("lvUnRead_MouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(f, new object[] { lv, new MouseEventArgs(MouseButtons.Left, 1, r.X + 5, r.Y + 2, 0) });
+            Assert.Contains("模拟环境", sText);
+            Assert.Equal(0, lv.Items.Count);
+            f.Close();
+        }
+
+        [Fact]
+        public void RiskNoticeQueryListsNoticesAndRefusesEndBeforeStart()
+        {
+            FrmRiskNotifyQuery f = Open<FrmRiskNotifyQuery>("0702");
+            TextBox txtBegin = UiDriver.Field<TextBox>(f, "txtbeiginTime");
+            TextBox txtEnd = UiDriver.Field<TextBox>(f, "txtEndTime");
+            txtBegin.Text = "12:00:00";
+            txtEnd.Text = "08:00:00";
+            using (MessageBoxWatcher w = new MessageBoxWatcher())
+            {
+                UiDriver.Click(f, "btnQuery");
+                Assert.Contains("开始时间不能大于结束时间", string.Join("|", w.Texts));
+            }
+            txtBegin.Text = "00:00:00";
+            txtEnd.Text = "23:59:59";
+            UiDriver.Click(f, "btnQuery");
+            DataGridView dgv = UiDriver.Field<DataGridView>(f, "dgvResult");
+            Assert.Equal(2, dgv.Rows.Count);
+            Assert.Equal("追保通知", dgv.Rows[0].Cells["type"].Value);
+            f.Close();
+        }
+
+        [Fact]
+        public void FlatManageListsForcedClosesAndRefusesEndBeforeStart()
+        {
+            FrmFlatManage f = Open<FrmFlatManage>("0701");
+            DateTimePicker dtStart = UiDriver.Field<DateTimePicker>(f, "dtStart");
+            DateTimePicker dtEnd = UiDriver.Field<DateTimePicker>(f, "dtEnd");
+            dtEnd.Value = DateTime.Today;
+            dtStart.Value = DateTime.Today.AddDays(1);
+            using (MessageBoxWatcher w = new MessageBoxWatcher())
+            {
+                UiDriver.Click(f, "btnQuery");
+                Assert.Contains("开始日期不能大于结束日期", string.Join("|", w.Texts));
+            }
+            dtStart.Value = DateTime.Today.AddDays(-30);
+            UiDriver.Click(f, "btnQuery");
+            DataGridView dgv = UiDriver.Field<DataGridView>(f, "dgOrderList");
+            Assert.Equal(1, dgv.Rows.Count);
+            Assert.Equal("105%", dgv.Rows[0].Cells["sriskdegree1"].Value);
+            Assert.Equal("已成交", dgv.Rows[0].Cells["order_status"].Value);
+            f.Close();
+        }
+
+        [Fact]
+        public void ContestSignUpListsContestsAndSignsUp()
+        {
+            FrmGameSignUp f = Open<FrmGameSignUp>("0401");
+            ListViewGold lv = UiDriver.Field<ListViewGold>(f, "lvResult");
+            Assert.True(UiDriver.WaitFor(() => lv.Items.Count == 1));
+            Assert.Equal("G001", lv.GetCellValue("game_no", 0));
+            lv.Items[0].Selected = true;
+            using (MessageBoxWatcher w = new YesWatcher())
+            {
+                UiDriver.Click(f, "btnSignUp");
+                Assert.Contains("大赛G001报名成功", string.Join("|", w.Texts));
+            }
+            f.Close();
+        }
+
+        [Fact]
+        public void WithdrawFromContestShowsTheContestAndWithdraws()
+        {
+            string sMatchNo = "";
+            string sTexts = "";
+            UiDriver.When<FrmWithdrawFromGame>(f =>
+            {
+                sMatchNo = UiDriver.Field<Label>(f, "lbMatchNo").Text;
+                using (MessageBoxWatcher w = new YesWatcher())
+                {
+                    UiDriver.Click(f, "btnQuit");
+                    sTexts = string.Join("|", w.Texts);
+                }
+                f.Close();
+            });
+            Open<Form>("0402");
+            UiDriver.WaitFor(() => sTexts.Length > 0);
+            Assert.Equal("G001", sMatchNo);
+            Assert.Contains("退出大赛G001成功", sTexts);
+        }
+
+        [Fact]
+        public void CertifyIdentityRefusesAnEmptyQuestion()
+        {
+            string sTexts = null;
+            UiDriver.When<FrmcertifyIdentity>(f =>
+            {
+                using (MessageBoxWatcher w = new MessageBoxWatcher())
+                {
+                    UiDriver.Click(f, "btnApply");
+                    sTexts = string.Join("|", w.Texts);
+                }
+                f.Close();
+            });
+            Open<Form>("0403");
+            UiDriver.WaitFor(() => sTexts != null);
+            Assert.Contains("问题1为空", sTexts);
+        }
+
+        [Fact]
+        public void VirtualCardShowsBalanceAndFlowsOfTheDates()
+        {
+            FrmInventedCard f = Open<FrmInventedCard>("0301");
+            UiDriver.Click(f, "btnRefresh");
+            Assert.Contains("50,000.00", UiDriver.Field<Label>(f, "lbBalance").Text);
+            UiDriver.Field<DateTimePicker>(f, "dtStart").Value = new DateTime(2026, 12, 5);
+            UiDriver.Field<DateTimePicker>(f, "dtEnd").Value = new DateTime(2026, 12, 31);
+            UiDriver.Click(f, "btnQuery");
+            DataGridView dgv = UiDriver.Field<DataGridView>(f, "dgvResult");
+            Assert.Equal(1, dgv.Rows.Count);
+            Assert.Equal("出金", dgv.Rows[0].Cells["trans_type"].Value);
+            f.Close();
+        }
+    }
+
+    /// <summary>Answers Yes to each modal dialog that opens while it lives, and keeps its text.</summary>
+    internal sealed class YesWatcher : IDisposable
+    {
+        public readonly System.Collections.Generic.List<string> Texts = new System.Collections.Generic.List<string>();
+        private readonly Timer m_timer = new Timer();
+
+        public YesWatcher()
+        {
+            System.Collections.Generic.List<Form> known = new System.Collections.Generic.List<Form>();
+            foreach (Form f in Application.OpenForms) known.Add(f);
+            m_timer.Interval = 50;
+            m_timer.Tick += delegate
+            {
+                foreach (Form f in new System.Collections.Generic.List<Form>(Forms()))
+                {
+                    if (known.Contains(f) || !f.Visible || !f.Modal) continue;
+                    string s = f.Text;
+                    foreach (FieldInfo fi in f.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance))
+                        if (fi.FieldType == typeof(string)) s += "|" + fi.GetValue(f);
+                    Texts.Add(s);
+                    f.DialogResult = DialogResult.Yes;
+                    f.Close();
+                }
+            };
+            m_timer.Start();
+        }
+
+        private static System.Collections.Generic.IEnumerable<Form> Forms()
+        {
+            foreach (Form f in Application.OpenForms) yield return f;
+        }
+
+        public void Dispose()
+        {
+            m_timer.Stop();
+            m_timer.Dispose();
+        }
+    }
+}
