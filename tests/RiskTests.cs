@@ -124,7 +124,7 @@ namespace RennovelManager.Tests
             Assert.True(UiDriver.WaitFor(() => lv.Items.Count == 1));
             Assert.Equal("G001", lv.GetCellValue("game_no", 0));
             lv.Items[0].Selected = true;
-            using (MessageBoxWatcher w = new YesWatcher())
+            using (YesWatcher w = new YesWatcher())
             {
                 UiDriver.Click(f, "btnSignUp");
                 Assert.Contains("大赛G001报名成功", string.Join("|", w.Texts));
@@ -140,7 +140,7 @@ namespace RennovelManager.Tests
             UiDriver.When<FrmWithdrawFromGame>(f =>
             {
                 sMatchNo = UiDriver.Field<Label>(f, "lbMatchNo").Text;
-                using (MessageBoxWatcher w = new YesWatcher())
+                using (YesWatcher w = new YesWatcher())
                 {
                     UiDriver.Click(f, "btnQuit");
                     sTexts = string.Join("|", w.Texts);
