@@ -75,6 +75,7 @@ namespace stub.server
                         ApplyOper(req, df);
                         foreach (Table t in df.Lists)
                             ans.Lists.Add(Filter(t, req));
+                        Page(req, ans);
                     }
             }
             catch (Exception e)
@@ -261,6 +262,41 @@ namespace stub.server
         }
 
         /// <summary>
+        /// A paged query (paginal_num > 0, as 6002): each list keeps the columns alm_view_field names,
+        /// in that order ("" where the data has none), and the rows of page curr_page; page_count
+        /// is the number of pages.
+        /// </summary>
+        private static void Page(Dictionary<string, string> v_req, Answer v_ans)
+        {
+            int iSize, iPage;
+            if (!int.TryParse(Get(v_req, "paginal_num"), out iSize) || iSize <= 0)
+                return;
+            if (!int.TryParse(Get(v_req, "curr_page"), out iPage) || iPage <= 0)
+                iPage = 1;
+            ArrayListMsg almView = new ArrayListMsg(Get(v_req, "alm_view_field"));
+            for (int n = 0; n < v_ans.Lists.Count; n++)
+            {
+                Table t = v_ans.Lists[n];
+                Table r = new Table();
+                r.Name = t.Name;
+                foreach (object o in almView)
+                    if (o.ToString().Length > 0)
+                        r.Cols.Add(o.ToString());
+                if (r.Cols.Count == 0)
+                    r.Cols = t.Cols;
+                for (int i = (iPage - 1) * iSize; i < t.Rows.Count && i < iPage * iSize; i++)
+                {
+                    string[] row = new string[r.Cols.Count];
+                    for (int c = 0; c < row.Length; c++)
+                        row[c] = t.Col(r.Cols[c]) < 0 ? "" : t.Rows[i][t.Col(r.Cols[c])];
+                    r.Rows.Add(row);
+                }
+                v_ans.Lists[n] = r;
+                v_ans.Fields["page_count"] = ((t.Rows.Count + iSize - 1) / iSize).ToString();
+            }
+        }
+
+        /// <summary>
         /// A list as its reply value: an HashtableMsg is [column names, rows]; an ArrayListMsg is
         /// the rows (a one-column list is the values themselves).
         /// </summary>
@@ -314,7 +350,9 @@ namespace stub.server
             foreach (Table t in v_ans.Lists)
             {
                 FieldInfo fi = tRsp == null ? null : tRsp.GetField(t.Name);
-                bool bHt = fi != null ? fi.FieldType == typeof(HashtableMsg) : t.Name.StartsWith("htm_");
+                // A report's data sources (6007 alm_ds_list) go back as HashtableMsg too.
+                bool bHt = fi != null ? fi.FieldType == typeof(HashtableMsg) : t.Name.StartsWith("htm_")
+                    || new ArrayListMsg(Get(v_req, "alm_ds_list")).Contains(t.Name);
                 put(t.Name, ListText(t, bHt));
             }
             if (tRsp == null)

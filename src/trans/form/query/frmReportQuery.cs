@@ -398,7 +398,7 @@ namespace veldadex.trans.form.query
     #region 文件操作方法
     public string GetRdlcFilePath(string v_sReportId)
     {
-        return Global.LOCAL_APP_PATH + "\\ReportRDLC\\" + v_sReportId + ".rdlc";
+        return Path.Combine(Path.Combine(Global.LOCAL_APP_PATH, "ReportRDLC"), v_sReportId + ".rdlc");
     }
     private bool DownReportVerFile(string v_sReportName)
     {
@@ -463,7 +463,7 @@ namespace veldadex.trans.form.query
 
         try
         {
-            sLocalReportVerFile = Global.LOCAL_APP_PATH + "\\ReportRdlcVer.ini";
+            sLocalReportVerFile = Path.Combine(Global.LOCAL_APP_PATH, "ReportRdlcVer.ini");
             objReader = new StreamReader(new FileStream(sLocalReportVerFile, FileMode.Open), System.Text.Encoding.Default);
             if (objReader != null)
             {
@@ -496,7 +496,7 @@ namespace veldadex.trans.form.query
         StreamWriter objStream = null;
         try
         {
-            sLocalReportVerFile = Global.LOCAL_APP_PATH + "\\ReportRdlcVer.ini";
+            sLocalReportVerFile = Path.Combine(Global.LOCAL_APP_PATH, "ReportRdlcVer.ini");
             objStream = new StreamWriter(sLocalReportVerFile, false);
 
             objStream.WriteLine("[app]");

@@ -41,7 +41,8 @@ namespace veldadex.trans.form.query
         /// </summary>
         public void SetReportRdlcPath(string v_sPath)
         {
-            rptViewer.LocalReport.ReportPath = v_sPath;
+            // The callers build the path with '\'; Mono on Linux does not map it.
+            rptViewer.LocalReport.ReportPath = v_sPath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
         }
 
         /// <summary>
