@@ -72,8 +72,8 @@ namespace veldadex.net
                     ShowDownloadState("状态:连接中...");
                     
                     //下载文件
-                    bool success = MsgUtil.DownLoadFile(file.DownloadUrl, Global.LOCAL_APP_PATH + "\\TempUpdate\\" + file.FileFullName);
-                    if(!success)Exit(false);
+                    bool success = MsgUtil.DownLoadFile(file.DownloadUrl, System.IO.Path.Combine(Global.LOCAL_APP_PATH, "TempUpdate", file.FileFullName));
+                    if(!success){Exit(false);return;}
 
                     //下载完一个文件，从列表中删除，保证列表中都是待下载的文件
                     downloadList.Remove(file);

@@ -91,12 +91,12 @@ namespace veldadex.net
             int ret = 0;
             try
             {
-                string tempFile = Global.LOCAL_APP_PATH + "\\temp.xml";
+                string tempFile = Path.Combine(Global.LOCAL_APP_PATH, "temp.xml");
                 Boolean rc = MsgUtil.DownLoadFile(IniFile.IniReadUpServer("upxmlpath"), tempFile);
                 if (!rc) return -1;//走到这一步时下载失败
 
-                string remotexml = File.ReadAllText(Global.LOCAL_APP_PATH + @"\temp.xml", Encoding.UTF8);
-                File.Delete(Global.LOCAL_APP_PATH + @"\temp.xml");
+                string remotexml = File.ReadAllText(tempFile, Encoding.UTF8);
+                File.Delete(tempFile);
                 Dictionary<string, RemoteFile> remoteFiles = ParseRemoteXml(remotexml);
                 downloadList.Clear();
                 preDeleteFile.Clear();
