@@ -62,7 +62,8 @@ namespace RennovelManager.Tests
                     if (!f.Visible || !f.Modal || f is FrmDownloadProcess || f is FrmLogin) continue;
                     foreach (System.Reflection.FieldInfo fi in f.GetType().GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance))
                         if (fi.FieldType == typeof(string)) v_texts.Add((string)fi.GetValue(f));
-                    f.Close();
+                    // The download thread shows its error box on its own thread.
+                    if (f.InvokeRequired) f.BeginInvoke((MethodInvoker)f.Close); else f.Close();
                 }
             };
             t.Start();
