@@ -92,10 +92,12 @@ namespace RennovelManager.Tests
         {
             ListOnServer("2.1.2009091900", "upd_test.bin", "new program");
             AutoUpdater updater = new AutoUpdater();
-            Assert.Equal(1, updater.CheckNewVer());
             List<string> texts = new List<string>();
             using (Timer t = CloseMessages(texts))
+            {
+                Assert.Equal(1, updater.CheckNewVer());
                 Assert.True(updater.Update());
+            }
             Assert.Equal("new program", File.ReadAllText(Path.Combine(Application.StartupPath, "TempUpdate", "RennovelManager.exe")));
             Assert.Contains("Ver=\"2.1.2009091900\"", File.ReadAllText(LOCAL_VER));
             Assert.Contains("重新启动", string.Join("|", texts));
