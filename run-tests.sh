@@ -9,6 +9,6 @@ STUB=$!
 trap 'kill $STUB 2>/dev/null' EXIT
 sleep 2
 # The runner sits beside the program's files, so that Application.StartupPath finds Config.ini and image/.
-cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/* bin/Debug/net48/libuser32stub.so tests/bin/Debug/net48/
+cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.* bin/Debug/net48/libuser32stub.so tests/bin/Debug/net48/
 cd tests/bin/Debug/net48
-xvfb-run -a -s "-screen 0 1280x800x24" mono xunit.console.exe RennovelManager.Tests.dll -noshadow -parallel none
+xvfb-run -a -s "-screen 0 1280x800x24" mono xunit.console.exe RennovelManager.Tests.dll -noshadow -parallel none -appdomains denied

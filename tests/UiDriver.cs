@@ -97,7 +97,10 @@ namespace RennovelManager.Tests
             Main.Show();
             UiDriver.WaitFor(() => Main.Visible && Global.UserName.Length > 0);
             // The run's end closes the window: no "really quit?" prompt then.
-            typeof(MainForm).GetField("open", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(Main, false);
+            Main.open = false;
+            // The runner ends the process when the tests are done: the program's own threads must not hold it.
+            ((System.Threading.Thread)typeof(veldadex.broadcast.BroadcastServer).GetField("m_tReceive", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).IsBackground = true;
+            ((System.Threading.Thread)typeof(MainForm).GetField("s_tDispose", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).IsBackground = true;
             return Main;
         }
     }
