@@ -20,7 +20,7 @@ namespace stub.server
         /// Request fields that select rows of a list when the request gives them a value.
         /// </summary>
         private static readonly string[] KEY_FIELDS = { "acct_no", "cust_id", "prod_code", "branch_id",
-            "variety_id", "stor_id", "local_order_no", "order_no", "match_no" };
+            "variety_id", "stor_id", "local_order_no", "order_no", "match_no", "sheet_no", "bulletin_id" };
 
         private static readonly List<string> ORDER_CODES = new List<string> { "4011", "4012", "4021", "4022",
             "4041", "4042", "4043", "4044", "4045", "4046", "4047", "4048" };
@@ -50,6 +50,9 @@ namespace stub.server
             // A query or report layout has its own file fNNNN_<id>.txt when there is one.
             string sId = Get(req, "query_id").Length > 0 ? Get(req, "query_id") : Get(req, "report_id");
             DataFile df = sId.Length > 0 && Data.Has(sCode + "_" + sId) ? Data.Func(sCode + "_" + sId) : Data.Func(sCode);
+            // [oper] data=NNNN: the function works on the list of function NNNN.
+            if (df.Oper.ContainsKey("data"))
+                df = Data.Func(df.Oper["data"]);
             Answer ans = new Answer();
             try
             {
