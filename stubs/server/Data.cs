@@ -87,6 +87,7 @@ namespace stub.server
         public static Table Users;
         public static Table Menu;
         public static Table Quotes;
+        public static Table Protect;
         private static Dictionary<string, DataFile> m_htFunc = new Dictionary<string, DataFile>();
         private static string m_sDir = "";
 
@@ -96,6 +97,7 @@ namespace stub.server
             Users = DataFile.Read(Path.Combine(v_sDir, "users.txt")).GetList("users");
             Menu = DataFile.Read(Path.Combine(v_sDir, "menu.txt")).GetList("alm_menu_info");
             Quotes = DataFile.Read(Path.Combine(v_sDir, "quotes.txt")).GetList("quotes");
+            Protect = DataFile.Read(Path.Combine(v_sDir, "protect.txt")).GetList("protect");
         }
 
         /// <summary>

@@ -59,6 +59,8 @@ namespace stub.server
                     v_bFile = Download(req, ans);
                 else if (sCode == "2022")
                     ChangePwd(sHead, req, ans);
+                else if (sCode == "2995" || sCode == "2996" || sCode == "2998")
+                    Protect(sCode, req, ans);
                 else if (ORDER_CODES.Contains(sCode))
                     Market.Order(sCode, req, ans.Fields);
                 else if (sCode == CANCEL_CODE)
@@ -176,6 +178,38 @@ namespace stub.server
                     return;
                 }
                 row[Data.Users.Col("pwd_md5")] = sNew.ToLower();
+                if (Data.Users.Col("need_change_pwd") >= 0)
+                    row[Data.Users.Col("need_change_pwd")] = "0";
+            }
+        }
+
+        /// <summary>
+        /// 2995 branch, 2996 mobile, 2998 password (oper_flag 2 login, 3 fund) change: the answers must
+        /// match the account's (2998: the mobile's) row of data/protect.txt; then the change is kept.
+        /// </summary>
+        private static void Protect(string v_sCode, Dictionary<string, string> v_req, Answer v_ans)
+        {
+            if (Get(v_req, "oper_flag") == "1")
+                return;
+            lock (Data.Lock)
+            {
+                Table t = Data.Protect;
+                string[] row = v_sCode == "2998" ? Data.FindRow(t, "mobile_phone", Get(v_req, "mobile_phone"))
+                    : Data.FindRow(t, "acct_no", Get(v_req, "acct_no"));
+                foreach (string k in new string[] { "question1", "answer1", "question2", "answer2" })
+                    if (row == null || Data.Cell(t, row, k) != Get(v_req, k))
+                    {
+                        v_ans.Code = ERR;
+                        v_ans.Msg = "密码保护问题回答错误";
+                        return;
+                    }
+                string[] user = Data.FindRow(Data.Users, "user_id", Data.Cell(t, row, "acct_no"));
+                if (v_sCode == "2995")
+                    user[Data.Users.Col("branch_id")] = Get(v_req, "new_branch_id");
+                else if (v_sCode == "2996")
+                    row[t.Col("mobile_phone")] = Get(v_req, "new_mobile");
+                else if (Get(v_req, "oper_flag") == "2")
+                    user[Data.Users.Col("pwd_md5")] = Get(v_req, "new_password").ToLower();
             }
         }
 
@@ -187,6 +221,12 @@ namespace stub.server
         private static void ApplyOper(Dictionary<string, string> v_req, DataFile v_df)
         {
             string sFlag = Get(v_req, "oper_flag");
+            string sOp;
+            // Without a list, change=N keeps the request's non-empty values of the [fields].
+            if (v_df.Lists.Count == 0 && v_df.Oper.TryGetValue("change", out sOp) && sOp == sFlag)
+                foreach (string k in new List<string>(v_df.Fields.Keys))
+                    if (Get(v_req, k).Length > 0)
+                        v_df.Fields[k] = Get(v_req, k);
             if (sFlag.Length == 0 || v_df.Lists.Count == 0)
                 return;
             string sList;
@@ -195,7 +235,6 @@ namespace stub.server
                 return;
             string sKeys;
             string[] keys = v_df.Oper.TryGetValue("key", out sKeys) ? sKeys.Split(',') : new string[0];
-            string sOp;
             if (v_df.Oper.TryGetValue("add", out sOp) && sOp == sFlag)
             {
                 string[] row = new string[t.Cols.Count];
@@ -302,7 +341,7 @@ namespace stub.server
                     put(kv.Key, kv.Value);
             if (v_sCode != "8001")
                 foreach (KeyValuePair<string, string> kv in v_df.Fields)
-                    if (!v_req.ContainsKey(kv.Key))
+                    if (Get(v_req, kv.Key).Length == 0)
                         put(kv.Key, kv.Value);
             foreach (KeyValuePair<string, string> kv in v_ans.Fields)
                 put(kv.Key, kv.Value);
