@@ -12,7 +12,7 @@ using Xunit;
 
 namespace RennovelManager.Tests
 {
-    public class ControlsTests
+    public class ControlsTests : IClassFixture<SessionFixture>
     {
         [Fact]
         public void CodeTableFromUpdateDataFillsAComboBox()
@@ -65,9 +65,11 @@ namespace RennovelManager.Tests
             required.IsNull = true;
             required.TagLabel = "委托数量";
             form.Controls.Add(required);
+            form.Show();
             Assert.Contains("委托数量", CommUtil.CheckNull(form));
             required.Text = "3";
             Assert.Null(CommUtil.CheckNull(form));
+            form.Close();
         }
 
         [Fact]

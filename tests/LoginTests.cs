@@ -6,7 +6,7 @@ using Xunit;
 
 namespace RennovelManager.Tests
 {
-    public class LoginTests
+    public class LoginTests : IClassFixture<SessionFixture>
     {
         [Fact]
         public void WrongPasswordAndEmptyUserAreRefusedAndTheLoginStays()

@@ -15,7 +15,7 @@ namespace RennovelManager.Tests
     /// <summary>
     /// Risk, contest, fund and notice screens against the stand-in, opened as the program opens them.
     /// </summary>
-    public class RiskTests
+    public class RiskTests : IClassFixture<SessionFixture>
     {
         private static T Open<T>(string v_sMenuId) where T : Form
         {

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace RennovelManager.Tests
 {
-    public class StubServerTests
+    public class StubServerTests : IClassFixture<SessionFixture>
     {
         private static RspT8001 Login(string v_sPwd)
         {

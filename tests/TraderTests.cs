@@ -5,7 +5,7 @@ using Xunit;
 
 namespace RennovelManager.Tests
 {
-    public class TraderTests
+    public class TraderTests : IClassFixture<SessionFixture>
     {
         /// <summary>
         /// After the login the main window's market panel holds the board, and the quotes the

@@ -15,6 +15,11 @@ namespace RennovelManager.Tests
         private static readonly List<KeyValuePair<Type, Action<Form>>> s_actions = new List<KeyValuePair<Type, Action<Form>>>();
         private static Timer s_timer;
 
+        public static int Pending
+        {
+            get { return s_actions.Count; }
+        }
+
         public static void When<T>(Action<T> v_action) where T : Form
         {
             s_actions.Add(new KeyValuePair<Type, Action<Form>>(typeof(T), f => v_action((T)f)));
@@ -96,12 +101,25 @@ namespace RennovelManager.Tests
             Main = new MainForm();
             Main.Show();
             UiDriver.WaitFor(() => Main.Visible && Global.UserName.Length > 0);
+            UiDriver.WaitFor(() => UiDriver.Pending == 0, 5000);
             // The run's end closes the window: no "really quit?" prompt then.
             Main.open = false;
             // The runner ends the process when the tests are done: the program's own threads must not hold it.
             ((System.Threading.Thread)typeof(veldadex.broadcast.BroadcastServer).GetField("m_tReceive", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).IsBackground = true;
             ((System.Threading.Thread)typeof(MainForm).GetField("s_tDispose", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).IsBackground = true;
             return Main;
+        }
+    }
+
+    /// <summary>
+    /// Quits the program as a user does (closing the main window: logout, threads stopped) when a test class is done.
+    /// </summary>
+    public sealed class SessionFixture : IDisposable
+    {
+        public void Dispose()
+        {
+            if (TestSession.Main != null && !TestSession.Main.IsDisposed)
+                TestSession.Main.Close();
         }
     }
 }
