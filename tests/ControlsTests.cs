@@ -86,5 +86,58 @@ namespace RennovelManager.Tests
             Assert.Null(bar.GetForm("T001"));
             Assert.Null(bar.Items["T001"]);
         }
+
+        /// <summary>The file dialog's editable name box.</summary>
+        private static ComboBox FindNameBox(Control v_parent)
+        {
+            foreach (Control c in v_parent.Controls)
+            {
+                if (c is ComboBox && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown) return (ComboBox)c;
+                ComboBox t = FindNameBox(c);
+                if (t != null) return t;
+            }
+            return null;
+        }
+
+        [Fact]
+        public void GridExportWritesAFileThatReadsBackWithItsRows()
+        {
+            DataGridViewGold grid = new DataGridViewGold();
+            grid.AddColumn("order_no", "委托号");
+            grid.AddColumn("prod_code", "合约");
+            grid.Rows.Add("E0001", "Au99.99");
+            grid.Rows.Add("E0002", "Ag(T+D)");
+            Form form = new Form();
+            form.Controls.Add(grid);
+            form.Show();
+            string sFile = Path.Combine(Path.GetTempPath(), "export_" + Guid.NewGuid().ToString("N") + ".xls");
+            Timer timer = new Timer();
+            timer.Interval = 100;
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (!f.Visible || !f.Modal) continue;
+                    ComboBox name = FindNameBox(f);
+                    if (name != null && f.AcceptButton != null)
+                    {
+                        name.Text = sFile;
+                        f.AcceptButton.PerformClick();
+                    }
+                    else
+                        f.Close();
+                    break;
+                }
+            };
+            timer.Start();
+            grid.ToExcel("委托");
+            timer.Stop();
+            string sText = File.ReadAllText(sFile);
+            Assert.Contains("委托号", sText);
+            Assert.Contains("E0002", sText);
+            Assert.Contains("Ag(T+D)", sText);
+            File.Delete(sFile);
+            form.Close();
+        }
     }
 }

@@ -72,15 +72,15 @@ namespace veldadex.control
 
         private static DataGridViewColumn[] GetVisibleColumns(DataGridView v_dgvData)
         {
-            System.Collections.ArrayList al = new System.Collections.ArrayList();
-            DataGridViewColumn column = v_dgvData.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
-            while (column != null)
+            // 按显示顺序取可见列（Mono 的 GetFirstColumn 不认列的可见状态）
+            System.Collections.Generic.SortedList<int, DataGridViewColumn> sl = new System.Collections.Generic.SortedList<int, DataGridViewColumn>();
+            foreach (DataGridViewColumn column in v_dgvData.Columns)
             {
                 // 复选框列不导出
-                if (!(column is DataGridViewCheckBoxColumn))
-                    al.Add(column);
-                column = v_dgvData.Columns.GetNextColumn(column, DataGridViewElementStates.Visible, DataGridViewElementStates.None);
+                if (column.Visible && !(column is DataGridViewCheckBoxColumn))
+                    sl.Add(column.DisplayIndex, column);
             }
+            System.Collections.ArrayList al = new System.Collections.ArrayList((System.Collections.ICollection)sl.Values);
             return (DataGridViewColumn[])al.ToArray(typeof(DataGridViewColumn));
         }
 
