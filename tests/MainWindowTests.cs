@@ -1,0 +1,43 @@
+using System.Windows.Forms;
+using veldadex;
+using veldadex.control;
+using veldadex.trans.form.system;
+using Xunit;
+
+namespace RennovelManager.Tests
+{
+    public class MainWindowTests : IClassFixture<SessionFixture>
+    {
+        [Fact]
+        public void LockFromTheMenuAndUnlockWithThePasswordOnly()
+        {
+            MainForm main = TestSession.Login();
+            using (MessageBoxWatcher watcher = new MessageBoxWatcher())
+            {
+                // "keep watching prices?" is answered No: the window locks fully.
+                UiDriver.Field<ToolStripMenuItem>(main, "LockSystemMenuItem").PerformClick();
+                FrmLockSystem lockForm = null;
+                Assert.True(UiDriver.WaitFor(() => (lockForm = (FrmLockSystem)Application.OpenForms["FrmLockSystem"]) != null));
+                Assert.False(main.Visible);
+                UiDriver.Field<TextBoxKeyBoard>(lockForm, "ConfirmPwdBoxChar").Text = "bad";
+                UiDriver.Click(lockForm, "buttonGold1");
+                Assert.Contains("密码错误", string.Join("|", watcher.Texts));
+                Assert.False(main.Visible);
+                UiDriver.Field<TextBoxKeyBoard>(lockForm, "ConfirmPwdBoxChar").Text = "123456";
+                UiDriver.Click(lockForm, "buttonGold1");
+            }
+            Assert.True(main.Visible);
+            Assert.False(main.bLocked);
+        }
+
+        [Fact]
+        public void SystemStatusBroadcastUpdatesTheStatusBar()
+        {
+            MainForm main = TestSession.Login();
+            main.dealBcRecvMsg("ApiName=onSysStatChange#sys_date=20261214#exch_date=20261215#m_sys_stat=2#");
+            Assert.Equal("2", Global.GSysStat);
+            Assert.Contains("2026-12-15", UiDriver.Field<ToolStripItem>(main, "ExchDate").Text);
+            Assert.Contains("闭市", UiDriver.Field<ToolStripItem>(main, "SystemStatus").Text);
+        }
+    }
+}
