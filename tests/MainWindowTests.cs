@@ -39,5 +39,27 @@ namespace RennovelManager.Tests
             Assert.Contains("2026-12-15", UiDriver.Field<ToolStripItem>(main, "ExchDate").Text);
             Assert.Contains("闭市", UiDriver.Field<ToolStripItem>(main, "SystemStatus").Text);
         }
+    
+        [Fact]
+        public void TreeAndStatusBarHideAndShowAndAboutOpens()
+        {
+            MainForm main = TestSession.Login();
+            SplitContainer split = UiDriver.Field<SplitContainer>(main, "splitContainer1");
+            ToolStripMenuItem tree = UiDriver.Field<ToolStripMenuItem>(main, "ConTreeViewMenuItem");
+            tree.PerformClick();
+            Assert.True(split.Panel1Collapsed);
+            tree.PerformClick();
+            Assert.False(split.Panel1Collapsed);
+            ToolStripMenuItem state = UiDriver.Field<ToolStripMenuItem>(main, "ConStateViewMenuItem");
+            state.PerformClick();
+            Assert.False(UiDriver.Field<StatusStrip>(main, "MainStatus").Visible);
+            state.PerformClick();
+            Assert.True(UiDriver.Field<StatusStrip>(main, "MainStatus").Visible);
+            using (MessageBoxWatcher watcher = new MessageBoxWatcher())
+            {
+                UiDriver.Field<ToolStripMenuItem>(main, "关于AToolStripMenuItem").PerformClick();
+                Assert.Contains(Global.CURRENT_VER, string.Join("|", watcher.Texts));
+            }
+        }
     }
 }
