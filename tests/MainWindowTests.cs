@@ -61,5 +61,18 @@ namespace RennovelManager.Tests
                 Assert.Contains(Global.CURRENT_VER, string.Join("|", watcher.Texts));
             }
         }
+    
+        [Fact]
+        public void RelinkTheBroadcastFromTheMenu()
+        {
+            MainForm main = TestSession.Login();
+            using (YesWatcher yes = new YesWatcher())
+            {
+                UiDriver.Field<ToolStripMenuItem>(main, "RelinkBroadcastMenuItem").PerformClick();
+                Assert.Contains("重新连接完成", string.Join("|", yes.Texts));
+            }
+            ToolStripItem link = UiDriver.Field<ToolStripItem>(main, "LinkStatus");
+            Assert.True(UiDriver.WaitFor(() => link.Text.EndsWith("连接"), 15000));
+        }
     }
 }
