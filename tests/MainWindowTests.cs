@@ -63,7 +63,7 @@ namespace RennovelManager.Tests
         }
     
         [Fact]
-        public void RelinkTheBroadcastFromTheMenu()
+        public void RelinkTheBroadcastAndCloseAllScreens()
         {
             MainForm main = TestSession.Login();
             using (YesWatcher yes = new YesWatcher())
@@ -73,6 +73,11 @@ namespace RennovelManager.Tests
             }
             ToolStripItem link = UiDriver.Field<ToolStripItem>(main, "LinkStatus");
             Assert.True(UiDriver.WaitFor(() => link.Text.EndsWith("连接"), 15000));
+
+            UiDriver.Field<veldadex.menu.GoldTreeView>(main, "goldTreeView").GoldTreeViewClick("0301");
+            Assert.NotNull(main.MainFormToolStrip.GetForm("0301"));
+            UiDriver.Field<ToolStripMenuItem>(main, "CloseAllFormMenuItem").PerformClick();
+            Assert.Null(main.MainFormToolStrip.GetForm("0301"));
         }
     }
 }

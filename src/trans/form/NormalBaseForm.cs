@@ -4,21 +4,27 @@ using veldadex.comm;
 namespace veldadex.trans.form
 {
     /// <summary>
-    /// 在主窗口工作区中打开的业务界面的基类，由菜单按类名创建后调用 ShowForm
+    /// 由菜单按类名创建后调用 ShowForm 的业务界面的基类；显示时登记到主窗口的界面标签栏
     /// </summary>
     public class NormalBaseForm : Form
     {
         public NormalBaseForm()
         {
             this.BackColor = Global.GBackColor;
+            this.Load += new System.EventHandler(this.NormalBaseForm_Load);
+        }
+
+        private void NormalBaseForm_Load(object sender, System.EventArgs e)
+        {
+            Global.GMainForm.MainFormToolStrip.AddForm(this);
         }
 
         /// <summary>
-        /// 放进主窗口的工作区，并在界面标签栏上加一个按钮
+        /// 菜单按类名打开界面时调用
         /// </summary>
         public virtual void ShowForm(string v_sPara)
         {
-            Global.GMainForm.MainFormToolStrip.AddForm(this);
+            Show();
         }
 
         /// <summary>
