@@ -79,5 +79,20 @@ namespace RennovelManager.Tests
             UiDriver.Field<ToolStripMenuItem>(main, "CloseAllFormMenuItem").PerformClick();
             Assert.Null(main.MainFormToolStrip.GetForm("0301"));
         }
+    
+        [Fact]
+        public void IdleTimeLocksTheSystem()
+        {
+            MainForm main = TestSession.Login();
+            int iOld = Global.SYSTEMLOCK_OUTTIME;
+            Global.SYSTEMLOCK_OUTTIME = 0;
+            FrmLockSystem lockForm = null;
+            Assert.True(UiDriver.WaitFor(() => (lockForm = (FrmLockSystem)Application.OpenForms["FrmLockSystem"]) != null));
+            Global.SYSTEMLOCK_OUTTIME = iOld;
+            Assert.False(main.Visible);
+            UiDriver.Field<TextBoxKeyBoard>(lockForm, "ConfirmPwdBoxChar").Text = "123456";
+            UiDriver.Click(lockForm, "buttonGold1");
+            Assert.True(main.Visible);
+        }
     }
 }

@@ -1,0 +1,23 @@
+using System.Windows.Forms;
+using veldadex;
+using Xunit;
+
+namespace RennovelManager.Tests
+{
+    public class QuitTests : IClassFixture<SessionFixture>
+    {
+        [Fact]
+        public void QuitAsksThenLogsOutAndEndsTheProgram()
+        {
+            MainForm main = TestSession.Login();
+            main.open = true;
+            using (YesWatcher yes = new YesWatcher())
+            {
+                UiDriver.Field<ToolStripMenuItem>(main, "QuitSystemMenuItem").PerformClick();
+                Assert.Contains("确实要退出吗", string.Join("|", yes.Texts));
+            }
+            Assert.True(main.IsDisposed);
+            Assert.True(Global.IsLoginOut);
+        }
+    }
+}
