@@ -41,7 +41,7 @@ namespace RennovelManager.Tests
         }
     
         [Fact]
-        public void TreeAndStatusBarHideAndShowAndAboutOpens()
+        public void TreeToolbarLabelAndStatusBarsHideAndShowAndAboutOpens()
         {
             MainForm main = TestSession.Login();
             SplitContainer split = UiDriver.Field<SplitContainer>(main, "splitContainer1");
@@ -55,6 +55,16 @@ namespace RennovelManager.Tests
             Assert.False(UiDriver.Field<StatusStrip>(main, "MainStatus").Visible);
             state.PerformClick();
             Assert.True(UiDriver.Field<StatusStrip>(main, "MainStatus").Visible);
+            ToolStripMenuItem toolbar = UiDriver.Field<ToolStripMenuItem>(main, "ConRunFormToolMenuItem");
+            toolbar.PerformClick();
+            Assert.False(UiDriver.Field<ToolStrip>(main, "RunFormTool").Visible);
+            toolbar.PerformClick();
+            Assert.True(UiDriver.Field<ToolStrip>(main, "RunFormTool").Visible);
+            ToolStripMenuItem label = UiDriver.Field<ToolStripMenuItem>(main, "ConLabelViewMenuItem");
+            label.PerformClick();
+            Assert.True(UiDriver.Field<SplitContainer>(main, "splitContainer3").Panel1Collapsed);
+            label.PerformClick();
+            Assert.False(UiDriver.Field<SplitContainer>(main, "splitContainer3").Panel1Collapsed);
             using (MessageBoxWatcher watcher = new MessageBoxWatcher())
             {
                 UiDriver.Field<ToolStripMenuItem>(main, "关于AToolStripMenuItem").PerformClick();
