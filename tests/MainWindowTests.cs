@@ -76,7 +76,7 @@ namespace RennovelManager.Tests
         public void RelinkTheBroadcastAndCloseAllScreens()
         {
             MainForm main = TestSession.Login();
-            using (YesWatcher yes = new YesWatcher())
+            using (MessageBoxWatcher yes = new MessageBoxWatcher(DialogResult.Yes))
             {
                 UiDriver.Field<ToolStripMenuItem>(main, "RelinkBroadcastMenuItem").PerformClick();
                 Assert.Contains("重新连接完成", string.Join("|", yes.Texts));

@@ -6,7 +6,7 @@ namespace RennovelManager.Tests
 {
     /// <summary>
     /// Closes every modal dialog (message boxes included) that opens on this thread while it lives,
-    /// and keeps the text each one showed.
+    /// answering it with the given result (OK unless told), and keeps the text each one showed.
     /// </summary>
     public sealed class MessageBoxWatcher : IDisposable
     {
@@ -14,7 +14,11 @@ namespace RennovelManager.Tests
         private readonly Timer m_timer = new Timer();
         private readonly HashSet<Form> m_known = new HashSet<Form>();
 
-        public MessageBoxWatcher()
+        public MessageBoxWatcher() : this(DialogResult.OK)
+        {
+        }
+
+        public MessageBoxWatcher(DialogResult v_answer)
         {
             foreach (Form f in Application.OpenForms) m_known.Add(f);
             m_timer.Interval = 50;
@@ -24,7 +28,7 @@ namespace RennovelManager.Tests
                 {
                     if (m_known.Contains(f) || !f.Visible || !f.Modal) continue;
                     Texts.Add(TextOf(f));
-                    f.DialogResult = DialogResult.OK;
+                    f.DialogResult = v_answer;
                     f.Close();
                 }
             };

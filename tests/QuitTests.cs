@@ -11,7 +11,7 @@ namespace RennovelManager.Tests
         {
             MainForm main = TestSession.Login();
             main.open = true;
-            using (YesWatcher yes = new YesWatcher())
+            using (MessageBoxWatcher yes = new MessageBoxWatcher(DialogResult.Yes))
             {
                 UiDriver.Field<ToolStripMenuItem>(main, "QuitSystemMenuItem").PerformClick();
                 Assert.Contains("确实要退出吗", string.Join("|", yes.Texts));

@@ -124,7 +124,7 @@ namespace RennovelManager.Tests
             Assert.True(UiDriver.WaitFor(() => lv.Items.Count == 1));
             Assert.Equal("G001", lv.GetCellValue("game_no", 0));
             lv.Items[0].Selected = true;
-            using (YesWatcher w = new YesWatcher())
+            using (MessageBoxWatcher w = new MessageBoxWatcher(DialogResult.Yes))
             {
                 UiDriver.Click(f, "btnSignUp");
                 Assert.Contains("大赛G001报名成功", string.Join("|", w.Texts));
@@ -140,7 +140,7 @@ namespace RennovelManager.Tests
             UiDriver.When<FrmWithdrawFromGame>(f =>
             {
                 sMatchNo = UiDriver.Field<Label>(f, "lbMatchNo").Text;
-                using (YesWatcher w = new YesWatcher())
+                using (MessageBoxWatcher w = new MessageBoxWatcher(DialogResult.Yes))
                 {
                     UiDriver.Click(f, "btnQuit");
                     sTexts = string.Join("|", w.Texts);
@@ -184,45 +184,6 @@ namespace RennovelManager.Tests
             Assert.Equal(1, dgv.Rows.Count);
             Assert.Equal("出金", dgv.Rows[0].Cells["trans_type"].Value);
             f.Close();
-        }
-    }
-
-    /// <summary>Answers Yes to each modal dialog that opens while it lives, and keeps its text.</summary>
-    internal sealed class YesWatcher : IDisposable
-    {
-        public readonly System.Collections.Generic.List<string> Texts = new System.Collections.Generic.List<string>();
-        private readonly Timer m_timer = new Timer();
-
-        public YesWatcher()
-        {
-            System.Collections.Generic.List<Form> known = new System.Collections.Generic.List<Form>();
-            foreach (Form f in Application.OpenForms) known.Add(f);
-            m_timer.Interval = 50;
-            m_timer.Tick += delegate
-            {
-                foreach (Form f in new System.Collections.Generic.List<Form>(Forms()))
-                {
-                    if (known.Contains(f) || !f.Visible || !f.Modal) continue;
-                    string s = f.Text;
-                    foreach (FieldInfo fi in f.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance))
-                        if (fi.FieldType == typeof(string)) s += "|" + fi.GetValue(f);
-                    Texts.Add(s);
-                    f.DialogResult = DialogResult.Yes;
-                    f.Close();
-                }
-            };
-            m_timer.Start();
-        }
-
-        private static System.Collections.Generic.IEnumerable<Form> Forms()
-        {
-            foreach (Form f in Application.OpenForms) yield return f;
-        }
-
-        public void Dispose()
-        {
-            m_timer.Stop();
-            m_timer.Dispose();
         }
     }
 }
