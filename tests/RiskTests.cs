@@ -185,5 +185,17 @@ namespace RennovelManager.Tests
             Assert.Equal("出金", dgv.Rows[0].Cells["trans_type"].Value);
             f.Close();
         }
+
+        [Fact]
+        public void AppointmentAccountsListLeavesOutTradersAccounts()
+        {
+            FrmCustAdvanceGet f = Open<FrmCustAdvanceGet>("0902");
+            UiDriver.Click(f, "btnSearch");
+            ListViewGold lv = UiDriver.Field<ListViewGold>(f, "lvResult");
+            Assert.Equal(2, lv.Items.Count);
+            Assert.Equal("2001", lv.GetCellValue("acct_no", 0));
+            Assert.Equal("2002", lv.GetCellValue("acct_no", 1));
+            f.Close();
+        }
     }
 }
