@@ -1,0 +1,164 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using veldadex;
+using veldadex.control.query;
+using veldadex.trans.form.query;
+using veldadex.trans.msg;
+using Xunit;
+
+namespace RennovelManager.Tests
+{
+    /// <summary>
+    /// Query and report screens against the stand-in, opened from the menu as the program opens them.
+    /// </summary>
+    public class QueryTests : IClassFixture<SessionFixture>
+    {
+        private static T Open<T>(string v_sMenuId) where T : Form
+        {
+            List<Form> known = OpenForms();
+            UiDriver.Field<veldadex.menu.GoldTreeView>(TestSession.Login(), "goldTreeView").GoldTreeViewClick(v_sMenuId);
+            return NewForm<T>(known);
+        }
+
+        private static T NewForm<T>(List<Form> v_known) where T : Form
+        {
+            T f = null;
+            UiDriver.WaitFor(() =>
+            {
+                foreach (Form o in OpenForms())
+                    if (o is T && o.Visible && !v_known.Contains(o)) f = (T)o;
+                return f != null;
+            });
+            return f;
+        }
+
+        private static List<Form> OpenForms()
+        {
+            List<Form> l = new List<Form>();
+            foreach (Form f in Application.OpenForms) l.Add(f);
+            return l;
+        }
+
+        private static void SetCondition(Form v_form, string v_sName, string v_sValue)
+        {
+            ((IQueryControl)UiDriver.Field<Hashtable>(v_form, "htQueryControl")[v_sName]).ControlValue = v_sValue;
+        }
+
+        private static void ClickQuery(Form v_form)
+        {
+            ((Button)UiDriver.Field<Hashtable>(v_form, "htQueryControl")["btnQuery"]).PerformClick();
+        }
+
+        private static List<string> Column(DataGridView v_dgv, string v_sColumn)
+        {
+            List<string> values = new List<string>();
+            foreach (DataGridViewRow row in v_dgv.Rows)
+                values.Add(Convert.ToString(row.Cells[v_sColumn].Value));
+            return values;
+        }
+
+        private static T Find<T>(Control v_parent) where T : Control
+        {
+            foreach (Control c in v_parent.Controls)
+            {
+                if (c is T) return (T)c;
+                T t = Find<T>(c);
+                if (t != null) return t;
+            }
+            return null;
+        }
+
+        private static ComboBox FindNameBox(Control v_parent)
+        {
+            foreach (Control c in v_parent.Controls)
+            {
+                if (c is ComboBox && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown) return (ComboBox)c;
+                ComboBox t = FindNameBox(c);
+                if (t != null) return t;
+            }
+            return null;
+        }
+
+        private static string MessageText(Control c)
+        {
+            string s = c.Text;
+            foreach (FieldInfo fi in c.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance))
+                if (fi.FieldType == typeof(string)) s += "|" + fi.GetValue(c);
+            foreach (Control child in c.Controls) s += "|" + MessageText(child);
+            return s;
+        }
+
+        [Fact]
+        public void QueryShowsTheMatchingRowsPageByPageOpensARowAndExportsThem()
+        {
+            frmQuery form = Open<frmQuery>("0601");
+            Assert.NotNull(form);
+            SetCondition(form, "acct_no", "1001");
+            SetCondition(form, "prod_code", "Au(T+D)");
+            UiDriver.Field<veldadex.control.ComboBoxChar>(form, "cmbPaginalNum").SelectedItemValue = "5";
+            ClickQuery(form);
+            DataGridView grid = UiDriver.Field<DataGridView>(form, "dgqResult");
+            // 7 of the 21 rows are account 1001's Au(T+D): 5 on page 1, 2 on page 2.
+            Assert.Equal(5, grid.Rows.Count);
+            Assert.Equal(2, UiDriver.Field<ComboBox>(form, "cmbCurrPage").Items.Count);
+            UiDriver.Click(form, "btnBack");
+            Assert.Equal(new[] { "1001", "1001" }, Column(grid, "acct_no"));
+            Assert.Equal(new[] { "Au(T+D)", "Au(T+D)" }, Column(grid, "prod_code"));
+            Assert.Equal("M2401060016", grid.Rows[0].Cells["match_no"].Value);
+
+            // A double-clicked row opens its detail.
+            List<string> detail = new List<string>();
+            UiDriver.When<FrmRowDetail>(f =>
+            {
+                foreach (DataGridViewRow row in UiDriver.Field<DataGridView>(f, "dgvDetail").Rows)
+                    detail.Add(row.Cells[0].Value + "=" + row.Cells[1].Value);
+                f.Close();
+            });
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, 0) });
+            Assert.Contains("成交编号=M2401060016", detail);
+            Assert.Contains("客户号=1001", detail);
+
+            // Export: the file dialog gets a path, then the page's rows are in the file.
+            string sFile = Path.Combine(Path.GetTempPath(), "query_" + Guid.NewGuid().ToString("N") + ".xls");
+            List<string> seen = new List<string>();
+            using (Timer timer = new Timer())
+            {
+                timer.Interval = 100;
+                timer.Tick += delegate
+                {
+                    foreach (Form f in OpenForms())
+                    {
+                        if (!f.Visible || !f.Modal) continue;
+                        ComboBox name = FindNameBox(f);
+                        if (name != null && f.AcceptButton != null)
+                        {
+                            name.Text = sFile;
+                            f.AcceptButton.PerformClick();
+                        }
+                        else
+                        {
+                            seen.Add(f.GetType().Name + ":" + f.Text + ":" + MessageText(f));
+                            f.Close();
+                        }
+                        break;
+                    }
+                };
+                timer.Start();
+                UiDriver.Click(form, "btnToExcel");
+            }
+            Assert.True(File.Exists(sFile), string.Join("|", seen));
+            string sText = File.ReadAllText(sFile);
+            File.Delete(sFile);
+            Assert.Contains("成交编号", sText);
+            Assert.Contains("M2401060016", sText);
+            Assert.Contains("M2401070019", sText);
+            Assert.DoesNotContain("M2401010001", sText);
+            form.Close();
+        }
+    }
+}
