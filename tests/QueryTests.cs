@@ -160,5 +160,39 @@ namespace RennovelManager.Tests
             Assert.DoesNotContain("M2401010001", sText);
             form.Close();
         }
+    
+        [Fact]
+        public void QueryWithTheRequiredAccountEmptyIsRefusedBeforeSending()
+        {
+            frmQuery form = Open<frmQuery>("0601");
+            SetCondition(form, "acct_no", "");
+            veldadex.trans.msg.req.ReqT6002 before = UiDriver.Field<veldadex.trans.msg.req.ReqT6002>(form, "m_reqT6002");
+            using (MessageBoxWatcher watcher = new MessageBoxWatcher())
+            {
+                ClickQuery(form);
+                Assert.Contains("客户号不能为空", string.Join("|", watcher.Texts));
+            }
+            // QueryData makes a new request only when it sends one.
+            Assert.Same(before, UiDriver.Field<veldadex.trans.msg.req.ReqT6002>(form, "m_reqT6002"));
+            Assert.Equal(0, UiDriver.Field<DataGridView>(form, "dgqResult").Rows.Count);
+            form.Close();
+        }
+
+        [Fact]
+        public void ReportShowsTheRowsOfItsConditions()
+        {
+            frmReportQuery form = Open<frmReportQuery>("0602");
+            SetCondition(form, "acct_no", "1002");
+            List<Form> known = OpenForms();
+            ClickQuery(form);
+            frmReportView view = NewForm<frmReportView>(known);
+            Assert.NotNull(view);
+            Microsoft.Reporting.WinForms.ReportViewer viewer = UiDriver.Field<Microsoft.Reporting.WinForms.ReportViewer>(view, "rptViewer");
+            Assert.Equal("", viewer.ErrorMessage);
+            Assert.Equal(new[] { "1002" }, Column(Find<DataGridView>(viewer), "acct_no"));
+            Assert.False(UiDriver.Field<Panel>(view, "pnlAffirm").Visible);
+            view.Close();
+            form.Close();
+        }
     }
 }

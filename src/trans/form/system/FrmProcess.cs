@@ -97,6 +97,9 @@ namespace veldadex.trans.form.system
 			// Created on the calling thread, but its handle is made on the new thread once
 			// ShowDialog runs there.
 			FrmProcess frm = new FrmProcess();
+			// Mono's Windows Forms cannot paint a window from a second UI thread (GDI+ GenericError
+			// drawing its border ends the program): there it shows on the calling thread.
+			if (Type.GetType("Mono.Runtime") != null) { frm.Show(); return frm; }
 			// ShowDialog runs its own message loop on this thread, so the popup keeps painting
 			// while the caller is busy.
 			System.Threading.Thread t = new System.Threading.Thread( 
