@@ -194,5 +194,32 @@ namespace RennovelManager.Tests
             view.Close();
             form.Close();
         }
+    
+        [Fact]
+        public void DayStatementOpensFromItsNoticeForTheLastExchangeDateAndItsConfirmationReachesTheServer()
+        {
+            MainForm main = TestSession.Login();
+            List<Form> known = OpenForms();
+            main.Show_Messsage("RJDAffirm", "0", "您上个交易日日结单未确认！");
+            veldadex.trans.form.system.FrmMessage notice = NewForm<veldadex.trans.form.system.FrmMessage>(known);
+            UiDriver.Click(notice, "btnView");
+            frmReportView view = NewForm<frmReportView>(known);
+            Assert.NotNull(view);
+            Assert.Equal(Global.LAST_EXCH_DATE, view.Affirm_Date);
+            Assert.True(UiDriver.Field<Panel>(view, "pnlAffirm").Visible);
+            Assert.Equal(2, Find<DataGridView>(UiDriver.Field<Control>(view, "rptViewer")).Rows.Count);
+            using (MessageBoxWatcher watcher = new MessageBoxWatcher())
+            {
+                UiDriver.Click(view, "btnAffirm");
+                Assert.Contains("日结单确认成功", string.Join("|", watcher.Texts));
+            }
+            // The stand-in kept the account's confirmed date.
+            veldadex.trans.msg.req.ReqT2201 req = new veldadex.trans.msg.req.ReqT2201();
+            req.acct_no = Global.GReqHead.user_id;
+            string sReply = MsgUtil.TransForQuery("2201", req.ToString());
+            Assert.Contains(Global.LAST_EXCH_DATE, veldadex.comm.CommUtil.GetMsgFieldValue(sReply, "affirm"));
+            view.Close();
+            NewForm<frmReportQuery>(new List<Form>()).Close();
+        }
     }
 }
