@@ -96,7 +96,8 @@ namespace RennovelManager.Tests
         public void QueryShowsTheMatchingRowsPageByPageOpensARowAndExportsThem()
         {
             frmQuery form = Open<frmQuery>("0601");
-            Assert.NotNull(form);
+            // It opens at its designed size, as a window of its own.
+            Assert.True(form.Width > 600, form.Size.ToString());
             SetCondition(form, "acct_no", "1001");
             SetCondition(form, "prod_code", "Au(T+D)");
             UiDriver.Field<veldadex.control.ComboBoxChar>(form, "cmbPaginalNum").SelectedItemValue = "5";

@@ -82,7 +82,9 @@ namespace veldadex.trans.form.query
                 {
                     this.InitQueryForm(this.m_rspT6001);
                 }
-                this.Size = new Size(0, 0);
+                // The screens open as top-level windows here, not fitted into a panel of the main window: a
+                // zero size would leave only a sliver of the screen.
+                // this.Size = new Size(0, 0);
             }
             catch (System.Exception ex)
             {

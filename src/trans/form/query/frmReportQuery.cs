@@ -133,7 +133,9 @@ namespace veldadex.trans.form.query
                 if (v_sQueryID.Equals("RptAcctSettleCollectTrader"))
                     Global.DAYLIST_ISNOT_OPEN = true;                
 
-                this.Size = new Size(0, 0);
+                // The screens open as top-level windows here, not fitted into a panel of the main window: a
+                // zero size would leave only a sliver of the screen.
+                // this.Size = new Size(0, 0);
 			}
 			catch(Exception e)
 			{
