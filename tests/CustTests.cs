@@ -14,57 +14,57 @@ using Xunit;
 namespace RennovelManager.Tests
 {
     /// <summary>
-    /// Answers every message box (and FrmMessageBox) that shows while it lives with v_answer, and keeps its text.
-    /// </summary>
-    public sealed class BoxAnswerer : IDisposable
-    {
-        public readonly List<string> Texts = new List<string>();
-        private readonly Timer m_timer = new Timer();
-
-        public BoxAnswerer(DialogResult v_answer)
-        {
-            m_timer.Interval = 50;
-            m_timer.Tick += delegate
-            {
-                foreach (Form f in new List<Form>(Forms()))
-                {
-                    if (!f.Visible || !f.GetType().Name.Contains("MessageBox")) continue;
-                    Texts.Add(TextOf(f));
-                    f.DialogResult = v_answer;
-                    f.Close();
-                }
-            };
-            m_timer.Start();
-        }
-
-        public string All { get { return string.Join("|", Texts); } }
-
-        private static IEnumerable<Form> Forms()
-        {
-            foreach (Form f in Application.OpenForms) yield return f;
-        }
-
-        private static string TextOf(Control c)
-        {
-            string s = c.Text;
-            foreach (System.Reflection.FieldInfo fi in c.GetType().GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance))
-                if (fi.FieldType == typeof(string)) s += "|" + fi.GetValue(c);
-            foreach (Control child in c.Controls) s += "|" + TextOf(child);
-            return s;
-        }
-
-        public void Dispose()
-        {
-            m_timer.Stop();
-            m_timer.Dispose();
-        }
-    }
-
-    /// <summary>
     /// Customer, password and network setting screens against the stand-in, opened as the program opens them.
     /// </summary>
     public class CustTests : IClassFixture<SessionFixture>
     {
+        /// <summary>
+        /// Answers every message box (and FrmMessageBox) that shows while it lives with v_answer, and keeps its text.
+        /// </summary>
+        private sealed class BoxAnswerer : IDisposable
+        {
+            public readonly List<string> Texts = new List<string>();
+            private readonly Timer m_timer = new Timer();
+
+            public BoxAnswerer(DialogResult v_answer)
+            {
+                m_timer.Interval = 50;
+                m_timer.Tick += delegate
+                {
+                    foreach (Form f in new List<Form>(Forms()))
+                    {
+                        if (!f.Visible || !f.GetType().Name.Contains("MessageBox")) continue;
+                        Texts.Add(TextOf(f));
+                        f.DialogResult = v_answer;
+                        f.Close();
+                    }
+                };
+                m_timer.Start();
+            }
+
+            public string All { get { return string.Join("|", Texts); } }
+
+            private static IEnumerable<Form> Forms()
+            {
+                foreach (Form f in Application.OpenForms) yield return f;
+            }
+
+            private static string TextOf(Control c)
+            {
+                string s = c.Text;
+                foreach (System.Reflection.FieldInfo fi in c.GetType().GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance))
+                    if (fi.FieldType == typeof(string)) s += "|" + fi.GetValue(c);
+                foreach (Control child in c.Controls) s += "|" + TextOf(child);
+                return s;
+            }
+
+            public void Dispose()
+            {
+                m_timer.Stop();
+                m_timer.Dispose();
+            }
+        }
+
         private static void Menu(string v_sId)
         {
             UiDriver.Field<veldadex.menu.GoldTreeView>(TestSession.Login(), "goldTreeView").GoldTreeViewClick(v_sId);
