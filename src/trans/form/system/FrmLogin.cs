@@ -29,6 +29,7 @@ namespace veldadex.trans.form.system
         private TextBoxKeyBoard txtPwd;
         private ButtonGold btnLogin;
         private ButtonGold btnCancel;
+        private LinkLabel lnkNetConfig;
 
         public FrmLogin()
         {
@@ -144,6 +145,7 @@ namespace veldadex.trans.form.system
             this.txtPwd = new TextBoxKeyBoard();
             this.btnLogin = new ButtonGold();
             this.btnCancel = new ButtonGold();
+            this.lnkNetConfig = new LinkLabel();
             this.WorkGroup.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -155,6 +157,7 @@ namespace veldadex.trans.form.system
             this.WorkGroup.Controls.Add(this.txtPwd);
             this.WorkGroup.Controls.Add(this.btnLogin);
             this.WorkGroup.Controls.Add(this.btnCancel);
+            this.WorkGroup.Controls.Add(this.lnkNetConfig);
             this.WorkGroup.Location = new Point(8, 4);
             this.WorkGroup.Name = "WorkGroup";
             this.WorkGroup.Size = new Size(300, 140);
@@ -211,6 +214,15 @@ namespace veldadex.trans.form.system
             this.btnCancel.Text = "取消(&C)";
             this.btnCancel.UseVisualStyleBackColor = true;
             this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
+            // 
+            // lnkNetConfig
+            // 
+            this.lnkNetConfig.AutoSize = true;
+            this.lnkNetConfig.Location = new Point(248, 105);
+            this.lnkNetConfig.Name = "lnkNetConfig";
+            this.lnkNetConfig.TabIndex = 4;
+            this.lnkNetConfig.Text = "网络设置";
+            this.lnkNetConfig.LinkClicked += delegate { new FrmSSLNetConfig().ShowDialog(this); };
             // 
             // FrmLogin
             // 
