@@ -1,5 +1,8 @@
+using System;
+using System.Reflection;
 using System.Windows.Forms;
 using veldadex;
+using veldadex.control;
 using veldadex.trans.form.trader;
 using Xunit;
 
@@ -7,6 +10,21 @@ namespace RennovelManager.Tests
 {
     public class TraderTests : IClassFixture<SessionFixture>
     {
+        private static T Open<T>(string v_sMenuId) where T : Form
+        {
+            UiDriver.Field<veldadex.menu.GoldTreeView>(TestSession.Login(), "goldTreeView").GoldTreeViewClick(v_sMenuId);
+            T f = null;
+            UiDriver.WaitFor(() => (f = Find<T>()) != null);
+            return f;
+        }
+
+        private static T Find<T>() where T : Form
+        {
+            foreach (Form f in Application.OpenForms)
+                if (f is T && f.Visible) return (T)f;
+            return null;
+        }
+
         /// <summary>
         /// After the login the main window's market panel holds the board, and the quotes the
         /// stand-in pushes fill its rows and change them.
@@ -25,6 +43,156 @@ namespace RennovelManager.Tests
             Assert.True(UiDriver.WaitFor(() => prod.Rows[0].Cells["last"].Value != null));
             string sFirst = prod.Rows[0].Cells["quoteTime"].Value.ToString();
             Assert.True(UiDriver.WaitFor(() => prod.Rows[0].Cells["quoteTime"].Value.ToString() != sFirst, 5000));
+        }
+
+        /// <summary>
+        /// Opens the order entry through the trade request's "我要报单" (a modal dialog), acts on it and closes it.
+        /// </summary>
+        private static void InOrderEntry(Action<FrmTradeCommit> v_act)
+        {
+            FrmTradeRequest req = Open<FrmTradeRequest>("0101");
+            UiDriver.When<FrmTradeCommit>(f => { try { v_act(f); } finally { f.Close(); } });
+            UiDriver.Click(req, "btnRequest");
+        }
+
+        /// <summary>Fills product, direction, price and amount and clicks 报单, answering Yes/OK; returns the dialogs' texts.</summary>
+        private static string Commit(FrmTradeCommit f, string v_sProd, string v_sExch, string v_sPrice, string v_sAmount)
+        {
+            UiDriver.Field<ComboBoxChar>(f, "cmbProdCode").SelectedItemValue = v_sProd;
+            UiDriver.Field<ComboBoxChar>(f, "cmbExchCode").SelectedItemValue = v_sExch;
+            TextBoxNumber txtPrice = UiDriver.Field<TextBoxNumber>(f, "txtPrice");
+            if (txtPrice.Enabled) txtPrice.Text = v_sPrice;
+            UiDriver.Field<TextBoxNumber>(f, "txtAmount").Text = v_sAmount;
+            using (MessageBoxWatcher w = new MessageBoxWatcher(DialogResult.Yes))
+            {
+                UiDriver.Click(f, "btnCommit");
+                return string.Join("|", w.Texts);
+            }
+        }
+
+        /// <summary>Types the keys into a box as the keyboard does: the box's own key check may refuse each one.</summary>
+        private static void Type(TextBox v_txt, string v_sKeys)
+        {
+            foreach (char c in v_sKeys)
+            {
+                KeyPressEventArgs e = new KeyPressEventArgs(c);
+                typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(v_txt, new object[] { e });
+                if (!e.Handled) v_txt.SelectedText = c.ToString();
+            }
+        }
+
+        private static DataGridViewRow FlowRow(DataGridView v_dgv, string v_sCol, string v_sValue)
+        {
+            foreach (DataGridViewRow r in v_dgv.Rows)
+                if (v_sValue.Equals(r.Cells[v_sCol].Value)) return r;
+            return null;
+        }
+
+        [Fact]
+        public void OrderEntryShowsTheAccountsFundsAndHoldingsFrom1020()
+        {
+            string sFund = null, sStor = null, sPosi = null;
+            InOrderEntry(f =>
+            {
+                using (new MessageBoxWatcher())
+                    UiDriver.Click(f, "btnRefrush");
+                Label labCanUseFund = UiDriver.Field<Label>(f, "labCanUseFund");
+                UiDriver.WaitFor(() => labCanUseFund.Text.Length > 0);
+                sFund = labCanUseFund.Text;
+                UiDriver.Field<ComboBoxChar>(f, "cmbProdCode").SelectedItemValue = "Au99.99";
+                sStor = UiDriver.Field<Label>(f, "labCanUseStor").Text;
+                UiDriver.Field<ComboBoxChar>(f, "cmbProdCode").SelectedItemValue = "Au(T+D)";
+                sPosi = UiDriver.Field<Label>(f, "labCanUsePosi").Text;
+            });
+            Assert.Contains("98,000.00", sFund);
+            Assert.Equal("3 千克", sStor);
+            Assert.Equal("多:4   空:3", sPosi);
+        }
+
+        [Fact]
+        public void OrderEntryRefusesAnEmptyOrNonNumericPriceOrAmountBeforeSending()
+        {
+            string sPrice = null, sAmount = null, sTyped = null;
+            InOrderEntry(f =>
+            {
+                sPrice = Commit(f, "Au99.99", "4011", "", "2");
+                Type(UiDriver.Field<TextBoxNumber>(f, "txtPrice"), "abc");
+                sTyped = UiDriver.Field<TextBoxNumber>(f, "txtPrice").Text;
+                Type(UiDriver.Field<TextBoxNumber>(f, "txtPrice"), "280.5");
+                sTyped += "/" + UiDriver.Field<TextBoxNumber>(f, "txtPrice").Text;
+                UiDriver.Field<TextBoxNumber>(f, "txtAmount").Text = "";
+                Type(UiDriver.Field<TextBoxNumber>(f, "txtAmount"), "x.");
+                sTyped += "/" + UiDriver.Field<TextBoxNumber>(f, "txtAmount").Text;
+                using (MessageBoxWatcher w = new MessageBoxWatcher(DialogResult.Yes))
+                {
+                    UiDriver.Click(f, "btnCommit");
+                    sAmount = string.Join("|", w.Texts);
+                }
+            });
+            Assert.Contains("请输入委托价格", sPrice);
+            Assert.Equal("/280.5/", sTyped);
+            Assert.Contains("请输入委托数量", sAmount);
+            Assert.DoesNotContain("确定要进行交易", sPrice + sAmount);
+        }
+
+        [Fact]
+        public void SpotBuyAtTheMarketIsSentAndItsMatchShowsInTheMatchFlow()
+        {
+            MainForm main = TestSession.Login();
+            int iMatch = main.DgvMatchFlow.Rows.Count;
+            string s = null;
+            InOrderEntry(f => s = Commit(f, "Au99.99", "4011", "285", "2"));
+            Assert.Contains("确定要进行交易", s);
+            Assert.Contains("报单已发送", s);
+            Assert.True(UiDriver.WaitFor(() => main.DgvMatchFlow.Rows.Count > iMatch));
+            DataGridViewRow r = main.DgvMatchFlow.Rows[0];
+            Assert.Equal("Au99.99", r.Cells["prod_code"].Value);
+            Assert.Equal("2", r.Cells["match_amount"].Value.ToString());
+        }
+
+        [Fact]
+        public void OrderBelowTheMarketStaysInTheOrderFlowAndIsCancelledThere()
+        {
+            MainForm main = TestSession.Login();
+            int iEntr = main.DgvEntrFlow.Rows.Count;
+            InOrderEntry(f => Commit(f, "Au99.99", "4011", "200", "3"));
+            DataGridViewRow row = null;
+            Assert.True(UiDriver.WaitFor(() => (row = FlowRow(main.DgvEntrFlow, "entr_price", "200.00")) != null));
+            Assert.Equal("已报入", row.Cells["entr_stat"].Value);
+            FrmTradeRequest req = Find<FrmTradeRequest>();
+            using (MessageBoxWatcher w = new MessageBoxWatcher(DialogResult.Yes))
+            {
+                UiDriver.Click(req, "btnCancel");
+                Assert.Contains("请选择要撤销的报单", string.Join("|", w.Texts));
+            }
+            row.Cells[0].Value = true;
+            using (MessageBoxWatcher w = new MessageBoxWatcher(DialogResult.Yes))
+            {
+                UiDriver.Click(req, "btnCancel");
+                Assert.Contains("撤单请求已发送", string.Join("|", w.Texts));
+            }
+            Assert.True(UiDriver.WaitFor(() => FlowRow(main.DgvEntrFlow, "entr_price", "200.00") == null));
+        }
+
+        [Fact]
+        public void ForwardDeferredDeliveryAndMiddleOrdersReachTheOrderAndMatchFlows()
+        {
+            MainForm main = TestSession.Login();
+            int iMatch = main.DgvMatchFlow.Rows.Count;
+            string s = "";
+            InOrderEntry(f =>
+            {
+                s += Commit(f, "Au(T+N1)", "4022", "282", "1");
+                s += Commit(f, "Au(T+D)", "4043", "281", "1");
+                s += Commit(f, "Au(T+D)", "4045", "", "1");
+                s += Commit(f, "Au(T+D)", "4047", "", "1");
+            });
+            Assert.Equal(4, s.Split(new[] { "报单已发送" }, StringSplitOptions.None).Length - 1);
+            Assert.True(UiDriver.WaitFor(() => main.DgvMatchFlow.Rows.Count >= iMatch + 4));
+            Assert.Equal("282.00", FlowRow(main.DgvMatchFlow, "exch_code", "远期卖出").Cells["match_price"].Value);
+            Assert.Equal("281.00", FlowRow(main.DgvMatchFlow, "exch_code", "延期卖出平仓").Cells["match_price"].Value);
+            Assert.Equal("Au(T+D)", FlowRow(main.DgvMatchFlow, "exch_code", "交收申报买").Cells["prod_code"].Value);
+            Assert.Equal("Au(T+D)", FlowRow(main.DgvMatchFlow, "exch_code", "中立仓申报买").Cells["prod_code"].Value);
         }
     }
 }

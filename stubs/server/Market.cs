@@ -173,6 +173,7 @@ namespace stub.server
         /// <summary>
         /// An order (4011 4012 4021 4022 4041-4048): numbers in the reply, then an order return and
         /// a match return on the market links, built from the order's own product, price and amount.
+        /// An order priced away from the market gets no match return (it stays open).
         /// </summary>
         public static void Order(string v_sCode, Dictionary<string, string> v_req, Dictionary<string, string> v_rsp)
         {
@@ -229,10 +230,15 @@ namespace stub.server
                 sMatchApi = "onRecvRtnDeferDeliveryAppMatch#middleFlag=1" + sMatch;
             }
             string sDone = sOrderApi.Replace("#remainAmount=" + o.Amount + "#status=o", "#remainAmount=0#status=c");
+            // A buy priced 5% below the market, or a sell 5% above it, stays open (no match).
+            double dLast = LastPrice(o.ProdCode);
+            bool bOpen = o.Bs == "b" ? o.Price < dLast * 0.95 : o.Bs == "s" && o.Price > dLast * 1.05;
             Thread t = new Thread(() =>
             {
                 Thread.Sleep(300);
                 SendAll("ApiName=" + sOrderApi + "#");
+                if (bOpen)
+                    return;
                 Thread.Sleep(300);
                 SendAll("ApiName=" + sMatchApi + "#");
                 SendAll("ApiName=" + sDone + "#");

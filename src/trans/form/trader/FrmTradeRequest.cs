@@ -2,7 +2,11 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
+using veldadex.comm;
 using veldadex.control;
+using veldadex.trans.msg;
+using veldadex.trans.msg.req;
+using veldadex.trans.msg.rsp;
 
 namespace veldadex.trans.form.trader
 {
@@ -16,6 +20,7 @@ namespace veldadex.trans.form.trader
         private ButtonGold btnSelectAll;
         private ButtonGold btnSelectNone;
         private ButtonGold btnDisuse;
+        private ButtonGold btnCancel;
         private ButtonGold btnClose;
         private SplitContainer splitFlow;
         private GroupBox gbEntrFlow;
@@ -81,6 +86,31 @@ namespace veldadex.trans.form.trader
             Global.GMainForm.SelectAllEntrFlow(false);
         }
 
+        /// <summary>
+        /// 撤单：撤销报单流水中勾选的委托
+        /// </summary>
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            System.Collections.ArrayList alOrderNo = Global.GMainForm.GetEntrFlowCheckOrderNo();
+            if (alOrderNo.Count == 0)
+            {
+                CommUtil.ShowInfoMsg("请选择要撤销的报单！");
+                return;
+            }
+            if (CommUtil.ShowYesNoMsg("确定要撤销选中的" + alOrderNo.Count + "笔报单吗?") != DialogResult.Yes)
+                return;
+            foreach (string sOrderNo in alOrderNo)
+            {
+                ReqT4061 req = new ReqT4061();
+                req.order_no = sOrderNo;
+                RspT4061 rsp = new RspT4061();
+                MsgUtil.TransForNormal(req, rsp);
+                if (!MsgUtil.CheckRspCode(rsp))
+                    return;
+            }
+            CommUtil.ShowInfoMsg("撤单请求已发送！");
+        }
+
         private void btnDisuse_Click(object sender, EventArgs e)
         {
             Global.GMainForm.DeleteFaildEntrFlow();
@@ -124,7 +154,8 @@ namespace veldadex.trans.form.trader
             this.btnSelectAll = NewButton("全选(&A)", 100, new EventHandler(this.btnSelectAll_Click));
             this.btnSelectNone = NewButton("全不选(&N)", 192, new EventHandler(this.btnSelectNone_Click));
             this.btnDisuse = NewButton("删除废单(&D)", 284, new EventHandler(this.btnDisuse_Click));
-            this.btnClose = NewButton("关闭(&C)", 376, new EventHandler(this.btnClose_Click));
+            this.btnCancel = NewButton("撤单(&W)", 376, new EventHandler(this.btnCancel_Click));
+            this.btnClose = NewButton("关闭(&C)", 468, new EventHandler(this.btnClose_Click));
             // 
             // splitFlow
             // 
