@@ -194,5 +194,26 @@ namespace RennovelManager.Tests
             Assert.Equal("Au(T+D)", FlowRow(main.DgvMatchFlow, "exch_code", "交收申报买").Cells["prod_code"].Value);
             Assert.Equal("Au(T+D)", FlowRow(main.DgvMatchFlow, "exch_code", "中立仓申报买").Cells["prod_code"].Value);
         }
+
+        [Fact]
+        public void CloseTrialRefusesAnEmptyFieldAndShowsTheStandInsResult()
+        {
+            FrmCovTry f = Open<FrmCovTry>("0105");
+            using (MessageBoxWatcher w = new MessageBoxWatcher())
+            {
+                UiDriver.Click(f, "try_do");
+                Assert.Contains("合约代码不能为空", string.Join("|", w.Texts));
+            }
+            UiDriver.Field<ComboBoxChar>(f, "prod_code").SelectedItemValue = "Au(T+D)";
+            UiDriver.Field<ComboBoxChar>(f, "clear_stor_direct").SelectedItemValue = "s";
+            UiDriver.Field<TextBoxNumber>(f, "clear_stor_price").Text = "281.50";
+            UiDriver.Field<TextBoxNumber>(f, "clear_stor_number").Text = "1";
+            UiDriver.Click(f, "try_do");
+            Assert.Equal("97,716.28", UiDriver.Field<Label>(f, "lab_can_use_bal").Text);
+            Assert.Equal("-250.00", UiDriver.Field<Label>(f, "lab_cov_surplus").Text);
+            Assert.Equal("33.72", UiDriver.Field<Label>(f, "lab_cov_exch_fare").Text);
+            Assert.Equal("3", UiDriver.Field<Label>(f, "lab_remain_long").Text);
+            f.Close();
+        }
     }
 }
