@@ -215,5 +215,90 @@ namespace RennovelManager.Tests
             Assert.Equal("3", UiDriver.Field<Label>(f, "lab_remain_long").Text);
             f.Close();
         }
+
+        private static string GridText(DataGridView v_dgv)
+        {
+            string s = "";
+            foreach (DataGridViewRow r in v_dgv.Rows)
+            {
+                foreach (DataGridViewCell c in r.Cells) s += c.Value + ";";
+                s += "\n";
+            }
+            return s;
+        }
+
+        [Fact]
+        public void BoardMenuShowsTheSelectedProductsQuotationDetail()
+        {
+            TestSession.Login();
+            FrmTradeMarket board = Global.GTransManager;
+            Assert.True(UiDriver.WaitFor(() => Global.GHtInstQuotation["Au99.99"] != null));
+            UiDriver.Field<DataGridView>(board, "dgvMarketProd").Rows[0].Selected = true;
+            string sInst = null, sLast = null;
+            UiDriver.When<FrmProdCodeQuotation>(f =>
+            {
+                sInst = UiDriver.Field<Label>(f, "instID").Text;
+                sLast = UiDriver.Field<Label>(f, "last").Text;
+                f.Close();
+            });
+            UiDriver.Field<ToolStripMenuItem>(board, "mmenuProdDetail").PerformClick();
+            Assert.Equal("Au99.99", sInst);
+            Assert.True(double.Parse(sLast) > 200);
+        }
+
+        [Fact]
+        public void BoardMenuShowsTheDeliveryQuotationMovingWithPushedQuotes()
+        {
+            TestSession.Login();
+            UiDriver.Field<ToolStripMenuItem>(Global.GTransManager, "menuViewDeliQuo").PerformClick();
+            FrmDeferDeliveryQuotation f = null;
+            Assert.True(UiDriver.WaitFor(() => (f = Find<FrmDeferDeliveryQuotation>()) != null));
+            DataGridView dgv = UiDriver.Field<DataGridView>(f, "dgvDeferDeliQuo");
+            DataGridViewRow row = FlowRow(dgv, "instID", "Au(T+D)");
+            Assert.NotNull(row);
+            row.Cells["bidLot"].Value = "x";
+            Assert.True(UiDriver.WaitFor(() => !"x".Equals(row.Cells["bidLot"].Value), 5000));
+            int iLot;
+            Assert.True(int.TryParse(row.Cells["bidLot"].Value.ToString(), out iLot));
+            f.Close();
+        }
+
+        [Fact]
+        public void TradingStateScreenFollowsTheStateBroadcast()
+        {
+            MainForm main = TestSession.Login();
+            string sBefore = null, sAfter = null;
+            UiDriver.When<FrmProdStat>(f =>
+            {
+                DataGridViewRow row = FlowRow(UiDriver.Field<DataGridView>(f, "dgvDefer"), UiDriver.Field<DataGridView>(f, "dgvDefer").Columns[0].Name, "Au(T+D)");
+                sBefore = "" + row.Cells[1].Value;
+                main.dealBcRecvMsg("ApiName=onRecvRtnDeferInstStateUpdate#instID=Au(T+D)#tradeState=2#");
+                sAfter = "" + row.Cells[1].Value;
+                f.Close();
+            });
+            UiDriver.Field<ToolStripMenuItem>(Global.GTransManager, "menuProdStat").PerformClick();
+            Assert.NotEqual("收盘", sBefore);
+            Assert.Equal("收盘", sAfter);
+        }
+
+        [Fact]
+        public void CustomerInformationListsHoldingsAndOpensFundAndPositionDetails()
+        {
+            veldadex.trans.form.system.FrmCustInfoRequ f = Open<veldadex.trans.form.system.FrmCustInfoRequ>("0109");
+            DataGridView dgv = UiDriver.Field<DataGridView>(f, "dgvInfo");
+            string sList = GridText(dgv);
+            Assert.Contains("远期持仓;Au(T+N1)", sList);
+            Assert.Contains("延期持仓;Au(T+D)", sList);
+            string sFund = null, sDefer = null;
+            UiDriver.When<FrmCustInfo>(c => { sFund = GridText(UiDriver.Field<DataGridView>(c, "dgvCustInfo")); c.Close(); });
+            UiDriver.Click(f, "btnFund");
+            UiDriver.When<FrmCustInfo>(c => { sDefer = GridText(UiDriver.Field<DataGridView>(c, "dgvCustInfo")); c.Close(); });
+            typeof(veldadex.trans.form.system.FrmCustInfoRequ).GetMethod("dgvInfo_CellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(f, new object[] { dgv, new DataGridViewCellEventArgs(1, dgv.Rows.Count - 1) });
+            Assert.Contains("可用金额;98,000.00", sFund);
+            Assert.Contains("盈亏后可用;96,500.00", sFund);
+            Assert.Contains("可用空仓;3", sDefer);
+            f.Close();
+        }
     }
 }
