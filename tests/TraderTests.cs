@@ -43,6 +43,12 @@ namespace RennovelManager.Tests
             Assert.True(UiDriver.WaitFor(() => prod.Rows[0].Cells["last"].Value != null));
             string sFirst = prod.Rows[0].Cells["quoteTime"].Value.ToString();
             Assert.True(UiDriver.WaitFor(() => prod.Rows[0].Cells["quoteTime"].Value.ToString() != sFirst, 5000));
+            // A rise shows in the up colour, a fall in the down colour.
+            main.dealBcRecvMsg("ApiName=onRecvSpotQuotation#instID=Au99.99#name=黄金99.99#last=999.00#upDownRate=0#");
+            Assert.Equal(veldadex.comm.IniFile.readConifgByColor("market_up_color"), prod.Rows[0].Cells["last"].Style.ForeColor);
+            main.dealBcRecvMsg("ApiName=onRecvSpotQuotation#instID=Au99.99#name=黄金99.99#last=1.00#upDownRate=0#");
+            Assert.Equal(veldadex.comm.IniFile.readConifgByColor("market_down_color"), prod.Rows[0].Cells["last"].Style.ForeColor);
+            Assert.NotEqual(veldadex.comm.IniFile.readConifgByColor("market_up_color"), veldadex.comm.IniFile.readConifgByColor("market_down_color"));
         }
 
         /// <summary>
@@ -299,6 +305,65 @@ namespace RennovelManager.Tests
             Assert.Contains("盈亏后可用;96,500.00", sFund);
             Assert.Contains("可用空仓;3", sDefer);
             f.Close();
+        }
+
+        [Fact]
+        public void DoubleClickOnABoardPriceOpensOrderEntryForThatProductAndPrice()
+        {
+            TestSession.Login();
+            FrmTradeMarket board = Global.GTransManager;
+            DataGridView prod = UiDriver.Field<DataGridView>(board, "dgvMarketProd");
+            Assert.True(UiDriver.WaitFor(() =>
+            {
+                veldadex.broadcast.bcmsg.BcMsgInstQuotation q = Global.GHtInstQuotation["Au99.99"] as veldadex.broadcast.bcmsg.BcMsgInstQuotation;
+                return q != null && q.bid1 > 0;
+            }));
+            board.Refush_MarketProd("Au99.99");
+            DataGridView price = UiDriver.Field<DataGridView>(board, "dgvMarketPrice");
+            price.CurrentCell = price.Rows[6].Cells[0];
+            string sBid1 = price.Rows[6].Cells[1].Value.ToString();
+            string sProd = null, sExch = null, sPrice = null;
+            UiDriver.When<FrmTradeCommit>(f =>
+            {
+                sProd = UiDriver.Field<ComboBoxChar>(f, "cmbProdCode").SelectedItemValue;
+                sExch = UiDriver.Field<ComboBoxChar>(f, "cmbExchCode").SelectedItemValue;
+                sPrice = UiDriver.Field<TextBoxNumber>(f, "txtPrice").Text;
+                f.Close();
+            });
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(price, new object[] { EventArgs.Empty });
+            Assert.Equal("Au99.99", sProd);
+            Assert.Equal("4011", sExch);
+            Assert.Equal(decimal.Parse(sBid1), decimal.Parse(sPrice));
+            Find<FrmTradeRequest>().Close();
+        }
+
+        private static void ChooseBoardProduct(string v_sProd, bool v_bShown)
+        {
+            UiDriver.When<FrmCfgProdCode>(f =>
+            {
+                CheckedListBox clb = UiDriver.Field<CheckedListBox>(f, "clbProdCode");
+                clb.SetItemChecked(clb.Items.IndexOf(v_sProd), v_bShown);
+                UiDriver.Click(f, "btnOK");
+            });
+            UiDriver.Field<ToolStripMenuItem>(Global.GTransManager, "menuProdSort").PerformClick();
+        }
+
+        [Fact]
+        public void ProductsChosenForTheBoardAreShownAndKept()
+        {
+            TestSession.Login();
+            ChooseBoardProduct("Au99.95", true);
+            try
+            {
+                DataGridView prod = UiDriver.Field<DataGridView>(Global.GTransManager, "dgvMarketProd");
+                Assert.NotNull(FlowRow(prod, "instID", "Au99.95"));
+                Assert.Contains("Au99.95｜1｜", veldadex.comm.IniFile.readConfigByArrayListMsg("prod_code_stor").ToString());
+            }
+            finally
+            {
+                ChooseBoardProduct("Au99.95", false);
+            }
+            Assert.Null(FlowRow(UiDriver.Field<DataGridView>(Global.GTransManager, "dgvMarketProd"), "instID", "Au99.95"));
         }
     }
 }
