@@ -365,5 +365,49 @@ namespace RennovelManager.Tests
             }
             Assert.Null(FlowRow(UiDriver.Field<DataGridView>(Global.GTransManager, "dgvMarketProd"), "instID", "Au99.95"));
         }
+
+        [Fact]
+        public void BoardSettingsAreSavedToTheConfigAndUsedByTheReopenedBoard()
+        {
+            MainForm main = TestSession.Login();
+            string sIni = veldadex.comm.IniFile.GetAppFile("Config.ini");
+            byte[] oldIni = System.IO.File.ReadAllBytes(sIni);
+            System.Drawing.Color up = System.Drawing.Color.FromArgb(0, 0, 255);
+            try
+            {
+                Exception err = null;
+                UiDriver.When<FrmCfgMarket>(f =>
+                {
+                    try
+                    {
+                        DataGridView dgv = UiDriver.Field<DataGridView>(f, "dgvSelectedField");
+                        DataGridViewRow row = FlowRow(dgv, "id", "volume");
+                        dgv.CurrentCell = row.Cells["name"];
+                        row.Selected = true;
+                        UiDriver.Click(f, "btnDelFont");
+                        // What the font and colour dialogs would set.
+                        UiDriver.Field<Label>(f, "lblMktFont").Font = new System.Drawing.Font(System.Drawing.FontFamily.GenericSansSerif, 12f);
+                        UiDriver.Field<Label>(f, "lblMktUpColor").BackColor = up;
+                        UiDriver.Click(f, "btnOK");
+                    }
+                    catch (Exception e) { err = e; f.Close(); }
+                });
+                UiDriver.Field<veldadex.menu.GoldTreeView>(main, "goldTreeView").GoldTreeViewClick("0104");
+                Assert.Null(err);
+                Assert.Equal(0, UiDriver.Pending);
+                Assert.DoesNotContain("volume", veldadex.comm.IniFile.readConfigByString("market_view_field"));
+                DataGridView prod = UiDriver.Field<DataGridView>(Global.GTransManager, "dgvMarketProd");
+                Assert.False(prod.Columns.Contains("volume"));
+                Assert.True(prod.Columns.Contains("last"));
+                Assert.Equal(12f, prod.RowTemplate.DefaultCellStyle.Font.Size);
+                main.dealBcRecvMsg("ApiName=onRecvSpotQuotation#instID=Au99.99#name=黄金99.99#last=999.00#upDownRate=0#");
+                Assert.Equal(up.ToArgb(), FlowRow(prod, "instID", "Au99.99").Cells["last"].Style.ForeColor.ToArgb());
+            }
+            finally
+            {
+                System.IO.File.WriteAllBytes(sIni, oldIni);
+                main.ReLoadMarketForm();
+            }
+        }
     }
 }
