@@ -161,9 +161,9 @@ namespace RennovelManager.Tests
         {
             MainForm main = TestSession.Login();
             int iEntr = main.DgvEntrFlow.Rows.Count;
-            InOrderEntry(f => Commit(f, "Au99.99", "4011", "200", "3"));
+            InOrderEntry(f => Commit(f, "Au99.99", "4011", "260", "3"));
             DataGridViewRow row = null;
-            Assert.True(UiDriver.WaitFor(() => (row = FlowRow(main.DgvEntrFlow, "entr_price", "200.00")) != null));
+            Assert.True(UiDriver.WaitFor(() => (row = FlowRow(main.DgvEntrFlow, "entr_price", "260.00")) != null));
             Assert.Equal("已报入", row.Cells["entr_stat"].Value);
             FrmTradeRequest req = Find<FrmTradeRequest>();
             using (MessageBoxWatcher w = new MessageBoxWatcher(DialogResult.Yes))
@@ -177,7 +177,25 @@ namespace RennovelManager.Tests
                 UiDriver.Click(req, "btnCancel");
                 Assert.Contains("撤单请求已发送", string.Join("|", w.Texts));
             }
-            Assert.True(UiDriver.WaitFor(() => FlowRow(main.DgvEntrFlow, "entr_price", "200.00") == null));
+            Assert.True(UiDriver.WaitFor(() => FlowRow(main.DgvEntrFlow, "entr_price", "260.00") == null));
+        }
+
+        [Fact]
+        public void FailedOrderIsMarkedInTheOrderFlowAndRemovedWithTheWasteOrders()
+        {
+            MainForm main = TestSession.Login();
+            InOrderEntry(f => Commit(f, "Au99.99", "4011", "240", "1"));
+            DataGridViewRow row = null;
+            Assert.True(UiDriver.WaitFor(() => (row = FlowRow(main.DgvEntrFlow, "entr_price", "240.00")) != null));
+            Assert.Equal("失败报单", row.Cells["order_type"].Value);
+            Assert.Equal("委托价格超出涨跌停板", row.Cells["rsp_msg"].Value);
+            Assert.Equal(System.Drawing.Color.Red, row.DefaultCellStyle.ForeColor);
+            using (MessageBoxWatcher w = new MessageBoxWatcher())
+            {
+                UiDriver.Click(Find<FrmTradeRequest>(), "btnDisuse");
+                Assert.Contains("删除废单成功", string.Join("|", w.Texts));
+            }
+            Assert.Null(FlowRow(main.DgvEntrFlow, "entr_price", "240.00"));
         }
 
         [Fact]

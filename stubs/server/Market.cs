@@ -173,7 +173,8 @@ namespace stub.server
         /// <summary>
         /// An order (4011 4012 4021 4022 4041-4048): numbers in the reply, then an order return and
         /// a match return on the market links, built from the order's own product, price and amount.
-        /// An order priced away from the market gets no match return (it stays open).
+        /// An order priced away from the market gets no match return (it stays open); one outside the
+        /// day's limits fails (status 2).
         /// </summary>
         public static void Order(string v_sCode, Dictionary<string, string> v_req, Dictionary<string, string> v_rsp)
         {
@@ -233,6 +234,14 @@ namespace stub.server
             // A buy priced 5% below the market, or a sell 5% above it, stays open (no match).
             double dLast = LastPrice(o.ProdCode);
             bool bOpen = o.Bs == "b" ? o.Price < dLast * 0.95 : o.Bs == "s" && o.Price > dLast * 1.05;
+            // Priced outside the day's limits (10% around the base price): a failed order (status 2).
+            string[] quote = Data.FindRow(Data.Quotes, "prod_code", o.ProdCode);
+            double dBase = quote == null ? 0 : double.Parse(Data.Cell(Data.Quotes, quote, "last_settle"), CultureInfo.InvariantCulture);
+            if (dBase > 0 && (o.Price > dBase * 1.1 || o.Price < dBase * 0.9))
+            {
+                bOpen = true;
+                sOrderApi = sOrderApi.Replace("#status=o", "#status=2").Replace("#RspMsg=成功", "#RspMsg=委托价格超出涨跌停板");
+            }
             Thread t = new Thread(() =>
             {
                 Thread.Sleep(300);
