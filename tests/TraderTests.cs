@@ -147,7 +147,10 @@ namespace RennovelManager.Tests
             MainForm main = TestSession.Login();
             int iMatch = main.DgvMatchFlow.Rows.Count;
             string s = null;
-            InOrderEntry(f => s = Commit(f, "Au99.99", "4011", "285", "2"));
+            // The main window's "报单" (F2) opens the trade request and its order entry.
+            UiDriver.When<FrmTradeCommit>(f => { try { s = Commit(f, "Au99.99", "4011", "285", "2"); } finally { f.Close(); } });
+            UiDriver.Field<ToolStripMenuItem>(main, "CommitTradeMenuItem").PerformClick();
+            Assert.NotNull(Find<FrmTradeRequest>());
             Assert.Contains("确定要进行交易", s);
             Assert.Contains("报单已发送", s);
             Assert.True(UiDriver.WaitFor(() => main.DgvMatchFlow.Rows.Count > iMatch));
