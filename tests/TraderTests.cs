@@ -373,6 +373,8 @@ namespace RennovelManager.Tests
         public void ProductsChosenForTheBoardAreShownAndKept()
         {
             TestSession.Login();
+            string sIni = veldadex.comm.IniFile.GetAppFile("Config.ini");
+            byte[] oldIni = System.IO.File.ReadAllBytes(sIni);
             ChooseBoardProduct("Au99.95", true);
             try
             {
@@ -383,6 +385,7 @@ namespace RennovelManager.Tests
             finally
             {
                 ChooseBoardProduct("Au99.95", false);
+                System.IO.File.WriteAllBytes(sIni, oldIni);
             }
             Assert.Null(FlowRow(UiDriver.Field<DataGridView>(Global.GTransManager, "dgvMarketProd"), "instID", "Au99.95"));
         }
