@@ -922,6 +922,7 @@ namespace veldadex.trans.form.other
                         alTemp.Add(rspT5010.edit_flag);
                         alData.Add(alTemp);
                     }
+                    lsvInFlow.Items.Clear();
                     lsvInFlow.AddData(alData);
                 }
         }

@@ -12,6 +12,13 @@ namespace veldadex.trans.msg.req
 		public string stat = "";
 		public string sheet_no = "";
 		public string local_sheet_no = "";
+		// FrmTakeSheetFlow binds the controls of its detail box to these by their Tag.
+		public string stor_id = "";
+		public string draw_type = "";
+		public string variety_id = "";
+		public string self_draw = "";
+		public string trade_draw = "";
+		public string app_amount = "";
 
 	}
 }

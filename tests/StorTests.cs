@@ -1,0 +1,125 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using veldadex;
+using veldadex.control;
+using veldadex.menu;
+using veldadex.trans.form.other;
+using veldadex.trans.form.query;
+using Xunit;
+
+namespace RennovelManager.Tests
+{
+    /// <summary>
+    /// Storage and take-sheet screens, opened from the menu as the program opens them.
+    /// </summary>
+    public class StorTests : IClassFixture<SessionFixture>
+    {
+        private static Form Open(string v_sMenuId)
+        {
+            MainForm main = TestSession.Login();
+            UiDriver.Field<GoldTreeView>(main, "goldTreeView").GoldTreeViewClick(v_sMenuId);
+            Form f = null;
+            UiDriver.WaitFor(() => (f = Application.OpenForms[v_sMenuId]) != null && f.Visible, 5000);
+            Assert.NotNull(f);
+            return f;
+        }
+
+        /// <summary>Answers Yes to every modal dialog that opens while it lives, and keeps their texts.</summary>
+        private sealed class YesWatcher : IDisposable
+        {
+            public readonly List<string> Texts = new List<string>();
+            private readonly Timer m_timer = new Timer();
+            private readonly HashSet<Form> m_known = new HashSet<Form>();
+
+            public YesWatcher()
+            {
+                foreach (Form f in Application.OpenForms) m_known.Add(f);
+                m_timer.Interval = 50;
+                m_timer.Tick += delegate
+                {
+                    List<Form> forms = new List<Form>();
+                    foreach (Form f in Application.OpenForms) forms.Add(f);
+                    foreach (Form f in forms)
+                    {
+                        if (m_known.Contains(f) || !f.Visible || !f.Modal || f is FrmNotifyDetail) continue;
+                        string s = f.Text;
+                        foreach (System.Reflection.FieldInfo fi in f.GetType().GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance))
+                            if (fi.FieldType == typeof(string)) s += "|" + fi.GetValue(f);
+                        Texts.Add(s);
+                        f.DialogResult = DialogResult.Yes;
+                        f.Close();
+                    }
+                };
+                m_timer.Start();
+            }
+
+            public string All { get { return string.Join(" / ", Texts); } }
+
+            public void Dispose()
+            {
+                m_timer.Stop();
+                m_timer.Dispose();
+            }
+        }
+
+        private static void FillSheet(Form f, string v_sWeight)
+        {
+            UiDriver.Field<ComboBoxChar>(f, "cmbStorName").SelectedItemValue = "S001";
+            UiDriver.Field<ComboBoxChar>(f, "cmbDrawType").SelectedItemValue = "0";
+            UiDriver.Field<ComboBoxChar>(f, "cmbVarietyID").SelectedItemValue = "Au99.99";
+            UiDriver.Field<TextBox>(f, "txtSelfDraw").Text = v_sWeight;
+        }
+
+        [Fact]
+        public void TakeSheetAppliedShowsInTheListAndCanBeWithdrawn()
+        {
+            Form f = Open("0502");
+            ListViewGold lsv = UiDriver.Field<ListViewGold>(f, "lsvInFlow");
+            using (YesWatcher w = new YesWatcher())
+            {
+                UiDriver.Click(f, "btnQry");
+                int iBefore = lsv.Items.Count;
+                Assert.True(iBefore >= 1);
+                FillSheet(f, "2000");
+                UiDriver.Click(f, "btnAdd");
+                Assert.Contains("提货单已提交", w.All);
+                Assert.Equal(iBefore + 1, lsv.Items.Count);
+                ListViewItem added = lsv.Items[lsv.Items.Count - 1];
+                Assert.Contains("2000", added.SubItems[6].Text);
+
+                added.Selected = true;
+                UiDriver.Click(f, "btnCancelApply");
+                Assert.Contains("撤销申请成功", w.All);
+                Assert.Equal(iBefore, lsv.Items.Count);
+            }
+            f.Close();
+        }
+
+        [Fact]
+        public void WeightBelowTheVarietyMinimumIsRefused()
+        {
+            Form f = Open("0502");
+            ListViewGold lsv = UiDriver.Field<ListViewGold>(f, "lsvInFlow");
+            using (YesWatcher w = new YesWatcher())
+            {
+                UiDriver.Click(f, "btnQry");
+                int iBefore = lsv.Items.Count;
+                FillSheet(f, "500");
+                UiDriver.Click(f, "btnAdd");
+                Assert.Contains("标准提货总重小于最小提货重量", w.All);
+                Assert.DoesNotContain("是否新增", w.All);
+                UiDriver.Click(f, "btnQry");
+                Assert.Equal(iBefore, lsv.Items.Count);
+            }
+            f.Close();
+        }
+
+        private static T FindForm<T>() where T : Form
+        {
+            foreach (Form f in Application.OpenForms)
+                if (f is T) return (T)f;
+            return null;
+        }
+    }
+}
