@@ -115,6 +115,20 @@ namespace RennovelManager.Tests
             f.Close();
         }
 
+        [Fact]
+        public void StorageQueryListsTheAccountsStorageByVariety()
+        {
+            Form f = Open("0801");
+            ListViewGold lv = UiDriver.Field<ListViewGold>(f, "lvResult");
+            Assert.Equal(2, lv.Items.Count);
+            Assert.Equal("1001", lv.Items[0].Text);
+            Assert.Equal("Au99.99", lv.Items[0].SubItems[1].Text);
+            Assert.Equal("5000", lv.Items[0].SubItems[2].Text);
+            lv.Items[0].Selected = true;
+            Assert.Contains("最小为 1000 克", UiDriver.Field<Label>(f, "lblVarietyInfo").Text);
+            f.Close();
+        }
+
         private static T FindForm<T>() where T : Form
         {
             foreach (Form f in Application.OpenForms)
