@@ -129,6 +129,34 @@ namespace RennovelManager.Tests
             f.Close();
         }
 
+        [Fact]
+        public void MemberNoticesListByNumberAndOneOpensInDetail()
+        {
+            MainForm main = TestSession.Login();
+            int iRows = -1;
+            string sDetail = null;
+            // The notice list opens as a modal dialog: it is worked while it shows.
+            UiDriver.When<FrmQryNotifyOfMember>(f =>
+            {
+                ListViewGold lv = UiDriver.Field<ListViewGold>(f, "lvResult");
+                UiDriver.Field<TextBox>(f, "txtNo").Text = "N002";
+                UiDriver.Click(f, "btnQuery");
+                iRows = lv.Items.Count;
+                // The detail is a second modal dialog: a watcher of its own closes it and keeps its texts.
+                using (MessageBoxWatcher w = new MessageBoxWatcher())
+                {
+                    if (iRows > 0) lv.Items[0].Selected = true;
+                    UiDriver.Click(f, "btnView");
+                    sDetail = string.Join("|", w.Texts);
+                }
+                f.Close();
+            });
+            UiDriver.Field<GoldTreeView>(main, "goldTreeView").GoldTreeViewClick("0501");
+            Assert.Equal(1, iRows);
+            Assert.Contains("休市通知", sDetail);
+            Assert.Contains("元旦休市", sDetail);
+        }
+
         private static T FindForm<T>() where T : Form
         {
             foreach (Form f in Application.OpenForms)
