@@ -157,6 +157,33 @@ namespace RennovelManager.Tests
             Assert.Contains("元旦休市", sDetail);
         }
 
+        [Fact]
+        public void TakeSheetFoundByNumberIsPrinted()
+        {
+            Form f = Open("0504");
+            UiDriver.Field<TextBox>(f, "txtQrySheetNo").Text = "T0001";
+            UiDriver.Click(f, "btnQry");
+            DataGridView dgv = UiDriver.Field<DataGridView>(f, "dgvInFlow");
+            Assert.Equal(1, dgv.RowCount);
+            dgv.CurrentCell = dgv.Rows[0].Cells["sheet_no"];
+            dgv.Rows[0].Selected = true;
+            UiDriver.Click(f, "btnPrint");
+            frmReportView rv = null;
+            Assert.True(UiDriver.WaitFor(() => (rv = FindForm<frmReportView>()) != null && rv.Visible, 5000));
+            Assert.Equal("dsTakeSheet|dsTakeSheetDetail", ReportPages(rv));
+            rv.Close();
+            f.Close();
+        }
+
+        /// <summary>The data sources the report shows, one tab each (an error shows one tab "错误").</summary>
+        private static string ReportPages(frmReportView v_rv)
+        {
+            TabControl tabs = (TabControl)UiDriver.Field<Control>(v_rv, "rptViewer").Controls[0];
+            List<string> names = new List<string>();
+            foreach (TabPage p in tabs.TabPages) names.Add(p.Text);
+            return string.Join("|", names);
+        }
+
         private static T FindForm<T>() where T : Form
         {
             foreach (Form f in Application.OpenForms)

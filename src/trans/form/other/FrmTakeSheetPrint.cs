@@ -96,7 +96,7 @@ namespace veldadex.trans.form.other
 			"  120          ,"
 			+ "100     ,"
 			+ "80      ,"
-			+ "0      ,"
+			+ "5      ,"   // a column is at least 5 wide (MinimumWidth); cust_id is hidden anyway
 			+ "80       ,"
 			+ "110       ,"
 			+ "110     ,"
