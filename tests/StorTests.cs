@@ -25,44 +25,6 @@ namespace RennovelManager.Tests
             return f;
         }
 
-        /// <summary>Answers Yes to every modal dialog that opens while it lives, and keeps their texts.</summary>
-        private sealed class YesWatcher : IDisposable
-        {
-            public readonly List<string> Texts = new List<string>();
-            private readonly Timer m_timer = new Timer();
-            private readonly HashSet<Form> m_known = new HashSet<Form>();
-
-            public YesWatcher()
-            {
-                foreach (Form f in Application.OpenForms) m_known.Add(f);
-                m_timer.Interval = 50;
-                m_timer.Tick += delegate
-                {
-                    List<Form> forms = new List<Form>();
-                    foreach (Form f in Application.OpenForms) forms.Add(f);
-                    foreach (Form f in forms)
-                    {
-                        if (m_known.Contains(f) || !f.Visible || !f.Modal || f is FrmNotifyDetail) continue;
-                        string s = f.Text;
-                        foreach (System.Reflection.FieldInfo fi in f.GetType().GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance))
-                            if (fi.FieldType == typeof(string)) s += "|" + fi.GetValue(f);
-                        Texts.Add(s);
-                        f.DialogResult = DialogResult.Yes;
-                        f.Close();
-                    }
-                };
-                m_timer.Start();
-            }
-
-            public string All { get { return string.Join(" / ", Texts); } }
-
-            public void Dispose()
-            {
-                m_timer.Stop();
-                m_timer.Dispose();
-            }
-        }
-
         private static void FillSheet(Form f, string v_sWeight)
         {
             UiDriver.Field<ComboBoxChar>(f, "cmbStorName").SelectedItemValue = "S001";
@@ -76,21 +38,21 @@ namespace RennovelManager.Tests
         {
             Form f = Open("0502");
             ListViewGold lsv = UiDriver.Field<ListViewGold>(f, "lsvInFlow");
-            using (YesWatcher w = new YesWatcher())
+            using (MessageBoxWatcher w = new MessageBoxWatcher(DialogResult.Yes))
             {
                 UiDriver.Click(f, "btnQry");
                 int iBefore = lsv.Items.Count;
                 Assert.True(iBefore >= 1);
                 FillSheet(f, "2000");
                 UiDriver.Click(f, "btnAdd");
-                Assert.Contains("提货单已提交", w.All);
+                Assert.Contains("提货单已提交", string.Join("|", w.Texts));
                 Assert.Equal(iBefore + 1, lsv.Items.Count);
                 ListViewItem added = lsv.Items[lsv.Items.Count - 1];
                 Assert.Contains("2000", added.SubItems[6].Text);
 
                 added.Selected = true;
                 UiDriver.Click(f, "btnCancelApply");
-                Assert.Contains("撤销申请成功", w.All);
+                Assert.Contains("撤销申请成功", string.Join("|", w.Texts));
                 Assert.Equal(iBefore, lsv.Items.Count);
             }
             f.Close();
@@ -101,14 +63,14 @@ namespace RennovelManager.Tests
         {
             Form f = Open("0502");
             ListViewGold lsv = UiDriver.Field<ListViewGold>(f, "lsvInFlow");
-            using (YesWatcher w = new YesWatcher())
+            using (MessageBoxWatcher w = new MessageBoxWatcher(DialogResult.Yes))
             {
                 UiDriver.Click(f, "btnQry");
                 int iBefore = lsv.Items.Count;
                 FillSheet(f, "500");
                 UiDriver.Click(f, "btnAdd");
-                Assert.Contains("标准提货总重小于最小提货重量", w.All);
-                Assert.DoesNotContain("是否新增", w.All);
+                Assert.Contains("标准提货总重小于最小提货重量", string.Join("|", w.Texts));
+                Assert.DoesNotContain("是否新增", string.Join("|", w.Texts));
                 UiDriver.Click(f, "btnQry");
                 Assert.Equal(iBefore, lsv.Items.Count);
             }
@@ -158,7 +120,7 @@ namespace RennovelManager.Tests
         }
 
         [Fact]
-        public void TakeSheetFoundByNumberIsPrinted()
+        public void TakeSheetFoundByNumberIsPrintedWithItsStorageOutApplication()
         {
             Form f = Open("0504");
             UiDriver.Field<TextBox>(f, "txtQrySheetNo").Text = "T0001";
@@ -166,13 +128,83 @@ namespace RennovelManager.Tests
             DataGridView dgv = UiDriver.Field<DataGridView>(f, "dgvInFlow");
             Assert.Equal(1, dgv.RowCount);
             dgv.CurrentCell = dgv.Rows[0].Cells["sheet_no"];
-            dgv.Rows[0].Selected = true;
-            UiDriver.Click(f, "btnPrint");
-            frmReportView rv = null;
-            Assert.True(UiDriver.WaitFor(() => (rv = FindForm<frmReportView>()) != null && rv.Visible, 5000));
-            Assert.Equal("dsTakeSheet|dsTakeSheetDetail", ReportPages(rv));
-            rv.Close();
+            Assert.Equal("dsTakeSheet|dsTakeSheetDetail", PrintedPages(f, "btnPrint"));
+            Assert.Equal("dsStorOutPrint", PrintedPages(f, "btnStorOutPrint"));
             f.Close();
+        }
+
+        [Fact]
+        public void TakeSheetApplicationConfirmsListsCancelsAndPrints()
+        {
+            ApplyListCancelPrint("0503");
+        }
+
+        [Fact]
+        public void StorageTakeSheetApplicationConfirmsListsCancelsAndPrints()
+        {
+            ApplyListCancelPrint("0802");
+        }
+
+        /// <summary>
+        /// Both take-sheet application screens: a sheet applied for shows in the list and is cancelled from it;
+        /// the confirmed sheet T0001 prints as take sheet.
+        /// </summary>
+        private static void ApplyListCancelPrint(string v_sMenuId)
+        {
+            Form f = Open(v_sMenuId);
+            DataGridView dgv = UiDriver.Field<DataGridView>(f, "dgvInFlow");
+            UiDriver.Click(f, "btnQry");
+            int iBefore = dgv.RowCount;
+            Assert.Equal("交易所确认", dgv.Rows[0].Cells["stat"].Value);
+
+            UiDriver.Field<ComboBoxChar>(f, "cmbTakeManName").SelectedItemValue = "张三";
+            UiDriver.Field<ComboBoxChar>(f, "cmbCityCode").SelectedItemValue = "021";
+            UiDriver.Field<ComboBoxChar>(f, "cmbStorName").SelectedItemValue = "S001";
+            UiDriver.Field<ComboBoxChar>(f, "cmbVarietyID").SelectedItemValue = "Au99.99";
+            UiDriver.Field<TextBox>(f, "txtAppAmount").Text = "2000";
+            UiDriver.Field<TextBoxKeyBoard>(f, "txtAppPwd").Text = "123456";
+            UiDriver.Field<TextBoxKeyBoard>(f, "txtAppPwdReWrite").Text = "123456";
+            using (MessageBoxWatcher w = new MessageBoxWatcher(DialogResult.Yes))
+            {
+                UiDriver.Click(f, "btnApply");
+                Assert.Contains("已向交易所发送提货申请", string.Join("|", w.Texts));
+                UiDriver.Click(f, "btnQry");
+                Assert.Equal(iBefore + 1, dgv.RowCount);
+                DataGridViewRow row = dgv.Rows[dgv.RowCount - 1];
+                Assert.Equal("上海一号库", row.Cells["stor_id"].Value);
+                Assert.Equal("2000", row.Cells["app_amount"].Value);
+                Assert.Equal("张三", row.Cells["take_man"].Value);
+
+                dgv.CurrentCell = row.Cells["local_sheet_no"];
+                UiDriver.Click(f, "btnDel");
+                Assert.Contains("已向交易所发送撤单申请", string.Join("|", w.Texts));
+                UiDriver.Click(f, "btnQry");
+                Assert.Equal(iBefore, dgv.RowCount);
+            }
+
+            dgv.CurrentCell = dgv.Rows[0].Cells["local_sheet_no"];
+            // The storage-out print button of these screens is hidden: FrmTakeSheetPrint prints that one.
+            Assert.Equal("dsTakeSheet|dsTakeSheetDetail", PrintedPages(f, "btnPrint"));
+            f.Close();
+        }
+
+        /// <summary>Clicks a print button and returns the data sources of the report window it opens, closing it.</summary>
+        private static string PrintedPages(Form v_form, string v_sButton)
+        {
+            List<Form> known = new List<Form>();
+            foreach (Form f in Application.OpenForms) known.Add(f);
+            UiDriver.Click(v_form, v_sButton);
+            frmReportView rv = null;
+            UiDriver.WaitFor(() =>
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f is frmReportView && f.Visible && !known.Contains(f)) rv = (frmReportView)f;
+                return rv != null;
+            }, 5000);
+            Assert.NotNull(rv);
+            string s = ReportPages(rv);
+            rv.Close();
+            return s;
         }
 
         /// <summary>The data sources the report shows, one tab each (an error shows one tab "错误").</summary>
@@ -182,13 +214,6 @@ namespace RennovelManager.Tests
             List<string> names = new List<string>();
             foreach (TabPage p in tabs.TabPages) names.Add(p.Text);
             return string.Join("|", names);
-        }
-
-        private static T FindForm<T>() where T : Form
-        {
-            foreach (Form f in Application.OpenForms)
-                if (f is T) return (T)f;
-            return null;
         }
     }
 }

@@ -246,6 +246,12 @@ namespace stub.server
                     row[i] = Get(v_req, t.Cols[i]);
                 if (keys.Length > 0 && t.Col(keys[0]) >= 0 && row[t.Col(keys[0])].Length == 0)
                     row[t.Col(keys[0])] = Market.NextSerial();
+                // fill=col:value,...: what an added row holds where the request gives nothing.
+                string sFill;
+                if (v_df.Oper.TryGetValue("fill", out sFill))
+                    foreach (string[] kv in Array.ConvertAll(sFill.Split(','), p => p.Split(':')))
+                        if (t.Col(kv[0]) >= 0 && row[t.Col(kv[0])].Length == 0)
+                            row[t.Col(kv[0])] = kv[1];
                 t.Rows.Add(row);
             }
             else if (v_df.Oper.TryGetValue("change", out sOp) && sOp == sFlag)
