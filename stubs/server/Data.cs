@@ -2,7 +2,8 @@
 // answers from. Each file has sections:
 //   [list_name]   first line the column names joined by '|', then one row per line
 //   [fields]      name=value lines (reply fields)
-//   [oper]        add=N change=N delete=N (oper_flag values), key=col,col, list=list_name
+//   [oper]        add=N change=N delete=N (oper_flag values), key=col,col, list=list_name,
+//                 fill=col:value,... (what an added row holds where the request gives nothing)
 // Lines starting with '#' are comments. fNNNN.txt belongs to function NNNN.
 using System;
 using System.Collections.Generic;
