@@ -185,7 +185,7 @@ namespace veldadex
 			Global.CURRENT_VER=new AutoUpdater().GetCurrentVer();
 			// 登录前检查新版本：下载更新成功后按提示重新启动程序
 			AutoUpdater updater = new AutoUpdater();
-			if (updater.CheckNewVer() == 1 && updater.Update()) { Application.Restart(); return; }
+			if (updater.CheckNewVer() == 1 && updater.Update()) { Application.Restart(); Environment.Exit(0); }
 			Global.LOCAL_APP_PATH = Application.StartupPath;
 			Global.GMarketPanel=this.splitContainer2.Panel1;
 			System.DateTime CTime=System.DateTime.Now;

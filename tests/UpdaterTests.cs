@@ -1,0 +1,149 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Windows.Forms;
+using veldadex;
+using veldadex.net;
+using veldadex.trans.form.system;
+using Xunit;
+
+namespace RennovelManager.Tests
+{
+    /// <summary>
+    /// The version check before the login, against the stand-in's download server (1999) and its
+    /// update.xml (RennovelManager.exe and ErrorDesc.ini at the shipped versions; the stand-in serves
+    /// ErrorDesc.ini and lacks RennovelManager.exe). A test that needs a newer version on the server
+    /// writes an older local update.config instead; the file and TempUpdate are restored afterwards.
+    /// </summary>
+    public class UpdaterTests : IClassFixture<SessionFixture>, IDisposable
+    {
+        private static readonly string LOCAL_VER = Path.Combine(Application.StartupPath, "update.config");
+        private static readonly string TEMP_UPDATE = Path.Combine(Application.StartupPath, "TempUpdate");
+        private readonly string m_sLocalVer = File.ReadAllText(LOCAL_VER);
+
+        public UpdaterTests()
+        {
+            Global.LOCAL_APP_PATH = Application.StartupPath;
+        }
+
+        public void Dispose()
+        {
+            File.WriteAllText(LOCAL_VER, m_sLocalVer);
+            if (Directory.Exists(TEMP_UPDATE)) Directory.Delete(TEMP_UPDATE, true);
+        }
+
+        private static void WriteLocalVersions(string v_sExeVer, string v_sErrorDescVer)
+        {
+            File.WriteAllText(LOCAL_VER, "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<Config>\n  <UpdateFileList>\n"
+                + "    <LocalFile Path=\"RennovelManager.exe\" Ver=\"" + v_sExeVer + "\" />\n"
+                + "    <LocalFile Path=\"ErrorDesc.ini\" Ver=\"" + v_sErrorDescVer + "\" />\n  </UpdateFileList>\n</Config>\n");
+        }
+
+        /// <summary>
+        /// While it lives, closes every modal box that opens (also the ones the download thread shows
+        /// on its own thread) and keeps its text; the download window itself is left to finish.
+        /// </summary>
+        private sealed class Boxes : IDisposable
+        {
+            public readonly List<string> Texts = new List<string>();
+            private readonly HashSet<Form> m_known = new HashSet<Form>();
+            private readonly Timer m_timer = new Timer();
+
+            public Boxes()
+            {
+                foreach (Form f in Application.OpenForms) m_known.Add(f);
+                m_timer.Interval = 50;
+                m_timer.Tick += delegate
+                {
+                    List<Form> forms = new List<Form>();
+                    foreach (Form f in Application.OpenForms) forms.Add(f);
+                    foreach (Form f in forms)
+                    {
+                        if (m_known.Contains(f) || !f.Visible || !f.Modal || f is FrmDownloadProcess || f is FrmLogin) continue;
+                        m_known.Add(f);
+                        string s = f.Text;
+                        foreach (System.Reflection.FieldInfo fi in f.GetType().GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance))
+                            if (fi.FieldType == typeof(string)) s += "|" + fi.GetValue(f);
+                        Texts.Add(s);
+                        if (f.InvokeRequired) f.BeginInvoke((MethodInvoker)f.Close); else f.Close();
+                    }
+                };
+                m_timer.Start();
+            }
+
+            public void Dispose()
+            {
+                m_timer.Stop();
+                m_timer.Dispose();
+            }
+        }
+
+        /// <summary>Starts the program's main window as Program.Main does; returns once the login shows (it is then cancelled).</summary>
+        private static bool StartToLogin()
+        {
+            MainForm oldMain = Global.GMainForm;
+            Panel oldPanel = Global.GMainPanel, oldMarket = Global.GMarketPanel;
+            bool bLogin = false;
+            UiDriver.When<FrmLogin>(f => { bLogin = true; f.Close(); });
+            MainForm main = new MainForm();
+            main.Show();
+            UiDriver.WaitFor(() => bLogin, 20000);
+            // Closing the main window quits the program (Application.Exit); the test only puts it away.
+            UiDriver.Field<Form>(main, "frmtrademarket").Close();
+            main.Hide();
+            Global.GMainForm = oldMain; Global.GMainPanel = oldPanel; Global.GMarketPanel = oldMarket;
+            return bLogin;
+        }
+
+        [Fact]
+        public void SameVersionOnTheServerStartsStraightToTheLogin()
+        {
+            Global.GDownloadForm = null;
+            using (Boxes boxes = new Boxes())
+            {
+                Assert.True(StartToLogin());
+                Assert.Null(Global.GDownloadForm);
+                Assert.Empty(boxes.Texts);
+            }
+            Assert.Equal(m_sLocalVer, File.ReadAllText(LOCAL_VER));
+        }
+
+        [Fact]
+        public void NewerVersionOnTheServerIsDownloadedIntoTempUpdateAndTheLocalVersionFileUpdated()
+        {
+            WriteLocalVersions("2.1.2009091823", "2.1.2009010100");
+            // In the program the check runs while the main window is being shown. Here a window is
+            // shown first too: Mono on this machine now and then crashes when the download window is
+            // the process's very first window.
+            using (Form first = new Form()) { first.Show(); first.Close(); }
+            AutoUpdater updater = new AutoUpdater();
+            Assert.Equal(1, updater.CheckNewVer());
+            Global.GDownloadForm = null;
+            using (Boxes boxes = new Boxes())
+            {
+                Assert.True(updater.Update());
+                Assert.NotNull(Global.GDownloadForm);
+                Assert.Contains("重新启动", string.Join("|", boxes.Texts));
+            }
+            Assert.StartsWith("[ERROR]", File.ReadAllText(Path.Combine(TEMP_UPDATE, "ErrorDesc.ini")));
+            Assert.False(File.Exists(Path.Combine(TEMP_UPDATE, "RennovelManager.exe")));
+            // The restarted program finds the server's versions in its local file: no new version then.
+            Assert.Equal(0, new AutoUpdater().CheckNewVer());
+        }
+
+        [Fact]
+        public void FileTheServerLacksIsReportedAndTheProgramStillStarts()
+        {
+            WriteLocalVersions("2.1.2009010100", "2.1.2009091823");
+            string sWritten = File.ReadAllText(LOCAL_VER);
+            Global.GDownloadForm = null;
+            using (Boxes boxes = new Boxes())
+            {
+                Assert.True(StartToLogin());
+                Assert.NotNull(Global.GDownloadForm);
+                Assert.Contains("RennovelManager.exe]不存在", string.Join("|", boxes.Texts));
+            }
+            Assert.Equal(sWritten, File.ReadAllText(LOCAL_VER));
+        }
+    }
+}
