@@ -87,18 +87,6 @@ namespace RennovelManager.Tests
             Assert.Null(bar.Items["T001"]);
         }
 
-        /// <summary>The file dialog's editable name box.</summary>
-        private static ComboBox FindNameBox(Control v_parent)
-        {
-            foreach (Control c in v_parent.Controls)
-            {
-                if (c is ComboBox && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown) return (ComboBox)c;
-                ComboBox t = FindNameBox(c);
-                if (t != null) return t;
-            }
-            return null;
-        }
-
         [Fact]
         public void GridExportWritesAFileThatReadsBackWithItsRows()
         {
@@ -118,7 +106,7 @@ namespace RennovelManager.Tests
                 foreach (Form f in Application.OpenForms)
                 {
                     if (!f.Visible || !f.Modal) continue;
-                    ComboBox name = FindNameBox(f);
+                    ComboBox name = UiDriver.FindNameBox(f);
                     if (name != null && f.AcceptButton != null)
                     {
                         name.Text = sFile;

@@ -34,7 +34,7 @@ namespace RennovelManager.Tests
                     foreach (Form f in new List<Form>(Forms()))
                     {
                         if (!f.Visible || !f.GetType().Name.Contains("MessageBox")) continue;
-                        Texts.Add(TextOf(f));
+                        Texts.Add(UiDriver.TextOf(f));
                         f.DialogResult = v_answer;
                         f.Close();
                     }
@@ -49,25 +49,11 @@ namespace RennovelManager.Tests
                 foreach (Form f in Application.OpenForms) yield return f;
             }
 
-            private static string TextOf(Control c)
-            {
-                string s = c.Text;
-                foreach (System.Reflection.FieldInfo fi in c.GetType().GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance))
-                    if (fi.FieldType == typeof(string)) s += "|" + fi.GetValue(c);
-                foreach (Control child in c.Controls) s += "|" + TextOf(child);
-                return s;
-            }
-
             public void Dispose()
             {
                 m_timer.Stop();
                 m_timer.Dispose();
             }
-        }
-
-        private static void Menu(string v_sId)
-        {
-            UiDriver.Field<veldadex.menu.GoldTreeView>(TestSession.Login(), "goldTreeView").GoldTreeViewClick(v_sId);
         }
 
         private static Exception s_error;
@@ -89,13 +75,6 @@ namespace RennovelManager.Tests
         private static void Check()
         {
             if (s_error != null) throw new Exception("dialog action failed", s_error);
-        }
-
-        private static T Find<T>() where T : Form
-        {
-            foreach (Form f in Application.OpenForms)
-                if (f is T && f.Visible) return (T)f;
-            return null;
         }
 
         /// <summary>The box's Leave, as when the user tabs out of it.</summary>
@@ -171,7 +150,7 @@ namespace RennovelManager.Tests
                     UiDriver.Click(f, "btnApply");
                     f.Close();
                 });
-                Menu("0201");
+                UiDriver.Menu("0201");
                 Check();
                 Assert.Contains("问题1不能为空", box.All);
                 Assert.Contains("密码保护问题回答错误", box.All);
@@ -198,7 +177,7 @@ namespace RennovelManager.Tests
                     UiDriver.Click(f, "btnApply");
                     f.Close();
                 });
-                Menu("0205");
+                UiDriver.Menu("0205");
                 Check();
                 Assert.Contains("新手机号不能为空", box.All);
                 Assert.Contains("输入的号码中含有非法字符", box.All);
@@ -221,9 +200,9 @@ namespace RennovelManager.Tests
         public void CustomerInformationLoadsAndAChangeShowsOnTheNextLoad()
         {
             TestSession.Login();
-            Menu("0202");
+            UiDriver.Menu("0202");
             FrmCustInfoModify f = null;
-            UiDriver.WaitFor(() => (f = Find<FrmCustInfoModify>()) != null);
+            UiDriver.WaitFor(() => (f = UiDriver.Find<FrmCustInfoModify>()) != null);
             Assert.Equal("zhangsan@example.com", UiDriver.Field<TextBoxChar>(f, "email").Text);
             using (BoxAnswerer box = new BoxAnswerer(DialogResult.Yes))
             {
@@ -233,8 +212,8 @@ namespace RennovelManager.Tests
             }
             UiDriver.Field<TextBoxChar>(f, "qq").Text = "";
             f.Close();
-            Menu("0202");
-            UiDriver.WaitFor(() => (f = Find<FrmCustInfoModify>()) != null);
+            UiDriver.Menu("0202");
+            UiDriver.WaitFor(() => (f = UiDriver.Find<FrmCustInfoModify>()) != null);
             Assert.Equal("20002", UiDriver.Field<TextBoxChar>(f, "qq").Text);
             f.Close();
         }
@@ -246,7 +225,7 @@ namespace RennovelManager.Tests
             using (BoxAnswerer box = new BoxAnswerer(DialogResult.Yes))
             {
                 When<FrmInitInfo>(f => { UiDriver.Click(f, "btnInit"); f.Close(); });
-                Menu("0204");
+                UiDriver.Menu("0204");
                 Check();
                 Assert.Contains("确认要执行此操作吗", box.All);
                 Assert.Contains("初始化成功", box.All);
@@ -262,9 +241,9 @@ namespace RennovelManager.Tests
             {
                 using (BoxAnswerer box = new BoxAnswerer(DialogResult.Yes))
                 {
-                    Menu("0203");
+                    UiDriver.Menu("0203");
                     FrmGetBackPwd f = null;
-                    UiDriver.WaitFor(() => (f = Find<FrmGetBackPwd>()) != null);
+                    UiDriver.WaitFor(() => (f = UiDriver.Find<FrmGetBackPwd>()) != null);
                     // The questions come from 1001 through SSLClient and the certificate pair.
                     Assert.Equal(2, UiDriver.Field<ComboBoxChar>(f, "cmbQuestion1").Items.Count);
                     UiDriver.Field<TextBoxChar>(f, "txtMobilePhone").Text = "13800000004";
@@ -314,7 +293,7 @@ namespace RennovelManager.Tests
                         UiDriver.Field<TextBoxKeyBoard>(f, "ConfirmPwdBoxChar").Text = "abc135";
                         PictureBox key = UiDriver.Field<PictureBox>(oldPwd, "btnKey");
                         typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(key, new object[] { EventArgs.Empty });
-                        FrmPwdInputPanel panel = Find<FrmPwdInputPanel>();
+                        FrmPwdInputPanel panel = UiDriver.Find<FrmPwdInputPanel>();
                         foreach (char ch in "123456")
                             foreach (Control c in panel.Controls)
                                 if (c.Text == ch.ToString()) ((Button)c).PerformClick();
@@ -331,9 +310,9 @@ namespace RennovelManager.Tests
                 // The menu's screen (FrmLoginPwdModify) changes it again; the new one logs in.
                 using (BoxAnswerer box = new BoxAnswerer(DialogResult.OK))
                 {
-                    Menu("0108");
+                    UiDriver.Menu("0108");
                     Form f = null;
-                    UiDriver.WaitFor(() => (f = Find<veldadex.trans.form.trader.FrmLoginPwdModify>()) != null);
+                    UiDriver.WaitFor(() => (f = UiDriver.Find<veldadex.trans.form.trader.FrmLoginPwdModify>()) != null);
                     UiDriver.Field<Control>(f, "OldPwdBoxChar").Text = "abc135";
                     UiDriver.Field<Control>(f, "NewPwdBoxChar").Text = "xyz864";
                     UiDriver.Field<Control>(f, "ConfirmPwdBoxChar").Text = "xyz864";
@@ -429,9 +408,9 @@ namespace RennovelManager.Tests
                     Assert.Equal(iPort, ((veldadex.net.SSLNetInfo)list[1]).iSSLServerPort);
                     Assert.Equal(2, Global.almCertServerList.Count);
                     // The next certificate-server exchange skips the dead one and gets its answer.
-                    Menu("0203");
+                    UiDriver.Menu("0203");
                     FrmGetBackPwd frm = null;
-                    UiDriver.WaitFor(() => (frm = Find<FrmGetBackPwd>()) != null);
+                    UiDriver.WaitFor(() => (frm = UiDriver.Find<FrmGetBackPwd>()) != null);
                     Assert.Equal(2, UiDriver.Field<ComboBoxChar>(frm, "cmbQuestion1").Items.Count);
                     frm.Close();
                     Assert.DoesNotContain("连接认证服务器失败", box.All);

@@ -27,7 +27,7 @@ namespace RennovelManager.Tests
                 foreach (Form f in new List<Form>(EnumerateForms()))
                 {
                     if (m_known.Contains(f) || !f.Visible || !f.Modal) continue;
-                    Texts.Add(TextOf(f));
+                    Texts.Add(UiDriver.TextOf(f));
                     f.DialogResult = v_answer;
                     f.Close();
                 }
@@ -38,16 +38,6 @@ namespace RennovelManager.Tests
         private static IEnumerable<Form> EnumerateForms()
         {
             foreach (Form f in Application.OpenForms) yield return f;
-        }
-
-        private static string TextOf(Control c)
-        {
-            string s = c.Text;
-            // Mono's message box draws its text itself and keeps it in a private field.
-            foreach (System.Reflection.FieldInfo fi in c.GetType().GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance))
-                if (fi.FieldType == typeof(string)) s += "|" + fi.GetValue(c);
-            foreach (Control child in c.Controls) s += "|" + TextOf(child);
-            return s;
         }
 
         public void Dispose()

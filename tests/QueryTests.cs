@@ -72,26 +72,6 @@ namespace RennovelManager.Tests
             return null;
         }
 
-        private static ComboBox FindNameBox(Control v_parent)
-        {
-            foreach (Control c in v_parent.Controls)
-            {
-                if (c is ComboBox && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown) return (ComboBox)c;
-                ComboBox t = FindNameBox(c);
-                if (t != null) return t;
-            }
-            return null;
-        }
-
-        private static string MessageText(Control c)
-        {
-            string s = c.Text;
-            foreach (FieldInfo fi in c.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance))
-                if (fi.FieldType == typeof(string)) s += "|" + fi.GetValue(c);
-            foreach (Control child in c.Controls) s += "|" + MessageText(child);
-            return s;
-        }
-
         [Fact]
         public void QueryShowsTheMatchingRowsPageByPageOpensARowAndExportsThem()
         {
@@ -135,7 +115,7 @@ namespace RennovelManager.Tests
                     foreach (Form f in OpenForms())
                     {
                         if (!f.Visible || !f.Modal) continue;
-                        ComboBox name = FindNameBox(f);
+                        ComboBox name = UiDriver.FindNameBox(f);
                         if (name != null && f.AcceptButton != null)
                         {
                             name.Text = sFile;
@@ -143,7 +123,7 @@ namespace RennovelManager.Tests
                         }
                         else
                         {
-                            seen.Add(f.GetType().Name + ":" + f.Text + ":" + MessageText(f));
+                            seen.Add(f.GetType().Name + ":" + f.Text + ":" + UiDriver.TextOf(f));
                             f.Close();
                         }
                         break;

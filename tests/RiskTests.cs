@@ -17,21 +17,6 @@ namespace RennovelManager.Tests
     /// </summary>
     public class RiskTests : IClassFixture<SessionFixture>
     {
-        private static T Open<T>(string v_sMenuId) where T : Form
-        {
-            UiDriver.Field<veldadex.menu.GoldTreeView>(TestSession.Login(), "goldTreeView").GoldTreeViewClick(v_sMenuId);
-            T f = null;
-            UiDriver.WaitFor(() => (f = Find<T>()) != null);
-            return f;
-        }
-
-        private static T Find<T>() where T : Form
-        {
-            foreach (Form f in Application.OpenForms)
-                if (f is T && f.Visible) return (T)f;
-            return null;
-        }
-
         [Fact]
         public void RiskDegreeAndContestStateShowOnTheToolbarAndTheRiskNoticePops()
         {
@@ -40,18 +25,11 @@ namespace RennovelManager.Tests
             UiDriver.Field<ToolStripItem>(main, "tbtnRisk").PerformClick();
             Assert.Equal("风险度:20%", UiDriver.Field<ToolStripItem>(main, "tbtnRisk").Text);
             FrmMessage msg = null;
-            Assert.True(UiDriver.WaitFor(() => (msg = Find<FrmMessage>()) != null));
+            Assert.True(UiDriver.WaitFor(() => (msg = UiDriver.Find<FrmMessage>()) != null));
             string sNotice = "";
-            UiDriver.When<FrmShowRiskNotify>(f => { sNotice = MessageBoxWatcherText(f); f.Close(); });
+            UiDriver.When<FrmShowRiskNotify>(f => { sNotice = UiDriver.TextOf(f); f.Close(); });
             UiDriver.Click(msg, "btnView");
             Assert.Contains("10000", sNotice);
-        }
-
-        private static string MessageBoxWatcherText(Control c)
-        {
-            string s = c.Text;
-            foreach (Control child in c.Controls) s += "|" + MessageBoxWatcherText(child);
-            return s;
         }
 
         [Fact]
@@ -63,7 +41,7 @@ namespace RennovelManager.Tests
             ListView lv = UiDriver.Field<ListView>(f, "lvUnRead");
             Assert.Equal("欢迎使用模拟交易系统", lv.Items[0].SubItems[1].Text);
             string sText = "";
-            UiDriver.When<FrmShowBulletin>(b => { sText = MessageBoxWatcherText(b); b.Close(); });
+            UiDriver.When<FrmShowBulletin>(b => { sText = UiDriver.TextOf(b); b.Close(); });
             Rectangle r = lv.Items[0].Bounds;
             typeof(FrmUnReadNotify).GetMethod("lvUnRead_MouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(f, new object[] { lv, new MouseEventArgs(MouseButtons.Left, 1, r.X + 5, r.Y + 2, 0) });
@@ -75,7 +53,7 @@ namespace RennovelManager.Tests
         [Fact]
         public void RiskNoticeQueryListsNoticesAndRefusesEndBeforeStart()
         {
-            FrmRiskNotifyQuery f = Open<FrmRiskNotifyQuery>("0702");
+            FrmRiskNotifyQuery f = UiDriver.Open<FrmRiskNotifyQuery>("0702");
             TextBox txtBegin = UiDriver.Field<TextBox>(f, "txtbeiginTime");
             TextBox txtEnd = UiDriver.Field<TextBox>(f, "txtEndTime");
             txtBegin.Text = "12:00:00";
@@ -97,7 +75,7 @@ namespace RennovelManager.Tests
         [Fact]
         public void FlatManageListsForcedClosesAndRefusesEndBeforeStart()
         {
-            FrmFlatManage f = Open<FrmFlatManage>("0701");
+            FrmFlatManage f = UiDriver.Open<FrmFlatManage>("0701");
             DateTimePicker dtStart = UiDriver.Field<DateTimePicker>(f, "dtStart");
             DateTimePicker dtEnd = UiDriver.Field<DateTimePicker>(f, "dtEnd");
             dtEnd.Value = DateTime.Today;
@@ -119,7 +97,7 @@ namespace RennovelManager.Tests
         [Fact]
         public void ContestSignUpListsContestsAndSignsUp()
         {
-            FrmGameSignUp f = Open<FrmGameSignUp>("0401");
+            FrmGameSignUp f = UiDriver.Open<FrmGameSignUp>("0401");
             ListViewGold lv = UiDriver.Field<ListViewGold>(f, "lvResult");
             Assert.True(UiDriver.WaitFor(() => lv.Items.Count == 1));
             Assert.Equal("G001", lv.GetCellValue("game_no", 0));
@@ -147,7 +125,7 @@ namespace RennovelManager.Tests
                 }
                 f.Close();
             });
-            Open<Form>("0402");
+            UiDriver.Open<Form>("0402");
             UiDriver.WaitFor(() => sTexts.Length > 0);
             Assert.Equal("G001", sMatchNo);
             Assert.Contains("退出大赛G001成功", sTexts);
@@ -166,7 +144,7 @@ namespace RennovelManager.Tests
                 }
                 f.Close();
             });
-            Open<Form>("0403");
+            UiDriver.Open<Form>("0403");
             UiDriver.WaitFor(() => sTexts != null);
             Assert.Contains("问题1为空", sTexts);
         }
@@ -174,7 +152,7 @@ namespace RennovelManager.Tests
         [Fact]
         public void VirtualCardShowsBalanceAndFlowsOfTheDates()
         {
-            FrmInventedCard f = Open<FrmInventedCard>("0301");
+            FrmInventedCard f = UiDriver.Open<FrmInventedCard>("0301");
             UiDriver.Click(f, "btnRefresh");
             Assert.Contains("50,000.00", UiDriver.Field<Label>(f, "lbBalance").Text);
             UiDriver.Field<DateTimePicker>(f, "dtStart").Value = new DateTime(2026, 12, 5);
@@ -189,7 +167,7 @@ namespace RennovelManager.Tests
         [Fact]
         public void AppointmentAccountsListLeavesOutTradersAccounts()
         {
-            FrmCustAdvanceGet f = Open<FrmCustAdvanceGet>("0902");
+            FrmCustAdvanceGet f = UiDriver.Open<FrmCustAdvanceGet>("0902");
             UiDriver.Click(f, "btnSearch");
             ListViewGold lv = UiDriver.Field<ListViewGold>(f, "lvResult");
             Assert.Equal(2, lv.Items.Count);

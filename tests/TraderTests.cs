@@ -10,21 +10,6 @@ namespace RennovelManager.Tests
 {
     public class TraderTests : IClassFixture<SessionFixture>
     {
-        private static T Open<T>(string v_sMenuId) where T : Form
-        {
-            UiDriver.Field<veldadex.menu.GoldTreeView>(TestSession.Login(), "goldTreeView").GoldTreeViewClick(v_sMenuId);
-            T f = null;
-            UiDriver.WaitFor(() => (f = Find<T>()) != null);
-            return f;
-        }
-
-        private static T Find<T>() where T : Form
-        {
-            foreach (Form f in Application.OpenForms)
-                if (f is T && f.Visible) return (T)f;
-            return null;
-        }
-
         /// <summary>
         /// After the login the main window's market panel holds the board, and the quotes the
         /// stand-in pushes fill its rows and change them.
@@ -56,7 +41,7 @@ namespace RennovelManager.Tests
         /// </summary>
         private static void InOrderEntry(Action<FrmTradeCommit> v_act)
         {
-            FrmTradeRequest req = Open<FrmTradeRequest>("0101");
+            FrmTradeRequest req = UiDriver.Open<FrmTradeRequest>("0101");
             UiDriver.When<FrmTradeCommit>(f => { try { v_act(f); } finally { f.Close(); } });
             UiDriver.Click(req, "btnRequest");
         }
@@ -150,7 +135,7 @@ namespace RennovelManager.Tests
             // The main window's "报单" (F2) opens the trade request and its order entry.
             UiDriver.When<FrmTradeCommit>(f => { try { s = Commit(f, "Au99.99", "4011", "285", "2"); } finally { f.Close(); } });
             UiDriver.Field<ToolStripMenuItem>(main, "CommitTradeMenuItem").PerformClick();
-            Assert.NotNull(Find<FrmTradeRequest>());
+            Assert.NotNull(UiDriver.Find<FrmTradeRequest>());
             Assert.Contains("确定要进行交易", s);
             Assert.Contains("报单已发送", s);
             Assert.True(UiDriver.WaitFor(() => main.DgvMatchFlow.Rows.Count > iMatch));
@@ -168,7 +153,7 @@ namespace RennovelManager.Tests
             DataGridViewRow row = null;
             Assert.True(UiDriver.WaitFor(() => (row = FlowRow(main.DgvEntrFlow, "entr_price", "260.00")) != null));
             Assert.Equal("已报入", row.Cells["entr_stat"].Value);
-            FrmTradeRequest req = Find<FrmTradeRequest>();
+            FrmTradeRequest req = UiDriver.Find<FrmTradeRequest>();
             using (MessageBoxWatcher w = new MessageBoxWatcher(DialogResult.Yes))
             {
                 UiDriver.Click(req, "btnCancel");
@@ -195,7 +180,7 @@ namespace RennovelManager.Tests
             Assert.Equal(System.Drawing.Color.Red, row.DefaultCellStyle.ForeColor);
             using (MessageBoxWatcher w = new MessageBoxWatcher())
             {
-                UiDriver.Click(Find<FrmTradeRequest>(), "btnDisuse");
+                UiDriver.Click(UiDriver.Find<FrmTradeRequest>(), "btnDisuse");
                 Assert.Contains("删除废单成功", string.Join("|", w.Texts));
             }
             Assert.Null(FlowRow(main.DgvEntrFlow, "entr_price", "240.00"));
@@ -225,7 +210,7 @@ namespace RennovelManager.Tests
         [Fact]
         public void CloseTrialRefusesAnEmptyFieldAndShowsTheStandInsResult()
         {
-            FrmCovTry f = Open<FrmCovTry>("0105");
+            FrmCovTry f = UiDriver.Open<FrmCovTry>("0105");
             using (MessageBoxWatcher w = new MessageBoxWatcher())
             {
                 UiDriver.Click(f, "try_do");
@@ -279,7 +264,7 @@ namespace RennovelManager.Tests
             TestSession.Login();
             UiDriver.Field<ToolStripMenuItem>(Global.GTransManager, "menuViewDeliQuo").PerformClick();
             FrmDeferDeliveryQuotation f = null;
-            Assert.True(UiDriver.WaitFor(() => (f = Find<FrmDeferDeliveryQuotation>()) != null));
+            Assert.True(UiDriver.WaitFor(() => (f = UiDriver.Find<FrmDeferDeliveryQuotation>()) != null));
             DataGridView dgv = UiDriver.Field<DataGridView>(f, "dgvDeferDeliQuo");
             DataGridViewRow row = FlowRow(dgv, "instID", "Au(T+D)");
             Assert.NotNull(row);
@@ -311,7 +296,7 @@ namespace RennovelManager.Tests
         [Fact]
         public void CustomerInformationListsHoldingsAndOpensFundAndPositionDetails()
         {
-            veldadex.trans.form.system.FrmCustInfoRequ f = Open<veldadex.trans.form.system.FrmCustInfoRequ>("0109");
+            veldadex.trans.form.system.FrmCustInfoRequ f = UiDriver.Open<veldadex.trans.form.system.FrmCustInfoRequ>("0109");
             DataGridView dgv = UiDriver.Field<DataGridView>(f, "dgvInfo");
             string sList = GridText(dgv);
             Assert.Contains("远期持仓;Au(T+N1)", sList);
@@ -355,7 +340,7 @@ namespace RennovelManager.Tests
             Assert.Equal("Au99.99", sProd);
             Assert.Equal("4011", sExch);
             Assert.Equal(decimal.Parse(sBid1), decimal.Parse(sPrice));
-            Find<FrmTradeRequest>().Close();
+            UiDriver.Find<FrmTradeRequest>().Close();
         }
 
         private static void ChooseBoardProduct(string v_sProd, bool v_bShown)

@@ -61,6 +61,50 @@ namespace RennovelManager.Tests
             throw new MissingFieldException(v_obj.GetType().Name, v_sName);
         }
 
+        /// <summary>Clicks a row of the main window's menu tree.</summary>
+        public static void Menu(string v_sMenuId)
+        {
+            Field<veldadex.menu.GoldTreeView>(TestSession.Login(), "goldTreeView").GoldTreeViewClick(v_sMenuId);
+        }
+
+        /// <summary>Opens a screen from its menu row and returns it once it shows.</summary>
+        public static T Open<T>(string v_sMenuId) where T : Form
+        {
+            Menu(v_sMenuId);
+            T f = null;
+            WaitFor(() => (f = Find<T>()) != null);
+            return f;
+        }
+
+        public static T Find<T>() where T : Form
+        {
+            foreach (Form f in Forms())
+                if (f is T && f.Visible) return (T)f;
+            return null;
+        }
+
+        /// <summary>A control's text and its children's; Mono's message box keeps its text in a private field.</summary>
+        public static string TextOf(Control c)
+        {
+            string s = c.Text;
+            foreach (FieldInfo fi in c.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance))
+                if (fi.FieldType == typeof(string)) s += "|" + fi.GetValue(c);
+            foreach (Control child in c.Controls) s += "|" + TextOf(child);
+            return s;
+        }
+
+        /// <summary>The file dialog's editable name box.</summary>
+        public static ComboBox FindNameBox(Control v_parent)
+        {
+            foreach (Control c in v_parent.Controls)
+            {
+                if (c is ComboBox && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown) return (ComboBox)c;
+                ComboBox t = FindNameBox(c);
+                if (t != null) return t;
+            }
+            return null;
+        }
+
         public static void Click(object v_form, string v_sButton)
         {
             Field<Button>(v_form, v_sButton).PerformClick();

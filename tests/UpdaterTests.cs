@@ -61,10 +61,7 @@ namespace RennovelManager.Tests
                     {
                         if (m_known.Contains(f) || !f.Visible || !f.Modal || f is FrmDownloadProcess || f is FrmLogin) continue;
                         m_known.Add(f);
-                        string s = f.Text;
-                        foreach (System.Reflection.FieldInfo fi in f.GetType().GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance))
-                            if (fi.FieldType == typeof(string)) s += "|" + fi.GetValue(f);
-                        Texts.Add(s);
+                        Texts.Add(UiDriver.TextOf(f));
                         if (f.InvokeRequired) f.BeginInvoke((MethodInvoker)f.Close); else f.Close();
                     }
                 };
