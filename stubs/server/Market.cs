@@ -166,6 +166,12 @@ namespace stub.server
                 if (m_last.TryGetValue(v_sProd, out d))
                     return d;
             }
+            return BasePrice(v_sProd);
+        }
+
+        /// <summary>The product's base price (last settlement in quotes.txt), 0 for an unknown product.</summary>
+        private static double BasePrice(string v_sProd)
+        {
             string[] row = Data.FindRow(Data.Quotes, "prod_code", v_sProd);
             return row == null ? 0 : double.Parse(Data.Cell(Data.Quotes, row, "last_settle"), CultureInfo.InvariantCulture);
         }
@@ -235,8 +241,7 @@ namespace stub.server
             double dLast = LastPrice(o.ProdCode);
             bool bOpen = o.Bs == "b" ? o.Price < dLast * 0.95 : o.Bs == "s" && o.Price > dLast * 1.05;
             // Priced outside the day's limits (10% around the base price): a failed order (status 2).
-            string[] quote = Data.FindRow(Data.Quotes, "prod_code", o.ProdCode);
-            double dBase = quote == null ? 0 : double.Parse(Data.Cell(Data.Quotes, quote, "last_settle"), CultureInfo.InvariantCulture);
+            double dBase = BasePrice(o.ProdCode);
             if (dBase > 0 && (o.Price > dBase * 1.1 || o.Price < dBase * 0.9))
             {
                 bOpen = true;
