@@ -30,7 +30,7 @@ namespace RennovelManager.Tests
             using (MessageBoxWatcher watcher = new MessageBoxWatcher())
             {
                 UiDriver.Click(message, "btnView");
-                Assert.Contains("交易所今日正常开市", string.Join("|", watcher.Texts));
+                Assert.Contains("交易所今日正常开市", watcher.All);
             }
         }
 
@@ -44,7 +44,7 @@ namespace RennovelManager.Tests
             using (MessageBoxWatcher watcher = new MessageBoxWatcher())
             {
                 UiDriver.Click(message, "btnView");
-                Assert.Contains("请及时追加保证金", string.Join("|", watcher.Texts));
+                Assert.Contains("请及时追加保证金", watcher.All);
             }
         }
     }

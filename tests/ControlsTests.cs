@@ -99,27 +99,7 @@ namespace RennovelManager.Tests
             form.Controls.Add(grid);
             form.Show();
             string sFile = Path.Combine(Path.GetTempPath(), "export_" + Guid.NewGuid().ToString("N") + ".xls");
-            Timer timer = new Timer();
-            timer.Interval = 100;
-            timer.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms)
-                {
-                    if (!f.Visible || !f.Modal) continue;
-                    ComboBox name = UiDriver.FindNameBox(f);
-                    if (name != null && f.AcceptButton != null)
-                    {
-                        name.Text = sFile;
-                        f.AcceptButton.PerformClick();
-                    }
-                    else
-                        f.Close();
-                    break;
-                }
-            };
-            timer.Start();
-            grid.ToExcel("委托");
-            timer.Stop();
+            UiDriver.SaveAs(sFile, () => grid.ToExcel("委托"));
             string sText = File.ReadAllText(sFile);
             Assert.Contains("委托号", sText);
             Assert.Contains("E0002", sText);

@@ -19,41 +19,12 @@ namespace RennovelManager.Tests
     public class CustTests : IClassFixture<SessionFixture>
     {
         /// <summary>
-        /// Answers every message box (and FrmMessageBox) that shows while it lives with v_answer, and keeps its text.
+        /// Answers every message box (and FrmMessageBox) that shows while it lives with v_answer, and keeps its text;
+        /// the screens' own dialogs are left to the test.
         /// </summary>
-        private sealed class BoxAnswerer : IDisposable
+        private static MessageBoxWatcher BoxAnswerer(DialogResult v_answer)
         {
-            public readonly List<string> Texts = new List<string>();
-            private readonly Timer m_timer = new Timer();
-
-            public BoxAnswerer(DialogResult v_answer)
-            {
-                m_timer.Interval = 50;
-                m_timer.Tick += delegate
-                {
-                    foreach (Form f in new List<Form>(Forms()))
-                    {
-                        if (!f.Visible || !f.GetType().Name.Contains("MessageBox")) continue;
-                        Texts.Add(UiDriver.TextOf(f));
-                        f.DialogResult = v_answer;
-                        f.Close();
-                    }
-                };
-                m_timer.Start();
-            }
-
-            public string All { get { return string.Join("|", Texts); } }
-
-            private static IEnumerable<Form> Forms()
-            {
-                foreach (Form f in Application.OpenForms) yield return f;
-            }
-
-            public void Dispose()
-            {
-                m_timer.Stop();
-                m_timer.Dispose();
-            }
+            return new MessageBoxWatcher(v_answer, f => f.GetType().Name.Contains("MessageBox"));
         }
 
         private static Exception s_error;
@@ -133,7 +104,7 @@ namespace RennovelManager.Tests
         {
             TestSession.Login();
             string sBranch = "";
-            using (BoxAnswerer box = new BoxAnswerer(DialogResult.Yes))
+            using (MessageBoxWatcher box = BoxAnswerer(DialogResult.Yes))
             {
                 When<FrmBranchModify>(f =>
                 {
@@ -164,7 +135,7 @@ namespace RennovelManager.Tests
         public void TelephoneChangeRefusesABadNumberAndTheNewNumberGetsBackThePassword()
         {
             TestSession.Login();
-            using (BoxAnswerer box = new BoxAnswerer(DialogResult.Yes))
+            using (MessageBoxWatcher box = BoxAnswerer(DialogResult.Yes))
             {
                 When<FrmTelModify>(f =>
                 {
@@ -204,7 +175,7 @@ namespace RennovelManager.Tests
             FrmCustInfoModify f = null;
             UiDriver.WaitFor(() => (f = UiDriver.Find<FrmCustInfoModify>()) != null);
             Assert.Equal("zhangsan@example.com", UiDriver.Field<TextBoxChar>(f, "email").Text);
-            using (BoxAnswerer box = new BoxAnswerer(DialogResult.Yes))
+            using (MessageBoxWatcher box = BoxAnswerer(DialogResult.Yes))
             {
                 UiDriver.Field<TextBoxChar>(f, "qq").Text = "20002";
                 UiDriver.Click(f, "btnMod");
@@ -222,7 +193,7 @@ namespace RennovelManager.Tests
         public void InitInfoOpensFromTheMenuAndResetsTheAccount()
         {
             TestSession.Login();
-            using (BoxAnswerer box = new BoxAnswerer(DialogResult.Yes))
+            using (MessageBoxWatcher box = BoxAnswerer(DialogResult.Yes))
             {
                 When<FrmInitInfo>(f => { UiDriver.Click(f, "btnInit"); f.Close(); });
                 UiDriver.Menu("0204");
@@ -239,7 +210,7 @@ namespace RennovelManager.Tests
             Action restore = KeepReqHead();
             try
             {
-                using (BoxAnswerer box = new BoxAnswerer(DialogResult.Yes))
+                using (MessageBoxWatcher box = BoxAnswerer(DialogResult.Yes))
                 {
                     UiDriver.Menu("0203");
                     FrmGetBackPwd f = null;
@@ -277,7 +248,7 @@ namespace RennovelManager.Tests
             try
             {
                 Assert.True(LoginAs("1006", "123456"));
-                using (BoxAnswerer box = new BoxAnswerer(DialogResult.OK))
+                using (MessageBoxWatcher box = BoxAnswerer(DialogResult.OK))
                 {
                     When<FrmPwdModify>(f =>
                     {
@@ -308,7 +279,7 @@ namespace RennovelManager.Tests
                     Assert.Contains("修改密码成功", box.All);
                 }
                 // The menu's screen (FrmLoginPwdModify) changes it again; the new one logs in.
-                using (BoxAnswerer box = new BoxAnswerer(DialogResult.OK))
+                using (MessageBoxWatcher box = BoxAnswerer(DialogResult.OK))
                 {
                     UiDriver.Menu("0108");
                     Form f = null;
@@ -320,7 +291,7 @@ namespace RennovelManager.Tests
                     Assert.Contains("修改密码成功", box.All);
                     f.Close();
                 }
-                using (BoxAnswerer box = new BoxAnswerer(DialogResult.OK))
+                using (MessageBoxWatcher box = BoxAnswerer(DialogResult.OK))
                 {
                     Assert.False(LoginAs("1006", "abc135"));
                     Assert.Contains("密码错误", box.All);
@@ -329,7 +300,7 @@ namespace RennovelManager.Tests
             }
             finally
             {
-                using (new BoxAnswerer(DialogResult.OK))
+                using (BoxAnswerer(DialogResult.OK))
                     Assert.True(LoginAs("1001", "123456"));
             }
         }
@@ -340,7 +311,7 @@ namespace RennovelManager.Tests
             TestSession.Login();
             try
             {
-                using (BoxAnswerer box = new BoxAnswerer(DialogResult.OK))
+                using (MessageBoxWatcher box = BoxAnswerer(DialogResult.OK))
                 {
                     When<FrmFristPwdModify>(f =>
                     {
@@ -362,7 +333,7 @@ namespace RennovelManager.Tests
             }
             finally
             {
-                using (new BoxAnswerer(DialogResult.OK))
+                using (BoxAnswerer(DialogResult.OK))
                     Assert.True(LoginAs("1001", "123456"));
             }
             Assert.Equal("1001", Global.GReqHead.user_id);
@@ -378,7 +349,7 @@ namespace RennovelManager.Tests
             Action restore = KeepReqHead();
             try
             {
-                using (BoxAnswerer box = new BoxAnswerer(DialogResult.Yes))
+                using (MessageBoxWatcher box = BoxAnswerer(DialogResult.Yes))
                 {
                     FrmSSLNetConfig f = new FrmSSLNetConfig();
                     f.Show();

@@ -13,7 +13,7 @@ namespace RennovelManager.Tests
             using (MessageBoxWatcher watcher = new MessageBoxWatcher())
             {
                 main.dealBcRecvMsg("ApiName=onForceLogout#hint_msg=您的账户已在别处登录#");
-                Assert.Contains("已在别处登录", string.Join("|", watcher.Texts));
+                Assert.Contains("已在别处登录", watcher.All);
             }
             Assert.True(main.IsDisposed || !main.Visible);
         }

@@ -17,11 +17,11 @@ namespace RennovelManager.Tests
             using (MessageBoxWatcher watcher = new MessageBoxWatcher())
             {
                 UiDriver.Click(login, "btnLogin");
-                Assert.Contains("用户号不能为空", string.Join("|", watcher.Texts));
+                Assert.Contains("用户号不能为空", watcher.All);
                 UiDriver.Field<TextBox>(login, "txtUserId").Text = "1001";
                 UiDriver.Field<TextBoxKeyBoard>(login, "txtPwd").Text = "wrong";
                 UiDriver.Click(login, "btnLogin");
-                Assert.Contains("密码错误", string.Join("|", watcher.Texts));
+                Assert.Contains("密码错误", watcher.All);
             }
             Assert.False(login.bIsLoginSucceed);
             Assert.True(login.Visible);

@@ -21,7 +21,7 @@ namespace RennovelManager.Tests
                 Assert.False(main.Visible);
                 UiDriver.Field<TextBoxKeyBoard>(lockForm, "ConfirmPwdBoxChar").Text = "bad";
                 UiDriver.Click(lockForm, "buttonGold1");
-                Assert.Contains("密码错误", string.Join("|", watcher.Texts));
+                Assert.Contains("密码错误", watcher.All);
                 Assert.False(main.Visible);
                 UiDriver.Field<TextBoxKeyBoard>(lockForm, "ConfirmPwdBoxChar").Text = "123456";
                 UiDriver.Click(lockForm, "buttonGold1");
@@ -68,7 +68,7 @@ namespace RennovelManager.Tests
             using (MessageBoxWatcher watcher = new MessageBoxWatcher())
             {
                 UiDriver.Field<ToolStripMenuItem>(main, "关于AToolStripMenuItem").PerformClick();
-                Assert.Contains(Global.CURRENT_VER, string.Join("|", watcher.Texts));
+                Assert.Contains(Global.CURRENT_VER, watcher.All);
             }
         }
     
@@ -79,7 +79,7 @@ namespace RennovelManager.Tests
             using (MessageBoxWatcher yes = new MessageBoxWatcher(DialogResult.Yes))
             {
                 UiDriver.Field<ToolStripMenuItem>(main, "RelinkBroadcastMenuItem").PerformClick();
-                Assert.Contains("重新连接完成", string.Join("|", yes.Texts));
+                Assert.Contains("重新连接完成", yes.All);
             }
             ToolStripItem link = UiDriver.Field<ToolStripItem>(main, "LinkStatus");
             Assert.True(UiDriver.WaitFor(() => link.Text.EndsWith("连接"), 15000));

@@ -5,8 +5,8 @@ using System.Windows.Forms;
 namespace RennovelManager.Tests
 {
     /// <summary>
-    /// Closes every modal dialog (message boxes included) that opens on this thread while it lives,
-    /// answering it with the given result (OK unless told), and keeps the text each one showed.
+    /// Closes every modal dialog (message boxes included) that opens while it lives, answering it
+    /// with the given result (OK unless told), and keeps the text each one showed.
     /// </summary>
     public sealed class MessageBoxWatcher : IDisposable
     {
@@ -18,7 +18,12 @@ namespace RennovelManager.Tests
         {
         }
 
-        public MessageBoxWatcher(DialogResult v_answer)
+        public MessageBoxWatcher(DialogResult v_answer) : this(v_answer, f => f.Modal)
+        {
+        }
+
+        /// <summary>Closes only the forms v_which picks; a form of another thread is closed on its own thread.</summary>
+        public MessageBoxWatcher(DialogResult v_answer, Func<Form, bool> v_which)
         {
             foreach (Form f in Application.OpenForms) m_known.Add(f);
             m_timer.Interval = 50;
@@ -26,13 +31,19 @@ namespace RennovelManager.Tests
             {
                 foreach (Form f in new List<Form>(EnumerateForms()))
                 {
-                    if (m_known.Contains(f) || !f.Visible || !f.Modal) continue;
+                    if (m_known.Contains(f) || !f.Visible || !v_which(f)) continue;
+                    m_known.Add(f);
                     Texts.Add(UiDriver.TextOf(f));
-                    f.DialogResult = v_answer;
-                    f.Close();
+                    MethodInvoker answer = delegate { f.DialogResult = v_answer; f.Close(); };
+                    if (f.InvokeRequired) f.BeginInvoke(answer); else answer();
                 }
             };
             m_timer.Start();
+        }
+
+        public string All
+        {
+            get { return string.Join("|", Texts); }
         }
 
         private static IEnumerable<Form> EnumerateForms()

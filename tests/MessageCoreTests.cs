@@ -118,7 +118,7 @@ namespace RennovelManager.Tests
             using (MessageBoxWatcher watcher = new MessageBoxWatcher())
             {
                 Assert.False(MsgUtil.CheckRspCode(rsp));
-                Assert.Contains("密码错误", string.Join("|", watcher.Texts));
+                Assert.Contains("密码错误", watcher.All);
             }
         }
     }

@@ -106,33 +106,8 @@ namespace RennovelManager.Tests
 
             // Export: the file dialog gets a path, then the page's rows are in the file.
             string sFile = Path.Combine(Path.GetTempPath(), "query_" + Guid.NewGuid().ToString("N") + ".xls");
-            List<string> seen = new List<string>();
-            using (Timer timer = new Timer())
-            {
-                timer.Interval = 100;
-                timer.Tick += delegate
-                {
-                    foreach (Form f in OpenForms())
-                    {
-                        if (!f.Visible || !f.Modal) continue;
-                        ComboBox name = UiDriver.FindNameBox(f);
-                        if (name != null && f.AcceptButton != null)
-                        {
-                            name.Text = sFile;
-                            f.AcceptButton.PerformClick();
-                        }
-                        else
-                        {
-                            seen.Add(f.GetType().Name + ":" + f.Text + ":" + UiDriver.TextOf(f));
-                            f.Close();
-                        }
-                        break;
-                    }
-                };
-                timer.Start();
-                UiDriver.Click(form, "btnToExcel");
-            }
-            Assert.True(File.Exists(sFile), string.Join("|", seen));
+            string sSeen = UiDriver.SaveAs(sFile, () => UiDriver.Click(form, "btnToExcel"));
+            Assert.True(File.Exists(sFile), sSeen);
             string sText = File.ReadAllText(sFile);
             File.Delete(sFile);
             Assert.Contains("成交编号", sText);
@@ -151,7 +126,7 @@ namespace RennovelManager.Tests
             using (MessageBoxWatcher watcher = new MessageBoxWatcher())
             {
                 ClickQuery(form);
-                Assert.Contains("客户号不能为空", string.Join("|", watcher.Texts));
+                Assert.Contains("客户号不能为空", watcher.All);
             }
             // QueryData makes a new request only when it sends one.
             Assert.Same(before, UiDriver.Field<veldadex.trans.msg.req.ReqT6002>(form, "m_reqT6002"));
@@ -192,7 +167,7 @@ namespace RennovelManager.Tests
             using (MessageBoxWatcher watcher = new MessageBoxWatcher())
             {
                 UiDriver.Click(view, "btnAffirm");
-                Assert.Contains("日结单确认成功", string.Join("|", watcher.Texts));
+                Assert.Contains("日结单确认成功", watcher.All);
             }
             // The stand-in kept the account's confirmed date.
             veldadex.trans.msg.req.ReqT2201 req = new veldadex.trans.msg.req.ReqT2201();

@@ -14,7 +14,7 @@ namespace RennovelManager.Tests
             using (MessageBoxWatcher yes = new MessageBoxWatcher(DialogResult.Yes))
             {
                 UiDriver.Field<ToolStripMenuItem>(main, "QuitSystemMenuItem").PerformClick();
-                Assert.Contains("确实要退出吗", string.Join("|", yes.Texts));
+                Assert.Contains("确实要退出吗", yes.All);
             }
             Assert.True(main.IsDisposed);
             Assert.True(Global.IsLoginOut);

@@ -61,7 +61,7 @@ namespace RennovelManager.Tests
             using (MessageBoxWatcher w = new MessageBoxWatcher())
             {
                 UiDriver.Click(f, "btnQuery");
-                Assert.Contains("开始时间不能大于结束时间", string.Join("|", w.Texts));
+                Assert.Contains("开始时间不能大于结束时间", w.All);
             }
             txtBegin.Text = "00:00:00";
             txtEnd.Text = "23:59:59";
@@ -83,7 +83,7 @@ namespace RennovelManager.Tests
             using (MessageBoxWatcher w = new MessageBoxWatcher())
             {
                 UiDriver.Click(f, "btnQuery");
-                Assert.Contains("开始日期不能大于结束日期", string.Join("|", w.Texts));
+                Assert.Contains("开始日期不能大于结束日期", w.All);
             }
             dtStart.Value = DateTime.Today.AddDays(-30);
             UiDriver.Click(f, "btnQuery");
@@ -105,7 +105,7 @@ namespace RennovelManager.Tests
             using (MessageBoxWatcher w = new MessageBoxWatcher(DialogResult.Yes))
             {
                 UiDriver.Click(f, "btnSignUp");
-                Assert.Contains("大赛G001报名成功", string.Join("|", w.Texts));
+                Assert.Contains("大赛G001报名成功", w.All);
             }
             f.Close();
         }
@@ -121,7 +121,7 @@ namespace RennovelManager.Tests
                 using (MessageBoxWatcher w = new MessageBoxWatcher(DialogResult.Yes))
                 {
                     UiDriver.Click(f, "btnQuit");
-                    sTexts = string.Join("|", w.Texts);
+                    sTexts = w.All;
                 }
                 f.Close();
             });
@@ -140,7 +140,7 @@ namespace RennovelManager.Tests
                 using (MessageBoxWatcher w = new MessageBoxWatcher())
                 {
                     UiDriver.Click(f, "btnApply");
-                    sTexts = string.Join("|", w.Texts);
+                    sTexts = w.All;
                 }
                 f.Close();
             });

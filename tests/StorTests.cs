@@ -45,14 +45,14 @@ namespace RennovelManager.Tests
                 Assert.True(iBefore >= 1);
                 FillSheet(f, "2000");
                 UiDriver.Click(f, "btnAdd");
-                Assert.Contains("提货单已提交", string.Join("|", w.Texts));
+                Assert.Contains("提货单已提交", w.All);
                 Assert.Equal(iBefore + 1, lsv.Items.Count);
                 ListViewItem added = lsv.Items[lsv.Items.Count - 1];
                 Assert.Contains("2000", added.SubItems[6].Text);
 
                 added.Selected = true;
                 UiDriver.Click(f, "btnCancelApply");
-                Assert.Contains("撤销申请成功", string.Join("|", w.Texts));
+                Assert.Contains("撤销申请成功", w.All);
                 Assert.Equal(iBefore, lsv.Items.Count);
             }
             f.Close();
@@ -69,8 +69,8 @@ namespace RennovelManager.Tests
                 int iBefore = lsv.Items.Count;
                 FillSheet(f, "500");
                 UiDriver.Click(f, "btnAdd");
-                Assert.Contains("标准提货总重小于最小提货重量", string.Join("|", w.Texts));
-                Assert.DoesNotContain("是否新增", string.Join("|", w.Texts));
+                Assert.Contains("标准提货总重小于最小提货重量", w.All);
+                Assert.DoesNotContain("是否新增", w.All);
                 UiDriver.Click(f, "btnQry");
                 Assert.Equal(iBefore, lsv.Items.Count);
             }
@@ -109,7 +109,7 @@ namespace RennovelManager.Tests
                 {
                     if (iRows > 0) lv.Items[0].Selected = true;
                     UiDriver.Click(f, "btnView");
-                    sDetail = string.Join("|", w.Texts);
+                    sDetail = w.All;
                 }
                 f.Close();
             });
@@ -167,7 +167,7 @@ namespace RennovelManager.Tests
             using (MessageBoxWatcher w = new MessageBoxWatcher(DialogResult.Yes))
             {
                 UiDriver.Click(f, "btnApply");
-                Assert.Contains("已向交易所发送提货申请", string.Join("|", w.Texts));
+                Assert.Contains("已向交易所发送提货申请", w.All);
                 UiDriver.Click(f, "btnQry");
                 Assert.Equal(iBefore + 1, dgv.RowCount);
                 DataGridViewRow row = dgv.Rows[dgv.RowCount - 1];
@@ -177,7 +177,7 @@ namespace RennovelManager.Tests
 
                 dgv.CurrentCell = row.Cells["local_sheet_no"];
                 UiDriver.Click(f, "btnDel");
-                Assert.Contains("已向交易所发送撤单申请", string.Join("|", w.Texts));
+                Assert.Contains("已向交易所发送撤单申请", w.All);
                 UiDriver.Click(f, "btnQry");
                 Assert.Equal(iBefore, dgv.RowCount);
             }

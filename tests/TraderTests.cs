@@ -57,7 +57,7 @@ namespace RennovelManager.Tests
             using (MessageBoxWatcher w = new MessageBoxWatcher(DialogResult.Yes))
             {
                 UiDriver.Click(f, "btnCommit");
-                return string.Join("|", w.Texts);
+                return w.All;
             }
         }
 
@@ -117,7 +117,7 @@ namespace RennovelManager.Tests
                 using (MessageBoxWatcher w = new MessageBoxWatcher(DialogResult.Yes))
                 {
                     UiDriver.Click(f, "btnCommit");
-                    sAmount = string.Join("|", w.Texts);
+                    sAmount = w.All;
                 }
             });
             Assert.Contains("请输入委托价格", sPrice);
@@ -157,13 +157,13 @@ namespace RennovelManager.Tests
             using (MessageBoxWatcher w = new MessageBoxWatcher(DialogResult.Yes))
             {
                 UiDriver.Click(req, "btnCancel");
-                Assert.Contains("请选择要撤销的报单", string.Join("|", w.Texts));
+                Assert.Contains("请选择要撤销的报单", w.All);
             }
             row.Cells[0].Value = true;
             using (MessageBoxWatcher w = new MessageBoxWatcher(DialogResult.Yes))
             {
                 UiDriver.Click(req, "btnCancel");
-                Assert.Contains("撤单请求已发送", string.Join("|", w.Texts));
+                Assert.Contains("撤单请求已发送", w.All);
             }
             Assert.True(UiDriver.WaitFor(() => FlowRow(main.DgvEntrFlow, "entr_price", "260.00") == null));
         }
@@ -181,7 +181,7 @@ namespace RennovelManager.Tests
             using (MessageBoxWatcher w = new MessageBoxWatcher())
             {
                 UiDriver.Click(UiDriver.Find<FrmTradeRequest>(), "btnDisuse");
-                Assert.Contains("删除废单成功", string.Join("|", w.Texts));
+                Assert.Contains("删除废单成功", w.All);
             }
             Assert.Null(FlowRow(main.DgvEntrFlow, "entr_price", "240.00"));
         }
@@ -214,7 +214,7 @@ namespace RennovelManager.Tests
             using (MessageBoxWatcher w = new MessageBoxWatcher())
             {
                 UiDriver.Click(f, "try_do");
-                Assert.Contains("合约代码不能为空", string.Join("|", w.Texts));
+                Assert.Contains("合约代码不能为空", w.All);
             }
             UiDriver.Field<ComboBoxChar>(f, "prod_code").SelectedItemValue = "Au(T+D)";
             UiDriver.Field<ComboBoxChar>(f, "clear_stor_direct").SelectedItemValue = "s";

@@ -93,8 +93,43 @@ namespace RennovelManager.Tests
             return s;
         }
 
+        /// <summary>
+        /// Runs v_act; the file dialog it opens is given v_sFile and accepted, any other modal box is closed.
+        /// Returns what those other boxes showed.
+        /// </summary>
+        public static string SaveAs(string v_sFile, Action v_act)
+        {
+            List<string> seen = new List<string>();
+            using (Timer timer = new Timer())
+            {
+                timer.Interval = 100;
+                timer.Tick += delegate
+                {
+                    foreach (Form f in new List<Form>(Forms()))
+                    {
+                        if (!f.Visible || !f.Modal) continue;
+                        ComboBox name = FindNameBox(f);
+                        if (name != null && f.AcceptButton != null)
+                        {
+                            name.Text = v_sFile;
+                            f.AcceptButton.PerformClick();
+                        }
+                        else
+                        {
+                            seen.Add(f.GetType().Name + ":" + f.Text + ":" + TextOf(f));
+                            f.Close();
+                        }
+                        break;
+                    }
+                };
+                timer.Start();
+                v_act();
+            }
+            return string.Join("|", seen);
+        }
+
         /// <summary>The file dialog's editable name box.</summary>
-        public static ComboBox FindNameBox(Control v_parent)
+        private static ComboBox FindNameBox(Control v_parent)
         {
             foreach (Control c in v_parent.Controls)
             {

@@ -41,38 +41,11 @@ namespace RennovelManager.Tests
 
         /// <summary>
         /// While it lives, closes every modal box that opens (also the ones the download thread shows
-        /// on its own thread) and keeps its text; the download window itself is left to finish.
+        /// on its own thread) and keeps its text; the download window and the login are left.
         /// </summary>
-        private sealed class Boxes : IDisposable
+        private static MessageBoxWatcher Boxes()
         {
-            public readonly List<string> Texts = new List<string>();
-            private readonly HashSet<Form> m_known = new HashSet<Form>();
-            private readonly Timer m_timer = new Timer();
-
-            public Boxes()
-            {
-                foreach (Form f in Application.OpenForms) m_known.Add(f);
-                m_timer.Interval = 50;
-                m_timer.Tick += delegate
-                {
-                    List<Form> forms = new List<Form>();
-                    foreach (Form f in Application.OpenForms) forms.Add(f);
-                    foreach (Form f in forms)
-                    {
-                        if (m_known.Contains(f) || !f.Visible || !f.Modal || f is FrmDownloadProcess || f is FrmLogin) continue;
-                        m_known.Add(f);
-                        Texts.Add(UiDriver.TextOf(f));
-                        if (f.InvokeRequired) f.BeginInvoke((MethodInvoker)f.Close); else f.Close();
-                    }
-                };
-                m_timer.Start();
-            }
-
-            public void Dispose()
-            {
-                m_timer.Stop();
-                m_timer.Dispose();
-            }
+            return new MessageBoxWatcher(DialogResult.OK, f => f.Modal && !(f is FrmDownloadProcess) && !(f is FrmLogin));
         }
 
         /// <summary>Starts the program's main window as Program.Main does; returns once the login shows (it is then cancelled).</summary>
@@ -96,7 +69,7 @@ namespace RennovelManager.Tests
         public void SameVersionOnTheServerStartsStraightToTheLogin()
         {
             Global.GDownloadForm = null;
-            using (Boxes boxes = new Boxes())
+            using (MessageBoxWatcher boxes = Boxes())
             {
                 Assert.True(StartToLogin());
                 Assert.Null(Global.GDownloadForm);
@@ -116,11 +89,11 @@ namespace RennovelManager.Tests
             AutoUpdater updater = new AutoUpdater();
             Assert.Equal(1, updater.CheckNewVer());
             Global.GDownloadForm = null;
-            using (Boxes boxes = new Boxes())
+            using (MessageBoxWatcher boxes = Boxes())
             {
                 Assert.True(updater.Update());
                 Assert.NotNull(Global.GDownloadForm);
-                Assert.Contains("重新启动", string.Join("|", boxes.Texts));
+                Assert.Contains("重新启动", boxes.All);
             }
             Assert.StartsWith("[ERROR]", File.ReadAllText(Path.Combine(TEMP_UPDATE, "ErrorDesc.ini")));
             Assert.False(File.Exists(Path.Combine(TEMP_UPDATE, "RennovelManager.exe")));
@@ -134,11 +107,11 @@ namespace RennovelManager.Tests
             WriteLocalVersions("2.1.2009010100", "2.1.2009091823");
             string sWritten = File.ReadAllText(LOCAL_VER);
             Global.GDownloadForm = null;
-            using (Boxes boxes = new Boxes())
+            using (MessageBoxWatcher boxes = Boxes())
             {
                 Assert.True(StartToLogin());
                 Assert.NotNull(Global.GDownloadForm);
-                Assert.Contains("RennovelManager.exe]不存在", string.Join("|", boxes.Texts));
+                Assert.Contains("RennovelManager.exe]不存在", boxes.All);
             }
             Assert.Equal(sWritten, File.ReadAllText(LOCAL_VER));
         }
