@@ -89,6 +89,7 @@ namespace stub.server
         public static Table Menu;
         public static Table Quotes;
         public static Table Protect;
+        public static List<string> Broadcasts = new List<string>();
         private static Dictionary<string, DataFile> m_htFunc = new Dictionary<string, DataFile>();
         private static string m_sDir = "";
 
@@ -99,6 +100,9 @@ namespace stub.server
             Menu = DataFile.Read(Path.Combine(v_sDir, "menu.txt")).GetList("alm_menu_info");
             Quotes = DataFile.Read(Path.Combine(v_sDir, "quotes.txt")).GetList("quotes");
             Protect = DataFile.Read(Path.Combine(v_sDir, "protect.txt")).GetList("protect");
+            string sBc = Path.Combine(v_sDir, "broadcast.txt");
+            if (File.Exists(sBc))
+                Broadcasts = new List<string>(File.ReadAllLines(sBc)).FindAll(l => l.StartsWith("ApiName="));
         }
 
         /// <summary>

@@ -77,7 +77,7 @@ namespace veldadex.trans.form.system
             // Layout stays suspended for the whole rise. ScrollUp resumes it only at full height,
             // so anchored panels are not re-laid out on every 1 px step.
             SuspendLayout();
-            // These are read from the designer size before ScrollShow zeroes Height. ScrollUp
+            // These are read from the designer size before ScrollShow takes the client area away. ScrollUp
             // grows the form back to this value.
             heightMax = Height;
             widthMax = Width;
@@ -266,8 +266,8 @@ namespace veldadex.trans.form.system
         {
             Screen[] screens = Screen.AllScreens;
             Screen primaryScreen = screens[0];
-            // ScrollShow sets Height to 0 before Show raises Load, so the form starts as a
-            // zero-height strip whose bottom edge sits 34 px above the working area's bottom.
+            // ScrollShow takes the client area away before Show raises Load, so the form starts
+            // as a strip with no client area whose bottom edge sits 34 px above the working area's bottom.
             // Example: a 1920x1040 working area with widthMax 289 gives (1631, 1006).
             Location = new Point(primaryScreen.WorkingArea.Width - widthMax, primaryScreen.WorkingArea.Height - 34);
             // StayTime is copied only here. Set it before ScrollShow, because later changes have
@@ -280,7 +280,9 @@ namespace veldadex.trans.form.system
         /// </summary>
         public void ScrollShow()
         {
-            Height = 0;
+            // No client area: under Mono ShowIcon = false gives the form a 3 px frame, and a height
+            // below it wraps the client height round to 65532, which stopped the rise at once.
+            Height -= ClientSize.Height;
             Show();
             timer1.Enabled = true;
         }

@@ -91,6 +91,9 @@ namespace veldadex.trans.form.system
 							break;
 						}
 						this.lvUnRead.Items.RemoveAt(hang_shu);
+						// Mono's ListView keeps the removed row as its hot-tracked item and reads it on the next mouse move.
+						System.Reflection.FieldInfo fiHot = typeof(ListView).GetField("hot_item_index", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+						if (fiHot != null) fiHot.SetValue(this.lvUnRead, -1);
 						fsb.TopMost = true;
 						fsb.ShowDialog();
 					}
