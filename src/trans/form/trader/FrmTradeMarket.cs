@@ -379,7 +379,7 @@ namespace veldadex.trans.form.trader
             dgvMarketProd.AddColumn(aConfigInfo);
             dgvMarketProd.ConfigName = "MarketProdCode";
             aConfigInfo = dgvMarketProd.GetColumnVisiable();
-            string strCfg1 = Application.StartupPath + "\\config\\" + this.dgvMarketProd.ConfigName + ".ini";
+            string strCfg1 = Application.StartupPath + "/config/" + this.dgvMarketProd.ConfigName + ".ini";
             string strCfg = CommUtil.ReadIniValue("App", "ColumnsVisiables", "", strCfg1);
 
             ArrayListMsg almCfg = new ArrayListMsg(strCfg);

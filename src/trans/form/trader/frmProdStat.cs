@@ -94,7 +94,9 @@ namespace veldadex.trans.form.trader
         private void btnExit_Click(object sender, EventArgs e)
         {
             // This only hides the window. FormClosing does not run, so Global.GProdStat still
-            // refers to the hidden form.
+            // refers to the hidden form. Mono leaves the main window disabled when a modal dialog
+            // is only hidden, so there the dialog is ended.
+            if (Modal && Type.GetType("Mono.Runtime") != null) DialogResult = DialogResult.Cancel;
             this.Visible = false;
         }
 
