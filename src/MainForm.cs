@@ -1048,7 +1048,10 @@ private delegate void DelegateDoRecvMsg(string v_sRecvMsg);
 			if (CommUtil.ShowYesNoMsg("确实要注销吗？") == DialogResult.Yes)
 			{
 				this.open=false;
+				// Mono's Restart neither closes this window (no 8002 logout) nor ends this process.
+				this.Close();
 				Application.Restart();//重新启动//
+				Environment.Exit(0);
 			}
 		}
 		private void RelinkBroadcastMenuItem_Click(object sender, System.EventArgs e)

@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 using veldadex;
+using veldadex.broadcast.bcmsg;
 using veldadex.trans.form.system;
 using Xunit;
 
@@ -7,26 +8,28 @@ namespace RennovelManager.Tests
 {
     public class BroadcastNoticeTests : IClassFixture<SessionFixture>
     {
-        private static FrmMessage PoppedMessage(string v_sTitle)
+        /// <summary>The pop-up v_which picks, once it has risen to its full height.</summary>
+        private static FrmMessage PoppedMessage(System.Func<FrmMessage, bool> v_which)
         {
             FrmMessage found = null;
             UiDriver.WaitFor(() =>
             {
                 foreach (Form f in Application.OpenForms)
-                    if (f is FrmMessage && UiDriver.Field<Label>(f, "MessageTitle").Text.Contains(v_sTitle))
+                    if (f is FrmMessage && v_which((FrmMessage)f))
                         found = (FrmMessage)f;
-                return found != null;
-            }, 5000);
+                return found != null && found.Height == found.HeightMax;
+            }, 8000);
+            Assert.NotNull(found);
+            Assert.Equal(found.HeightMax, found.Height);
             return found;
         }
 
         [Fact]
-        public void NewBulletinBroadcastPopsAMessageThatOpensTheBulletin()
+        public void NewBulletinPushedAtTheLinkPopsAMessageThatOpensTheBulletin()
         {
-            MainForm main = TestSession.Login();
-            main.dealBcRecvMsg("ApiName=onNewBourseBulletin#seq_no=1#title=交易所公告#");
-            FrmMessage message = PoppedMessage("交易所公告");
-            Assert.NotNull(message);
+            TestSession.Login();
+            FrmMessage message = PoppedMessage(m => UiDriver.Field<string>(m, "MessageType") == "Bourse"
+                && UiDriver.Field<Label>(m, "MessageTitle").Text.Contains("交易所公告"));
             using (MessageBoxWatcher watcher = new MessageBoxWatcher())
             {
                 UiDriver.Click(message, "btnView");
@@ -35,16 +38,15 @@ namespace RennovelManager.Tests
         }
 
         [Fact]
-        public void RiskNotifyBroadcastPopsAMessageThatOpensTheNotice()
+        public void RiskNoticePushedForTheUserPopsAMessageThatOpensTheNotice()
         {
-            MainForm main = TestSession.Login();
-            main.dealBcRecvMsg("ApiName=onRiskNotify#acct_no=1001#risk_idx1=1.05#notify_title=追加保证金通知#notify_content=请及时追加保证金#");
-            FrmMessage message = PoppedMessage("追加保证金通知");
-            Assert.NotNull(message);
+            TestSession.Login();
+            // The pushed notice (20000.00), not the one the risk thread reads with 3064.
+            FrmMessage message = PoppedMessage(m => UiDriver.Field<BcMsgRiskNotify>(m, "BcMsg").call_margin == "20000.00");
             using (MessageBoxWatcher watcher = new MessageBoxWatcher())
             {
                 UiDriver.Click(message, "btnView");
-                Assert.Contains("请及时追加保证金", watcher.All);
+                Assert.Contains("请及时追加保证金20000.00元", watcher.All);
             }
         }
     }

@@ -156,8 +156,11 @@ namespace RennovelManager.Tests
         {
             MainForm main = TestSession.Login();
             List<Form> known = OpenForms();
-            main.Show_Messsage("RJDAffirm", "0", "您上个交易日日结单未确认！");
-            veldadex.trans.form.system.FrmMessage notice = NewForm<veldadex.trans.form.system.FrmMessage>(known);
+            // The reminder the login popped: the stand-in reports 1001's statement until 2201 confirms it.
+            veldadex.trans.form.system.FrmMessage notice = null;
+            foreach (Form f in Application.OpenForms)
+                if (f is veldadex.trans.form.system.FrmMessage && UiDriver.Field<Label>(f, "MessageTitle").Text.Contains("日结单未确认"))
+                    notice = (veldadex.trans.form.system.FrmMessage)f;
             UiDriver.Click(notice, "btnView");
             frmReportView view = NewForm<frmReportView>(known);
             Assert.NotNull(view);

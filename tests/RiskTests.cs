@@ -25,7 +25,14 @@ namespace RennovelManager.Tests
             UiDriver.Field<ToolStripItem>(main, "tbtnRisk").PerformClick();
             Assert.Equal("风险度:20%", UiDriver.Field<ToolStripItem>(main, "tbtnRisk").Text);
             FrmMessage msg = null;
-            Assert.True(UiDriver.WaitFor(() => (msg = UiDriver.Find<FrmMessage>()) != null));
+            // The notice the risk thread read with 3064 (the market link pushes another one).
+            Assert.True(UiDriver.WaitFor(() =>
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f is FrmMessage && UiDriver.Field<veldadex.broadcast.bcmsg.BcMsgRiskNotify>(f, "BcMsg").call_margin == "10000.00")
+                        msg = (FrmMessage)f;
+                return msg != null;
+            }));
             string sNotice = "";
             UiDriver.When<FrmShowRiskNotify>(f => { sNotice = UiDriver.TextOf(f); f.Close(); });
             UiDriver.Click(msg, "btnView");
@@ -43,10 +50,14 @@ namespace RennovelManager.Tests
             string sText = "";
             UiDriver.When<FrmShowBulletin>(b => { sText = UiDriver.TextOf(b); b.Close(); });
             Rectangle r = lv.Items[0].Bounds;
+            // The row under the mouse is Mono's hot-tracked item; after its removal the next mouse move must not read it.
+            FieldInfo fiHot = typeof(ListView).GetField("hot_item_index", BindingFlags.NonPublic | BindingFlags.Instance);
+            fiHot.SetValue(lv, 0);
             typeof(FrmUnReadNotify).GetMethod("lvUnRead_MouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(f, new object[] { lv, new MouseEventArgs(MouseButtons.Left, 1, r.X + 5, r.Y + 2, 0) });
             Assert.Contains("模拟环境", sText);
             Assert.Equal(0, lv.Items.Count);
+            Assert.Equal(-1, fiHot.GetValue(lv));
             f.Close();
         }
 

@@ -280,17 +280,22 @@ namespace RennovelManager.Tests
         {
             MainForm main = TestSession.Login();
             string sBefore = null, sAfter = null;
+            FrmProdStat stat = null;
             UiDriver.When<FrmProdStat>(f =>
             {
                 DataGridViewRow row = FlowRow(UiDriver.Field<DataGridView>(f, "dgvDefer"), UiDriver.Field<DataGridView>(f, "dgvDefer").Columns[0].Name, "Au(T+D)");
                 sBefore = "" + row.Cells[1].Value;
                 main.dealBcRecvMsg("ApiName=onRecvRtnDeferInstStateUpdate#instID=Au(T+D)#tradeState=2#");
                 sAfter = "" + row.Cells[1].Value;
-                f.Close();
+                stat = f;
+                UiDriver.Click(f, "btnExit");
             });
             UiDriver.Field<ToolStripMenuItem>(Global.GTransManager, "menuProdStat").PerformClick();
-            Assert.NotEqual("收盘", sBefore);
+            // The state the market link pushed after the login (data/broadcast.txt).
+            Assert.Equal("交易中", sBefore);
             Assert.Equal("收盘", sAfter);
+            // 关闭 ended the dialog, so the main window is given back.
+            Assert.Equal(DialogResult.Cancel, stat.DialogResult);
         }
 
         [Fact]

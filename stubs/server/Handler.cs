@@ -1,5 +1,5 @@
 // Stands in for the trading system's servers: answers one request (44-char header + name=value#
-// body) by its function number. 8001 checks the users file (and forces out the user's earlier session); 1999 sends a file from data/files;
+// body) by its function number. 8001 checks the users file; 1999 sends a file from data/files;
 // orders go to Market; every other function copies the request's same-named fields into the reply
 // and fills its list fields from data/fNNNN.txt, filtered by the request's key fields.
 using System;
@@ -145,8 +145,6 @@ namespace stub.server
             // A day statement that 2201 confirmed is no longer reported.
             if (Data.FindRow(Data.Func("2201").GetList("affirm"), "acct_no", sUser) != null)
                 v_ans.Fields["no_affirm_rpt_num"] = "0";
-            // An earlier session of the same user that still holds a market link is forced out.
-            Market.ForceLogout(sUser);
             if (Data.Menu != null)
                 v_ans.Lists.Add(Data.Menu);
             v_ans.Lists.AddRange(v_df.Lists);

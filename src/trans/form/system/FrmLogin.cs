@@ -132,8 +132,8 @@ namespace veldadex.trans.form.system
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            this.DialogResult = DialogResult.Cancel;
-            this.Close();
+            // 取消 ends the program: without a login the main window has nothing to show.
+            Environment.Exit(0);
         }
 
         private void InitializeComponent()
