@@ -12,13 +12,7 @@ namespace RennovelManager.Tests
         private static FrmMessage PoppedMessage(System.Func<FrmMessage, bool> v_which)
         {
             FrmMessage found = null;
-            UiDriver.WaitFor(() =>
-            {
-                foreach (Form f in Application.OpenForms)
-                    if (f is FrmMessage && v_which((FrmMessage)f))
-                        found = (FrmMessage)f;
-                return found != null && found.Height == found.HeightMax;
-            }, 8000);
+            UiDriver.WaitFor(() => (found = UiDriver.Find(v_which)) != null && found.Height == found.HeightMax, 8000);
             Assert.NotNull(found);
             Assert.Equal(found.HeightMax, found.Height);
             return found;

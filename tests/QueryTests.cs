@@ -157,10 +157,8 @@ namespace RennovelManager.Tests
             MainForm main = TestSession.Login();
             List<Form> known = OpenForms();
             // The reminder the login popped: the stand-in reports 1001's statement until 2201 confirms it.
-            veldadex.trans.form.system.FrmMessage notice = null;
-            foreach (Form f in Application.OpenForms)
-                if (f is veldadex.trans.form.system.FrmMessage && UiDriver.Field<Label>(f, "MessageTitle").Text.Contains("日结单未确认"))
-                    notice = (veldadex.trans.form.system.FrmMessage)f;
+            veldadex.trans.form.system.FrmMessage notice = UiDriver.Find<veldadex.trans.form.system.FrmMessage>(
+                m => UiDriver.Field<Label>(m, "MessageTitle").Text.Contains("日结单未确认"));
             UiDriver.Click(notice, "btnView");
             frmReportView view = NewForm<frmReportView>(known);
             Assert.NotNull(view);

@@ -26,13 +26,8 @@ namespace RennovelManager.Tests
             Assert.Equal("风险度:20%", UiDriver.Field<ToolStripItem>(main, "tbtnRisk").Text);
             FrmMessage msg = null;
             // The notice the risk thread read with 3064 (the market link pushes another one).
-            Assert.True(UiDriver.WaitFor(() =>
-            {
-                foreach (Form f in Application.OpenForms)
-                    if (f is FrmMessage && UiDriver.Field<veldadex.broadcast.bcmsg.BcMsgRiskNotify>(f, "BcMsg").call_margin == "10000.00")
-                        msg = (FrmMessage)f;
-                return msg != null;
-            }));
+            Assert.True(UiDriver.WaitFor(() => (msg = UiDriver.Find<FrmMessage>(
+                m => UiDriver.Field<veldadex.broadcast.bcmsg.BcMsgRiskNotify>(m, "BcMsg").call_margin == "10000.00")) != null));
             string sNotice = "";
             UiDriver.When<FrmShowRiskNotify>(f => { sNotice = UiDriver.TextOf(f); f.Close(); });
             UiDriver.Click(msg, "btnView");

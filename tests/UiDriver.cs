@@ -76,10 +76,11 @@ namespace RennovelManager.Tests
             return f;
         }
 
-        public static T Find<T>() where T : Form
+        /// <summary>The first shown form of type T (that v_which picks, when given).</summary>
+        public static T Find<T>(Func<T, bool> v_which = null) where T : Form
         {
             foreach (Form f in Forms())
-                if (f is T && f.Visible) return (T)f;
+                if (f is T && f.Visible && (v_which == null || v_which((T)f))) return (T)f;
             return null;
         }
 

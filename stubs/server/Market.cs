@@ -1,7 +1,8 @@
 // Stands in for the trading system's market broadcast server: takes the link request
 // (BcMsgReqLink), answers the "ConnectTest" heartbeat, pushes the system status and the broadcasts
 // of data/broadcast.txt once, a quote for each product about once a second, and the order and match
-// returns of the orders the transaction port takes. Messages are ApiName=<name>#field=value#..., ApiName picking the program's BcTrans<name> class.
+// returns of the orders the transaction port takes. Messages are ApiName=<name>#field=value#...,
+// ApiName picking the program's BcTrans<name> class.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
