@@ -27,6 +27,16 @@ namespace RennovelManager.Tests
             return new MessageBoxWatcher(v_answer, f => f.GetType().Name.Contains("MessageBox"));
         }
 
+        /// <summary>
+        /// The tests log in again as 1001, 1005 and 1006, and the stand-in forces out an earlier
+        /// market link of the user who logs in: this session keeps none.
+        /// </summary>
+        public CustTests()
+        {
+            TestSession.Login();
+            veldadex.broadcast.BroadcastServer.CloseServer();
+        }
+
         private static Exception s_error;
 
         /// <summary>
@@ -89,6 +99,17 @@ namespace RennovelManager.Tests
             bool bOk = login.bIsLoginSucceed;
             login.Close();
             return bOk;
+        }
+
+        /// <summary>找回密码 on the login window, as before a login.</summary>
+        private static FrmGetBackPwd GetBackPwd()
+        {
+            FrmLogin login = new FrmLogin();
+            login.Show();
+            LinkLabel link = UiDriver.Field<LinkLabel>(login, "lnkGetBackPwd");
+            typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+            login.Close();
+            return UiDriver.Find<FrmGetBackPwd>();
         }
 
         /// <summary>The header fields FrmGetBackPwd sets for its exchange before a login.</summary>
@@ -212,9 +233,7 @@ namespace RennovelManager.Tests
             {
                 using (MessageBoxWatcher box = BoxAnswerer(DialogResult.Yes))
                 {
-                    UiDriver.Menu("0203");
-                    FrmGetBackPwd f = null;
-                    UiDriver.WaitFor(() => (f = UiDriver.Find<FrmGetBackPwd>()) != null);
+                    FrmGetBackPwd f = GetBackPwd();
                     // The questions come from 1001 through SSLClient and the certificate pair.
                     Assert.Equal(2, UiDriver.Field<ComboBoxChar>(f, "cmbQuestion1").Items.Count);
                     UiDriver.Field<TextBoxChar>(f, "txtMobilePhone").Text = "13800000004";
@@ -379,9 +398,7 @@ namespace RennovelManager.Tests
                     Assert.Equal(iPort, ((veldadex.net.SSLNetInfo)list[1]).iSSLServerPort);
                     Assert.Equal(2, Global.almCertServerList.Count);
                     // The next certificate-server exchange skips the dead one and gets its answer.
-                    UiDriver.Menu("0203");
-                    FrmGetBackPwd frm = null;
-                    UiDriver.WaitFor(() => (frm = UiDriver.Find<FrmGetBackPwd>()) != null);
+                    FrmGetBackPwd frm = GetBackPwd();
                     Assert.Equal(2, UiDriver.Field<ComboBoxChar>(frm, "cmbQuestion1").Items.Count);
                     frm.Close();
                     Assert.DoesNotContain("连接认证服务器失败", box.All);

@@ -15,13 +15,16 @@ namespace RennovelManager.Tests
         private static RspT8001 Login(string v_sPwd)
         {
             Global.GServerInfo = NetConfig.GetCurrNetInfo();
-            Global.GReqHead.user_id = "1001";
+            // 1002: a login of 1001 would force out the session's market link.
+            string sUser = Global.GReqHead.user_id;
+            Global.GReqHead.user_id = "1002";
             ReqT8001 req = new ReqT8001();
             req.oper_flag = 1;
-            req.user_id = "1001";
+            req.user_id = "1002";
             req.user_pwd = CommUtil.MD5(v_sPwd);
             RspT8001 rsp = new RspT8001();
             Assert.True(MsgUtil.TransForNormal(req, rsp));
+            Global.GReqHead.user_id = sUser;
             return rsp;
         }
 

@@ -145,6 +145,8 @@ namespace stub.server
             // A day statement that 2201 confirmed is no longer reported.
             if (Data.FindRow(Data.Func("2201").GetList("affirm"), "acct_no", sUser) != null)
                 v_ans.Fields["no_affirm_rpt_num"] = "0";
+            // An earlier session of the same user that still holds a market link is forced out.
+            Market.ForceLogout(sUser);
             if (Data.Menu != null)
                 v_ans.Lists.Add(Data.Menu);
             v_ans.Lists.AddRange(v_df.Lists);

@@ -1,8 +1,8 @@
 // Stands in for the trading system's market broadcast server: takes the link request
-// (BcMsgReqLink), answers the "ConnectTest" heartbeat, pushes the system status and the broadcasts
-// of data/broadcast.txt once, a quote for each product about once a second, and the order and match
-// returns of the orders the transaction port takes. Messages are ApiName=<name>#field=value#...,
-// ApiName picking the program's BcTrans<name> class.
+// (BcMsgReqLink), answers the "ConnectTest" heartbeat, forces out a user's earlier link on a new
+// login, pushes the system status and the broadcasts of data/broadcast.txt once, a quote for each
+// product about once a second, and the order and match returns of the orders the transaction port
+// takes. Messages are ApiName=<name>#field=value#..., ApiName picking the program's BcTrans<name> class.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -79,6 +79,19 @@ namespace stub.server
                 lock (m_links)
                     m_links.Remove(link);
             }
+        }
+
+        /// <summary>
+        /// A new login (8001) of v_sUser: each market link that an earlier session of the user holds
+        /// gets onForceLogout.
+        /// </summary>
+        public static void ForceLogout(string v_sUser)
+        {
+            Link[] links;
+            lock (m_links)
+                links = m_links.FindAll(l => l.UserId == v_sUser).ToArray();
+            foreach (Link l in links)
+                Send(l, "ApiName=onForceLogout#hint_msg=用户[" + v_sUser + "]已在别处登录，本次会话被强制退出！#");
         }
 
         private static void Send(Link v_link, string v_sMsg)

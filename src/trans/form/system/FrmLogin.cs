@@ -30,6 +30,7 @@ namespace veldadex.trans.form.system
         private ButtonGold btnLogin;
         private ButtonGold btnCancel;
         private LinkLabel lnkNetConfig;
+        private LinkLabel lnkGetBackPwd;
 
         public FrmLogin()
         {
@@ -146,6 +147,7 @@ namespace veldadex.trans.form.system
             this.btnLogin = new ButtonGold();
             this.btnCancel = new ButtonGold();
             this.lnkNetConfig = new LinkLabel();
+            this.lnkGetBackPwd = new LinkLabel();
             this.WorkGroup.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -158,6 +160,7 @@ namespace veldadex.trans.form.system
             this.WorkGroup.Controls.Add(this.btnLogin);
             this.WorkGroup.Controls.Add(this.btnCancel);
             this.WorkGroup.Controls.Add(this.lnkNetConfig);
+            this.WorkGroup.Controls.Add(this.lnkGetBackPwd);
             this.WorkGroup.Location = new Point(8, 4);
             this.WorkGroup.Name = "WorkGroup";
             this.WorkGroup.Size = new Size(300, 140);
@@ -223,6 +226,16 @@ namespace veldadex.trans.form.system
             this.lnkNetConfig.TabIndex = 4;
             this.lnkNetConfig.Text = "网络设置";
             this.lnkNetConfig.LinkClicked += delegate { new FrmSSLNetConfig().ShowDialog(this); };
+            // 
+            // lnkGetBackPwd
+            // 
+            this.lnkGetBackPwd.AutoSize = true;
+            this.lnkGetBackPwd.Location = new Point(248, 120);
+            this.lnkGetBackPwd.Name = "lnkGetBackPwd";
+            this.lnkGetBackPwd.TabIndex = 5;
+            this.lnkGetBackPwd.Text = "找回密码";
+            // Under Mono a message box's end gives the focus back to the modal login for good, so there it is modal too.
+            this.lnkGetBackPwd.LinkClicked += delegate { veldadex.trans.form.cust.FrmGetBackPwd f = new veldadex.trans.form.cust.FrmGetBackPwd(); if (Type.GetType("Mono.Runtime") != null) f.ShowDialog(this); else f.ShowForm(); };
             // 
             // FrmLogin
             // 
