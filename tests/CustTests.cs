@@ -101,15 +101,17 @@ namespace RennovelManager.Tests
             return bOk;
         }
 
-        /// <summary>找回密码 on the login window, as before a login.</summary>
-        private static FrmGetBackPwd GetBackPwd()
+        /// <summary>找回密码 on the login window, as before a login; v_action works the screen while it shows.</summary>
+        private static void GetBackPwd(Action<FrmGetBackPwd> v_action)
         {
             FrmLogin login = new FrmLogin();
             login.Show();
+            When(v_action);
             LinkLabel link = UiDriver.Field<LinkLabel>(login, "lnkGetBackPwd");
             typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+            UiDriver.WaitFor(() => UiDriver.Pending == 0);
             login.Close();
-            return UiDriver.Find<FrmGetBackPwd>();
+            Check();
         }
 
         /// <summary>The header fields FrmGetBackPwd sets for its exchange before a login.</summary>
@@ -233,23 +235,24 @@ namespace RennovelManager.Tests
             {
                 using (MessageBoxWatcher box = BoxAnswerer(DialogResult.Yes))
                 {
-                    FrmGetBackPwd f = GetBackPwd();
-                    // The questions come from 1001 through SSLClient and the certificate pair.
-                    Assert.Equal(2, UiDriver.Field<ComboBoxChar>(f, "cmbQuestion1").Items.Count);
-                    UiDriver.Field<TextBoxChar>(f, "txtMobilePhone").Text = "13800000004";
-                    Answer(f, "广州", "刘洋");
-                    UiDriver.Field<TextBoxChar>(f, "txtNewPwd").Text = "abc246";
-                    UiDriver.Field<TextBoxChar>(f, "txtNewPwdConfirm").Text = "abc247";
-                    UiDriver.Click(f, "btnTradePwd");
-                    Assert.Contains("新确认密码与新密码不一致", box.All);
-                    UiDriver.Field<TextBoxChar>(f, "txtNewPwdConfirm").Text = "abc246";
-                    UiDriver.Field<TextBoxChar>(f, "txtAnswer2").Text = "错";
-                    UiDriver.Click(f, "btnTradePwd");
-                    Assert.Contains("密码保护问题回答错误", box.All);
-                    UiDriver.Field<TextBoxChar>(f, "txtAnswer2").Text = "刘洋";
-                    UiDriver.Click(f, "btnTradePwd");
-                    Assert.Contains("交易密码重置成功", box.All);
-                    f.Close();
+                    GetBackPwd(f =>
+                    {
+                        // The questions come from 1001 through SSLClient and the certificate pair.
+                        Assert.Equal(2, UiDriver.Field<ComboBoxChar>(f, "cmbQuestion1").Items.Count);
+                        UiDriver.Field<TextBoxChar>(f, "txtMobilePhone").Text = "13800000004";
+                        Answer(f, "广州", "刘洋");
+                        UiDriver.Field<TextBoxChar>(f, "txtNewPwd").Text = "abc246";
+                        UiDriver.Field<TextBoxChar>(f, "txtNewPwdConfirm").Text = "abc247";
+                        UiDriver.Click(f, "btnTradePwd");
+                        Assert.Contains("新确认密码与新密码不一致", box.All);
+                        UiDriver.Field<TextBoxChar>(f, "txtNewPwdConfirm").Text = "abc246";
+                        UiDriver.Field<TextBoxChar>(f, "txtAnswer2").Text = "错";
+                        UiDriver.Click(f, "btnTradePwd");
+                        Assert.Contains("密码保护问题回答错误", box.All);
+                        UiDriver.Field<TextBoxChar>(f, "txtAnswer2").Text = "刘洋";
+                        UiDriver.Click(f, "btnTradePwd");
+                        Assert.Contains("交易密码重置成功", box.All);
+                    });
                 }
             }
             finally
@@ -398,9 +401,7 @@ namespace RennovelManager.Tests
                     Assert.Equal(iPort, ((veldadex.net.SSLNetInfo)list[1]).iSSLServerPort);
                     Assert.Equal(2, Global.almCertServerList.Count);
                     // The next certificate-server exchange skips the dead one and gets its answer.
-                    FrmGetBackPwd frm = GetBackPwd();
-                    Assert.Equal(2, UiDriver.Field<ComboBoxChar>(frm, "cmbQuestion1").Items.Count);
-                    frm.Close();
+                    GetBackPwd(frm => Assert.Equal(2, UiDriver.Field<ComboBoxChar>(frm, "cmbQuestion1").Items.Count));
                     Assert.DoesNotContain("连接认证服务器失败", box.All);
                 }
             }

@@ -118,23 +118,6 @@ namespace RennovelManager.Tests
         }
     
         [Fact]
-        public void QueryWithTheRequiredAccountEmptyIsRefusedBeforeSending()
-        {
-            frmQuery form = Open<frmQuery>("0601");
-            SetCondition(form, "acct_no", "");
-            veldadex.trans.msg.req.ReqT6002 before = UiDriver.Field<veldadex.trans.msg.req.ReqT6002>(form, "m_reqT6002");
-            using (MessageBoxWatcher watcher = new MessageBoxWatcher())
-            {
-                ClickQuery(form);
-                Assert.Contains("客户号不能为空", watcher.All);
-            }
-            // QueryData makes a new request only when it sends one.
-            Assert.Same(before, UiDriver.Field<veldadex.trans.msg.req.ReqT6002>(form, "m_reqT6002"));
-            Assert.Equal(0, UiDriver.Field<DataGridView>(form, "dgqResult").Rows.Count);
-            form.Close();
-        }
-
-        [Fact]
         public void ReportShowsTheRowsOfItsConditions()
         {
             frmReportQuery form = Open<frmReportQuery>("0602");

@@ -175,6 +175,7 @@ namespace RennovelManager.Tests
         {
             FrmCustAdvanceGet f = UiDriver.Open<FrmCustAdvanceGet>("0902");
             UiDriver.Click(f, "btnSearch");
+            UiDriver.Click(f, "btnSearch");                      // a second search replaces the rows
             ListViewGold lv = UiDriver.Field<ListViewGold>(f, "lvResult");
             Assert.Equal(2, lv.Items.Count);
             Assert.Equal("2001", lv.GetCellValue("acct_no", 0));

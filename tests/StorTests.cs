@@ -92,7 +92,7 @@ namespace RennovelManager.Tests
         }
 
         [Fact]
-        public void MemberNoticesListByNumberAndOneOpensInDetail()
+        public void MemberNoticesListByTitleAndDatesAndOneOpensInDetail()
         {
             MainForm main = TestSession.Login();
             int iRows = -1;
@@ -101,7 +101,9 @@ namespace RennovelManager.Tests
             UiDriver.When<FrmQryNotifyOfMember>(f =>
             {
                 ListViewGold lv = UiDriver.Field<ListViewGold>(f, "lvResult");
-                UiDriver.Field<TextBox>(f, "txtNo").Text = "N002";
+                // 通知 is in the titles of N001 (2024-01-02) and N002 (2024-01-03): the start date leaves N002.
+                UiDriver.Field<TextBox>(f, "txtTitle").Text = "通知";
+                UiDriver.Field<DateTimePicker>(f, "dtStart").Value = new DateTime(2024, 1, 3);
                 UiDriver.Click(f, "btnQuery");
                 iRows = lv.Items.Count;
                 // The detail is a second modal dialog: a watcher of its own closes it and keeps its texts.

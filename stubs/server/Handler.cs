@@ -295,6 +295,9 @@ namespace stub.server
             if (sFrom.Length == 0)
                 sFrom = Get(v_req, "begin_date");
             string sTo = Get(v_req, "end_date");
+            // 8031: a part of the title, and the publishing day between s_exch_date and e_exch_date.
+            int iTitle = t.Col("title"), iPub = t.Col("pubdate");
+            string sTitle = Get(v_req, "title"), sPubFrom = Get(v_req, "s_exch_date"), sPubTo = Get(v_req, "e_exch_date");
             foreach (string[] row in t.Rows)
             {
                 bool bOk = true;
@@ -307,6 +310,11 @@ namespace stub.server
                 if (iDate >= 0 && sFrom.Length > 0 && string.Compare(row[iDate], sFrom) < 0)
                     bOk = false;
                 if (iDate >= 0 && sTo.Length > 0 && string.Compare(row[iDate], sTo) > 0)
+                    bOk = false;
+                if (iTitle >= 0 && !row[iTitle].Contains(sTitle))
+                    bOk = false;
+                string sPub = iPub >= 0 ? row[iPub].Substring(0, 10).Replace("-", "") : "";
+                if (sPub.Length > 0 && (sPubFrom.Length > 0 && string.Compare(sPub, sPubFrom) < 0 || sPubTo.Length > 0 && string.Compare(sPub, sPubTo) > 0))
                     bOk = false;
                 if (bOk)
                     r.Rows.Add(row);

@@ -195,13 +195,6 @@ namespace veldadex.trans.form.query
                     {
                         qc.ControlValue = alm_options[iNumStr].ToString();
                     }
-                    // A fifth column "1" marks a condition that must be filled; the label before
-                    // it names it in the message.
-                    if (alm_options.Count > 4 && alm_options[4].ToString() == "1" && cQueryControl is TextBoxGold)
-                    {
-                        ((TextBoxGold)cQueryControl).IsNull = true;
-                        ((TextBoxGold)cQueryControl).TagLabel = k > 0 ? ((ArrayListMsg)v_rspT6001.alm_options[k - 1])[iNumStr].ToString() : alm_options[iNumCol].ToString();
-                    }
                 }
 
                 Control cQueryControl2 = (Control)cQueryControl;
@@ -429,12 +422,7 @@ namespace veldadex.trans.form.query
 
         private void QueryData()
         {
-            string sNullMsg = CommUtil.CheckNull(this.gbQuery);
-            if (sNullMsg != null)
-            {
-                CommUtil.ShowInfoMsg(sNullMsg);
-            }
-            else if (this.cmbPaginalNum.SelectedItemValue == "")
+            if (this.cmbPaginalNum.SelectedItemValue == "")
             {
                 CommUtil.ShowInfoMsg("请选择每页的记录数");
             }

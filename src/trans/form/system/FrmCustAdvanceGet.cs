@@ -127,8 +127,8 @@ namespace veldadex.trans.form.system
                         alData.Add(alTemp);
                     }
                 }
-                // Rows filtered out above never reach the list, so an empty result leaves the list
-                // unchanged.
+                // Rows filtered out above never reach the list; each search replaces the earlier rows.
+                lvResult.Items.Clear();
                 lvResult.AddData(alData);
             }
         }
