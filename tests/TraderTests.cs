@@ -394,11 +394,11 @@ namespace RennovelManager.Tests
                 {
                     try
                     {
-                        DataGridView dgv = UiDriver.Field<DataGridView>(f, "dgvSelectedField");
-                        DataGridViewRow row = FlowRow(dgv, "id", "volume");
+                        DataGridView dgv = UiDriver.Field<DataGridView>(f, "dgvAllField");
+                        DataGridViewRow row = FlowRow(dgv, "id", "upDownRate");
                         dgv.CurrentCell = row.Cells["name"];
                         row.Selected = true;
-                        UiDriver.Click(f, "btnDelFont");
+                        UiDriver.Click(f, "btnAddFont");
                         // What the font and colour dialogs would set.
                         UiDriver.Field<Label>(f, "lblMktFont").Font = new System.Drawing.Font(System.Drawing.FontFamily.GenericSansSerif, 12f);
                         UiDriver.Field<Label>(f, "lblMktUpColor").BackColor = up;
@@ -409,9 +409,9 @@ namespace RennovelManager.Tests
                 UiDriver.Field<veldadex.menu.GoldTreeView>(main, "goldTreeView").GoldTreeViewClick("0104");
                 Assert.Null(err);
                 Assert.Equal(0, UiDriver.Pending);
-                Assert.DoesNotContain("volume", veldadex.comm.IniFile.readConfigByString("market_view_field"));
+                Assert.Contains("upDownRate", veldadex.comm.IniFile.readConfigByString("market_view_field"));
                 DataGridView prod = UiDriver.Field<DataGridView>(Global.GTransManager, "dgvMarketProd");
-                Assert.False(prod.Columns.Contains("volume"));
+                Assert.True(prod.Columns["upDownRate"].Visible);
                 Assert.True(prod.Columns.Contains("last"));
                 Assert.Equal(12f, prod.RowTemplate.DefaultCellStyle.Font.Size);
                 main.dealBcRecvMsg("ApiName=onRecvSpotQuotation#instID=Au99.99#name=黄金99.99#last=999.00#upDownRate=0#");
