@@ -205,10 +205,13 @@ namespace veldadex.comm
                 fi.SetValue(v_oMsg, Convert.ChangeType(v_sValue.Trim(), t, CultureInfo.InvariantCulture));
         }
 
+        /// <summary>
+        /// A public field's value by name; "" for a name the message has none of (as the board's state column).
+        /// </summary>
         public static object GetFieldValue(object v_oMsg, string v_sName)
         {
             FieldInfo fi = v_oMsg.GetType().GetField(v_sName, BindingFlags.Public | BindingFlags.Instance);
-            return fi == null ? null : fi.GetValue(v_oMsg);
+            return fi == null ? "" : fi.GetValue(v_oMsg);
         }
 
         /// <summary>

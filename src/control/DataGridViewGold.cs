@@ -744,8 +744,8 @@ namespace veldadex.control
                 foreach (DataGridViewColumn column in this.Columns)
                 {
                     // Only the first table in the message is used, keyed by column name. An empty
-                    // entry leaves that column's display position as it is.
-                    sColumnDisplayIndex = v_htmColumnsIndex[0][column.Name].ToString();
+                    // or missing entry (a column added since) leaves that column's display position as it is.
+                    sColumnDisplayIndex = Convert.ToString(v_htmColumnsIndex[0][column.Name]);
                     if (sColumnDisplayIndex.Length > 0)
                     {
                         column.DisplayIndex = short.Parse(sColumnDisplayIndex);
