@@ -43,7 +43,9 @@ namespace veldadex.trans.form.trader
             Global.GTransManager = this;
             this.BackColor = Global.GBackColor;
             FormBorderStyle = FormBorderStyle.None;
-            this.AutoScroll = true;
+            // Under Mono an auto-scrolling form no longer keeps its anchored children inside it (the
+            // order book's right edge then falls outside the board).
+            this.AutoScroll = Type.GetType("Mono.Runtime") == null;
             this.Visible = false;
             // TopLevel must be false before Parent is set, because Windows Forms refuses to put a
             // top-level form inside another control.
