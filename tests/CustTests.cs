@@ -72,22 +72,6 @@ namespace RennovelManager.Tests
             UiDriver.Field<TextBoxChar>(f, "txtAnswer2").Text = a2;
         }
 
-        /// <summary>The stand-in's login reply for a user and password (what the next login sees).</summary>
-        private static RspT8001 LoginReply(string v_sUser, string v_sPwd)
-        {
-            string sUser = Global.GReqHead.user_id;
-            ReqT8001 req = new ReqT8001();
-            RspT8001 rsp = new RspT8001();
-            req.oper_flag = 1;
-            req.user_type = "1";
-            req.user_id = v_sUser;
-            req.user_pwd = CommUtil.MD5(v_sPwd);
-            Global.GReqHead.user_id = v_sUser;
-            MsgUtil.TransForNormal(req, rsp, false);
-            Global.GReqHead.user_id = sUser;
-            return rsp;
-        }
-
         /// <summary>Logs in again through the login window (as after a restart of the program).</summary>
         private static bool LoginAs(string v_sUser, string v_sPwd)
         {
@@ -139,7 +123,7 @@ namespace RennovelManager.Tests
                     UiDriver.Click(f, "btnApply");                       // wrong answer
                     UiDriver.Field<TextBoxChar>(f, "txtAnswer2").Text = "王芳";
                     UiDriver.Click(f, "btnApply");
-                    sBranch = LoginReply("1001", "123456").branch_id;
+                    sBranch = TestSession.LoginReply("1001", "123456").branch_id;
                     cmb.SelectedIndex = 0;                               // back to the first branch
                     UiDriver.Click(f, "btnApply");
                     f.Close();
@@ -151,7 +135,7 @@ namespace RennovelManager.Tests
                 Assert.Contains("修改成功", box.All);
             }
             Assert.Equal("B0003", sBranch);
-            Assert.Equal("B0001", LoginReply("1001", "123456").branch_id);
+            Assert.Equal("B0001", TestSession.LoginReply("1001", "123456").branch_id);
         }
 
         [Fact]
@@ -259,8 +243,8 @@ namespace RennovelManager.Tests
             {
                 restore();
             }
-            Assert.Equal("00000000", LoginReply("1004", "abc246").rsp_code);
-            Assert.NotEqual("00000000", LoginReply("1004", "123456").rsp_code);
+            Assert.Equal("00000000", TestSession.LoginReply("1004", "abc246").rsp_code);
+            Assert.NotEqual("00000000", TestSession.LoginReply("1004", "123456").rsp_code);
         }
 
         [Fact]
@@ -350,7 +334,7 @@ namespace RennovelManager.Tests
                 }
                 Assert.Equal("1005", Global.GReqHead.user_id);
                 // No forced change any more, and the new password logs in.
-                Assert.Equal("0", LoginReply("1005", "xyz975").need_change_pwd);
+                Assert.Equal("0", TestSession.LoginReply("1005", "xyz975").need_change_pwd);
                 Assert.True(LoginAs("1005", "xyz975"));
             }
             finally

@@ -1,9 +1,5 @@
 using System.Windows.Forms;
 using veldadex;
-using veldadex.comm;
-using veldadex.trans.msg;
-using veldadex.trans.msg.req;
-using veldadex.trans.msg.rsp;
 using Xunit;
 
 namespace RennovelManager.Tests
@@ -17,11 +13,7 @@ namespace RennovelManager.Tests
             using (MessageBoxWatcher watcher = new MessageBoxWatcher())
             {
                 // Another program logs in as 1001: the stand-in forces out this session's market link.
-                ReqT8001 req = new ReqT8001();
-                req.oper_flag = 1;
-                req.user_id = "1001";
-                req.user_pwd = CommUtil.MD5("123456");
-                Assert.True(MsgUtil.TransForNormal(req, new RspT8001()));
+                Assert.Equal("00000000", TestSession.LoginReply("1001", "123456").rsp_code);
                 Assert.True(UiDriver.WaitFor(() => watcher.All.Contains("已在别处登录")));
             }
             Assert.True(UiDriver.WaitFor(() => main.IsDisposed || !main.Visible));

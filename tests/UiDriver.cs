@@ -3,6 +3,10 @@ using System.Collections.Generic;
 using System.Reflection;
 using System.Windows.Forms;
 using veldadex;
+using veldadex.comm;
+using veldadex.trans.msg;
+using veldadex.trans.msg.req;
+using veldadex.trans.msg.rsp;
 
 namespace RennovelManager.Tests
 {
@@ -188,6 +192,22 @@ namespace RennovelManager.Tests
             ((System.Threading.Thread)typeof(veldadex.broadcast.BroadcastServer).GetField("m_tReceive", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).IsBackground = true;
             ((System.Threading.Thread)typeof(MainForm).GetField("s_tDispose", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).IsBackground = true;
             return Main;
+        }
+
+        /// <summary>The stand-in's login reply for a user and password (what the next login sees).</summary>
+        public static RspT8001 LoginReply(string v_sUser, string v_sPwd)
+        {
+            string sUser = Global.GReqHead.user_id;
+            ReqT8001 req = new ReqT8001();
+            RspT8001 rsp = new RspT8001();
+            req.oper_flag = 1;
+            req.user_type = "1";
+            req.user_id = v_sUser;
+            req.user_pwd = CommUtil.MD5(v_sPwd);
+            Global.GReqHead.user_id = v_sUser;
+            MsgUtil.TransForNormal(req, rsp, false);
+            Global.GReqHead.user_id = sUser;
+            return rsp;
         }
     }
 
