@@ -9,7 +9,7 @@ STUB=$!
 trap 'kill $STUB 2>/dev/null' EXIT
 sleep 2
 cd bin/Debug/net48
-# An update restarts the program (Application.Restart: a new mono process from this folder); the
-# stand-in and the screen stay until that one ends too.
-RUN='mono RennovelManager.exe; while pgrep -f "mono $PWD/RennovelManager.exe" > /dev/null; do sleep 1; done'
+# An update restarts the program (Application.Restart: a new mono process from this folder), and a
+# second program may be started here by hand; the stand-in and the screen stay until those end too.
+RUN='mono RennovelManager.exe; while pgrep -f "mono ($PWD/)?RennovelManager\.exe( |$)" > /dev/null; do sleep 1; done'
 if [ -n "${DISPLAY:-}" ]; then sh -c "$RUN"; else xvfb-run -a -s "-screen 0 1280x800x24" sh -c "$RUN"; fi
