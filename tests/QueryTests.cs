@@ -148,6 +148,8 @@ namespace RennovelManager.Tests
             Assert.Equal(Global.LAST_EXCH_DATE, view.Affirm_Date);
             Assert.True(UiDriver.Field<Panel>(view, "pnlAffirm").Visible);
             Assert.Equal(2, Find<DataGridView>(UiDriver.Field<Control>(view, "rptViewer")).Rows.Count);
+            // The view paints before a user can click in it.
+            UiDriver.WaitFor(() => false, 500);
             using (MessageBoxWatcher watcher = new MessageBoxWatcher())
             {
                 UiDriver.Click(view, "btnAffirm");

@@ -20,7 +20,8 @@ namespace veldadex.comm
         #region 提示框
         public static void ShowInfoMsg(string v_sMsg)
         {
-            MessageBox.Show(v_sMsg, "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            // Owned by the active window, as Windows does on its own: under Mono an unowned box stays behind a TopMost form.
+            MessageBox.Show(Form.ActiveForm, v_sMsg, "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         public static void ShowErrMsg(string v_sMsg)
