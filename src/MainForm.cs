@@ -1552,7 +1552,7 @@ private delegate void DelegateDoRecvMsg(string v_sRecvMsg);
             //赋值给系统最后一次操作
             if (!GetLastInputInfo(ref vLastInputInfo)) return 0;
             //返回系统当前运行时间减去最后一次使用事件              
-            return Environment.TickCount - vLastInputInfo.dwTime;
+            return unchecked((uint)Environment.TickCount - vLastInputInfo.dwTime);
         }
         private void HideAllModalLessForm()
         {

@@ -21,11 +21,12 @@ typedef struct {
     uint32_t dwTime;
 } LASTINPUTINFO;
 
-/* Milliseconds since system start, like Environment.TickCount (low 32 bits). */
+/* Milliseconds since system start from the clock Mono's Environment.TickCount reads (low 32 bits), so an
+   input's tick is never later than the program's own reading. */
 static uint32_t tick_count(void)
 {
     struct timespec ts;
-    clock_gettime(CLOCK_MONOTONIC, &ts);
+    clock_gettime(CLOCK_MONOTONIC_COARSE, &ts);
     return (uint32_t)((uint64_t)ts.tv_sec * 1000u + (uint64_t)ts.tv_nsec / 1000000u);
 }
 
