@@ -102,7 +102,7 @@ namespace veldadex.broadcast
             if (m_scLink == null)
                 m_scLink = new SocketChannel();
             if (m_qBcMsg == null)
-                m_qBcMsg = new Queue(1000);
+                m_qBcMsg = Queue.Synchronized(new Queue(1000));
             m_bIsRun = true;
             m_tReceive = new Thread(new ThreadStart(RecvThreadMethod));
             m_tReceive.Start();
@@ -154,7 +154,7 @@ namespace veldadex.broadcast
             timerDelegate = new TimerCallback(Arithmometer);
             // First tick after 1 s, then every 1 s. CloseServer disposes this timer.
             stateTimer = new System.Threading.Timer(timerDelegate, autoEvent, 1000, 1000);
-            while (m_bIsRun)
+            while (m_bIsRun && m_tReceive == Thread.CurrentThread)
             {
                 try
                 {
@@ -171,6 +171,7 @@ namespace veldadex.broadcast
                         // Connect while holding mLock so the heartbeat tick never reads bLinked
                         // halfway through an attempt.
                         mLock.WaitOne();
+                        bLinked = false;
                         bLinked = m_scLink.ConnectMarketServer();
                         mLock.ReleaseMutex();
                     }
@@ -206,7 +207,7 @@ namespace veldadex.broadcast
                         Global.GMainForm.UpdateSLinkStatus(true);
                         count = 0;
                         //接收行情数据
-                        while (m_bIsRun)
+                        while (m_bIsRun && m_tReceive == Thread.CurrentThread)
                         {
                             string xmlRet = m_scLink.RecvGoldMsg();
                             // Results of length 0 or 1 are not queued. Any queued message resets
@@ -244,7 +245,7 @@ namespace veldadex.broadcast
                     Thread.Sleep(8000);
             }
 
-			if(m_scLink!=null)
+			if(m_scLink!=null && m_tReceive == Thread.CurrentThread)
 				m_scLink.CloseSocket();
 
             CommUtil.WriteLog("交易广播线程[" + s + "]已终止...");
