@@ -616,7 +616,7 @@ namespace veldadex.control
             for (int i = this.Rows.Count - 1; i >= 0; i--)
             {
                 DataGridViewRow row = this.Rows[i];
-                if (row.Selected == v_bIsSelected)
+                if (row.Selected == v_bIsSelected && !row.IsNewRow)
                     this.Rows.Remove(row);
             }
         }
@@ -1012,6 +1012,8 @@ namespace veldadex.control
         /// </summary>
         public void LoadConfigInfo()
         {
+            bool bAutoSave = m_bIsAutoSaveConfig;
+            m_bIsAutoSaveConfig = false;
             try
             {
                 if (m_sConfigName != null && m_sConfigName.Length > 0)
@@ -1042,6 +1044,7 @@ namespace veldadex.control
                 // A failed load is only logged, so the grid stays with whatever layout it had.
                 CommUtil.WriteLog(CommUtil.GetExceptionMsg(ex));
             }
+            m_bIsAutoSaveConfig = bAutoSave;
 
         }
 
