@@ -119,9 +119,8 @@ namespace veldadex.dbcache
                 ReqT9010 txnReq = new ReqT9010();
                 RspT9010 txnRsp = new RspT9010();
                 txnReq.oper_flag = 1;//返回清单
-                // This writes to the same BRANCH_INFO_KEY slot as GetBranchInfo. Whichever load
-                // ran last decides what both methods return, whether that was all branches or one
-                // bank's branches.
+                // Each bank's branches are cached under a key of their own, apart from the full
+                // list that GetBranchInfo keeps under BRANCH_INFO_KEY.
                 txnReq.bank_no = v_sBankNo;
                 MsgUtil.TransForNormal(txnReq, txnRsp);
                 if (MsgUtil.CheckRspCode(txnRsp))
@@ -137,15 +136,14 @@ namespace veldadex.dbcache
                         objBranch.father_branch_id = rowT9010.parent_branch_id;
                         alcTableCache.Add(objBranch);
                     }
-                    if (htTableCache.Contains(BRANCH_INFO_KEY)) htTableCache.Remove(BRANCH_INFO_KEY);
-                    htTableCache.Add(BRANCH_INFO_KEY, alcTableCache);
-                    // On a cache hit the bank number is not checked, so the list is whatever was
-                    // stored last under the shared key.
+                    if (htTableCache.Contains(BRANCH_INFO_KEY + ":" + v_sBankNo)) htTableCache.Remove(BRANCH_INFO_KEY + ":" + v_sBankNo);
+                    htTableCache.Add(BRANCH_INFO_KEY + ":" + v_sBankNo, alcTableCache);
+                    // On a cache hit the list is the one stored for this bank number.
                     return GetBranchInfoByBank(false, v_sBankNo);
                 }
                 return new BranchInfo[0];
             }
-            System.Collections.ArrayList alcTableCacheTemp = (System.Collections.ArrayList)htTableCache[BRANCH_INFO_KEY];
+            System.Collections.ArrayList alcTableCacheTemp = (System.Collections.ArrayList)htTableCache[BRANCH_INFO_KEY + ":" + v_sBankNo];
             if (alcTableCacheTemp != null)
             {
                 BranchInfo[] objBranchInfo = new BranchInfo[alcTableCacheTemp.Count];
@@ -258,7 +256,7 @@ namespace veldadex.dbcache
         /// <returns></returns>
         public static string GetBranchByBankName(string v_sBranchID, string v_sBankNo)
         {
-            // This always reloads for the given bank, which also replaces the shared branch cache
+            // This always reloads for the given bank, which also replaces that bank's branch cache
             // entry.
             BranchInfo[] objBranchInfo = GetBranchInfoByBank(true, v_sBankNo);
             foreach (BranchInfo objBranch in objBranchInfo)
