@@ -144,8 +144,9 @@ namespace veldadex.menu
                 tn = new TreeNode();
                 // Hashtable.Add throws on a duplicate key, so each MenuID enters both tables once.
                 m_htTreeNode.Add(v_MenuInfo.MenuID, tn);
-                m_htMenuItemInfo.Add(v_MenuInfo.MenuID, v_MenuInfo);
             }
+            if (!m_htMenuItemInfo.ContainsKey(v_MenuInfo.MenuID))
+                m_htMenuItemInfo.Add(v_MenuInfo.MenuID, v_MenuInfo);
             tn.Name = v_MenuInfo.MenuID;
             tn.Text = v_MenuInfo.MenuName;
             // Image.FromFile throws if the file is missing, which aborts the whole menu load.
