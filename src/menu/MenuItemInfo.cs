@@ -58,7 +58,7 @@ namespace veldadex.menu
 		}
 
 		/// <summary>
-		/// Needs more than MENU_SIZE fields, so at least 10 once split on '|'. A line with 9 or
+		/// Needs at least MENU_SIZE fields, so at least 9 once split on '|'. A line with 8 or
 		/// fewer leaves every field as it was and reports no error.
 		/// </summary>
 		public void Parse(string v_sMenuItem)
@@ -66,7 +66,7 @@ namespace veldadex.menu
 			try
 			{
 				string[] sMenuItem = v_sMenuItem.Split(SEPARATOR_CHAR_MENU_ITEM);
-				if (sMenuItem.Length > MENU_SIZE)
+				if (sMenuItem.Length >= MENU_SIZE)
 				{
 					MenuID = sMenuItem[MENU_ID];
 					MenuName = sMenuItem[MENU_TEXT];
