@@ -125,6 +125,8 @@ namespace veldadex.net
             }
             catch
             {
+                downloadList.Clear();
+                preDeleteFile.Clear();
                 ret = -1;
             }
             if (downloadList.Count > 0) ret = 1;
