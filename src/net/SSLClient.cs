@@ -97,6 +97,12 @@ namespace veldadex.net
                 Global.GReqHead.exch_code = sTransType.Substring(sTransType.Length - 4);
                 sTransReqMsg = Global.GReqHead.ToString() + v_reqMsg.ToString();
                 sTransRecvMsg = SendToServer(sTransReqMsg);
+                if (sTransRecvMsg == null)
+                {
+                    v_rspMsg.rsp_code = "99999999";
+                    v_rspMsg.rsp_msg = "网络通讯异常!";
+                    return false;
+                }
                 if (sTransRecvMsg != null && sTransRecvMsg.Length > ("00000000").Length)
                 {
                     v_rspMsg.rsp_code = sTransRecvMsg.Substring(44, ("00000000").Length);
