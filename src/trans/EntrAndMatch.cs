@@ -15,7 +15,7 @@ namespace veldadex.trans
         //报单成交流水表头
         public const string CN_LOCAL_ORDER_NO = "本地报单号";
         public const string CN_ORDER_NO = "报单号";
-        public const string CN_ORDER_TYPE = "交易类型";
+        public const string CN_ORDER_TYPE = "报单类型";
         public const string CN_MATCH_NO = "成交流水号";
         public const string CN_ACCT_NO = "交易编码";
         public const string CN_CUST_ID = "客户代码";
