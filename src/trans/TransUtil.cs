@@ -208,13 +208,13 @@ namespace veldadex.trans
         }
         /// <summary>
         /// Account number plus tenths of seconds since midnight. At 01:00:00.7 the seconds total
-        /// 3600 after the cast, giving "3600" tenths once multiplied.
+        /// 3600.7, giving "36007" tenths once multiplied and cast.
         /// </summary>
         public static String GetClientSerialNo(String v_sAcctNo)
         {
-            // The cast binds before the multiply, so the fraction is dropped and the suffix always
-            // ends in 0; two calls within the same second for one account give the same number.
-            int II_SECONDS_IN_DAY = (int)DateTime.Now.TimeOfDay.TotalSeconds * 10;
+            // The multiply happens before the cast, so the tenths digit is kept; two calls within
+            // the same tenth of a second for one account give the same number.
+            int II_SECONDS_IN_DAY = (int)(DateTime.Now.TimeOfDay.TotalSeconds * 10);
             return v_sAcctNo + II_SECONDS_IN_DAY.ToString();
         }
         /// <summary>
