@@ -419,9 +419,9 @@ namespace veldadex.trans.form.query
                 MsgUtil.TransForQuery(m_reqT6006, m_rspT6006);
                 if (MsgUtil.CheckRspCode(m_rspT6006))
                 {
+                    SaveReportRdlcFile(v_sReportName, System.Web.HttpUtility.UrlDecode(m_rspT6006.rdlc_file, System.Text.Encoding.UTF8));
                     AddReportRdlcVer(v_sReportName, m_rspT6005.s_rdlc_ver);
                     SaveReportRdlcVer();
-                    SaveReportRdlcFile(v_sReportName, System.Web.HttpUtility.UrlDecode(m_rspT6006.rdlc_file, System.Text.Encoding.UTF8));
                     return true;
                 }
             }
@@ -537,6 +537,7 @@ namespace veldadex.trans.form.query
         catch (Exception exc)
         {
             CommUtil.WriteLog(CommUtil.GetExceptionMsg(exc));
+            throw;
         }
         finally
         {
