@@ -75,6 +75,14 @@ namespace RennovelManager.Tests
             DataGridView dgv = UiDriver.Field<DataGridView>(f, "dgvResult");
             Assert.Equal(2, dgv.Rows.Count);
             Assert.Equal("追保通知", dgv.Rows[0].Cells["type"].Value);
+            // A start after 20:30 is the evening before, so a night session runs past midnight.
+            txtBegin.Text = "21:00:00";
+            txtEnd.Text = "09:00:00";
+            using (MessageBoxWatcher w = new MessageBoxWatcher())
+            {
+                UiDriver.Click(f, "btnQuery");
+                Assert.DoesNotContain("开始时间不能大于结束时间", w.All);
+            }
             f.Close();
         }
 

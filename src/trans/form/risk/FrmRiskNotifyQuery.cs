@@ -488,7 +488,8 @@ namespace  veldadex.trans.form.risk
             }
             // Both fields have passed the HH:mm:ss pattern, so they have a fixed width and text
             // order matches clock order. For example, "09:00:00" comes before "15:30:00".
-            if (string.Compare(this.txtbeiginTime.Text, this.txtEndTime.Text) > 0)
+            if (string.Compare(this.txtbeiginTime.Text, this.txtEndTime.Text) > 0
+                && !(string.Compare(this.txtbeiginTime.Text, "20:30:00") >= 0 && string.Compare(this.txtEndTime.Text, "20:30:00") < 0))
             {
                 CommUtil.ShowInfoMsg("开始时间不能大于结束时间！");
                 txtbeiginTime.Focus();
