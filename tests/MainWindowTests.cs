@@ -28,6 +28,20 @@ namespace RennovelManager.Tests
             }
             Assert.True(main.Visible);
             Assert.False(main.bLocked);
+            // Locked again after an unlock, closing the lock window still asks before it quits.
+            using (MessageBoxWatcher no = new MessageBoxWatcher(DialogResult.No))
+            {
+                UiDriver.Field<ToolStripMenuItem>(main, "LockSystemMenuItem").PerformClick();
+                FrmLockSystem lockForm = null;
+                Assert.True(UiDriver.WaitFor(() => (lockForm = (FrmLockSystem)Application.OpenForms["FrmLockSystem"]) != null));
+                main.open = true;
+                lockForm.Close();
+                main.open = false;
+                Assert.Contains("确实要退出吗", no.All);
+                UiDriver.Field<TextBoxKeyBoard>(lockForm, "ConfirmPwdBoxChar").Text = "123456";
+                UiDriver.Click(lockForm, "buttonGold1");
+            }
+            Assert.True(main.Visible);
         }
 
         [Fact]

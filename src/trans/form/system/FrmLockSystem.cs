@@ -26,6 +26,7 @@ namespace veldadex.trans.form.system
 		public FrmLockSystem()
 		{
 			InitializeComponent();
+			open = true;
 			this.BackColor = Global.GBackColor;
 			this.FormClosing += new FormClosingEventHandler(FrmLockSystem_FormClosing);
 			this.FormClosed += new FormClosedEventHandler(FrmLockSystem_FormClosed);
