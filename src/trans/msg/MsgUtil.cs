@@ -525,9 +525,10 @@ namespace veldadex.trans.msg
             string v_sMsg = "";
             string v_sRespMsg = "";
 
+            SocketChannel scLink = null;
             try
             {
-                SocketChannel scLink = new SocketChannel(60000);
+                scLink = new SocketChannel(60000);
                 bool bConn = scLink.ConnectQueryServer();
                 if (bConn == true)
                 {
@@ -549,6 +550,10 @@ namespace veldadex.trans.msg
             {
                 string msg = CommUtil.GetExceptionMsg(e);
                 CommUtil.ShowErrMsg(msg);
+            }
+            finally
+            {
+                if (scLink != null) scLink.CloseSocket();
             }
 
             return v_sRespMsg;
