@@ -581,7 +581,7 @@ private delegate void DelegateDoRecvMsg(string v_sRecvMsg);
 						// s_HtEntrFlowIndex maps a local order number to its grid row. It has to
 						// stay in step with the grid, which is why DeleteEntrFlow removes from
 						// both.
-						object oRowObj=(object)s_HtEntrFlowIndex[v_sLocalOrderNo];
+						object oRowObj=s_HtEntrFlowIndex[v_sLocalOrderNo];
 						DataGridViewRow row;
 						if (oRowObj != null)
 						{
@@ -723,7 +723,7 @@ private delegate void DelegateDoRecvMsg(string v_sRecvMsg);
 					// Fills are deduplicated on match number and order number together, for
 					// example "M1:O9". Only the first message with that pair adds a row.
 					string sMatchNoOrderNo= v_sMatchNo+ ":" + v_sOrderNo;
-					object oMatchNoOrderNo=(object)s_HtExistMatchFlow[sMatchNoOrderNo];
+					object oMatchNoOrderNo=s_HtExistMatchFlow[sMatchNoOrderNo];
 					if (oMatchNoOrderNo == null)
 					{
 						s_HtExistMatchFlow.Add(sMatchNoOrderNo,"A");
@@ -805,7 +805,7 @@ private delegate void DelegateDoRecvMsg(string v_sRecvMsg);
 		{
 			// The invalid set is checked first, so a deleted order stays out of the table whatever
 			// status or quantity later messages carry.
-			object obj=(object)s_HtInvalidLocalOrderNo[v_sLocalOrderNo];//是否被判定为删除或者无效报单，如果是则返回无效报单
+			object obj=s_HtInvalidLocalOrderNo[v_sLocalOrderNo];//是否被判定为删除或者无效报单，如果是则返回无效报单
 			if (obj != null)
 				return true;
 			else
@@ -866,7 +866,7 @@ private delegate void DelegateDoRecvMsg(string v_sRecvMsg);
 		}
 		public bool CheckEntrFlowExist(string v_sLocalOrderNo)
 		{
-			object oRowObj=(object)s_HtEntrFlowIndex[v_sLocalOrderNo];
+			object oRowObj=s_HtEntrFlowIndex[v_sLocalOrderNo];
 			if (oRowObj == null)
 				return false;
 			else

@@ -784,7 +784,7 @@ namespace veldadex.control
         /// </summary>
         public void ToExcel(string v_sTableName)
         {
-            ExcelUtil.WriteDataGridViewToExcel(v_sTableName, (DataGridView)this);
+            ExcelUtil.WriteDataGridViewToExcel(v_sTableName, this);
         }
 
         public void SetColumnVisiable()

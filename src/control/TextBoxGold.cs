@@ -217,7 +217,7 @@ namespace veldadex.control
             // Length is measured after StrReplace, so the limit applies to the replaced text that
             // stays in the box.
             this.Text = CommUtil.StrReplace(this.Text);
-            if (MaxLength > 0 && MaxLength < System.Text.Encoding.Default.GetBytes(this.Text.ToString()).Length)
+            if (MaxLength > 0 && MaxLength < System.Text.Encoding.Default.GetBytes(this.Text).Length)
             {
                 CommUtil.ShowInfoMsg("输入值长度不能超过" + MaxLength + "位！");
                 this.Focus();

@@ -197,16 +197,15 @@ namespace veldadex.trans.form.query
                     }
                 }
 
-                Control cQueryControl2 = (Control)cQueryControl;
-                cQueryControl2.Visible = true;
-                cQueryControl2.Name = alm_options[iNumCol].ToString();
-                cQueryControl2.Location = new Point(iX, iY);
-                cQueryControl2.Size = new Size(iWidth, iControlHight);
-                cQueryControl2.TabIndex = k + 1;
+                cQueryControl.Visible = true;
+                cQueryControl.Name = alm_options[iNumCol].ToString();
+                cQueryControl.Location = new Point(iX, iY);
+                cQueryControl.Size = new Size(iWidth, iControlHight);
+                cQueryControl.TabIndex = k + 1;
 
-                if (cQueryControl2 is Label)
+                if (cQueryControl is Label)
                 {
-                    ((Label)cQueryControl2).TextAlign = ContentAlignment.MiddleCenter;
+                    ((Label)cQueryControl).TextAlign = ContentAlignment.MiddleCenter;
                 }
 
                 iX = iX + iWidth + v_rspT6001.cell_inv_width;

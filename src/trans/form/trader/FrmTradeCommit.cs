@@ -249,9 +249,9 @@ namespace veldadex.trans.form.trader
 				if(v_rspT1020 !=null)
 				{
 					if (v_rspT1020.t5_can_use_long.Trim() != string.Empty)
-						v_iLong = v_rspT1020.t5_can_use_long.ToString();
+						v_iLong = v_rspT1020.t5_can_use_long;
 					if (v_rspT1020.t5_can_use_short.Trim() != string.Empty)
-						v_iShort = v_rspT1020.t5_can_use_short.ToString();
+						v_iShort = v_rspT1020.t5_can_use_short;
 				}
 				labCanUsePosi.Text = "多:" + v_iLong + "   空:" + v_iShort;
 			}
@@ -265,9 +265,9 @@ namespace veldadex.trans.form.trader
 				if (v_rspT1020 != null)
 				{
 					if(v_rspT1020.td_can_use_long.Trim() != string.Empty)
-						v_iLong = v_rspT1020.td_can_use_long.ToString();
+						v_iLong = v_rspT1020.td_can_use_long;
 					if(v_rspT1020.td_can_use_short.Trim() != string.Empty)
-					v_iShort = v_rspT1020.td_can_use_short.ToString();
+					v_iShort = v_rspT1020.td_can_use_short;
 				}
 				labCanUsePosi.Text = "多:" + v_iLong + "   空:" + v_iShort;
 			}
@@ -280,7 +280,7 @@ namespace veldadex.trans.form.trader
 		/// <returns>RspT1020对象</returns>
 		private RspT1020 GetStorInfo(string v_sProdCode)
 		{
-			if ((object)v_sProdCode != null && m_alStorInfo != null) 
+			if (v_sProdCode != null && m_alStorInfo != null) 
 			{
 				ProdCode prodCode = DBCache.GetProdCodeInfo(v_sProdCode);
 				if (prodCode != null)
@@ -306,7 +306,7 @@ namespace veldadex.trans.form.trader
 		/// <returns>返回的对象RspT1020对象</returns>
 		private RspT1020 GetForwardPosiInfo(string v_sProdCode)
 		{
-			if ((object)v_sProdCode != null && m_alForwardPosi != null) 
+			if (v_sProdCode != null && m_alForwardPosi != null) 
 			{
 				foreach (RspT1020 item in m_alForwardPosi)
 				{
@@ -326,7 +326,7 @@ namespace veldadex.trans.form.trader
 		/// <returns>返回的对象RspT1020对象</returns>
 		private RspT1020 GetDeferPosiInfo(string v_sProdCode)
 		{
-			if ((object)v_sProdCode != null && m_alDeferPosi != null)
+			if (v_sProdCode != null && m_alDeferPosi != null)
 			{
 				foreach (RspT1020 item in m_alDeferPosi) 
 				{

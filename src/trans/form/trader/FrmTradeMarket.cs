@@ -514,7 +514,7 @@ namespace veldadex.trans.form.trader
                                 // The shown rate may carry a "-" added below, so the old value is
                                 // made positive again before comparing. Old text "-1.25" and a new
                                 // 1.25 count as unchanged and skip recolouring.
-                                double dMax = (oldValue.ToString().Contains("-") ? dOldValue * -1 : dOldValue);
+                                double dMax = (oldValue.Contains("-") ? dOldValue * -1 : dOldValue);
                                 if (dgc.Name.Equals("upDownRate") && dMax != dNewValue)
                                 {
                                     // The rate colour follows the sign of upDown, not the
