@@ -244,8 +244,7 @@ namespace veldadex
                 // says how many.
                 if (Global.NO_AFFIRM_RPT_NUM != 0)
                 {
-                    string sMessageTitle = "";
-                    sMessageTitle = "您有" + Global.NO_AFFIRM_RPT_NUM.ToString() + "天日结单未确认！";
+                    string sMessageTitle = "您有" + Global.NO_AFFIRM_RPT_NUM.ToString() + "天日结单未确认！";
                     this.Show_Messsage("RJDAffirm", "0", sMessageTitle);
                 }
                 // Each helper thread from an earlier login is aborted and joined before a new one
@@ -1464,8 +1463,7 @@ private delegate void DelegateDoRecvMsg(string v_sRecvMsg);
 		public void System_Init()
 		{
 			Clear_DgvFlow();
-            string sMessageTitle = "";
-            sMessageTitle = "您上个交易日日结单未确认！";
+            string sMessageTitle = "您上个交易日日结单未确认！";
             this.Show_Messsage("RJDAffirm", "0", sMessageTitle);
 		}
         #endregion

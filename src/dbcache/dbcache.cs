@@ -329,8 +329,7 @@ namespace veldadex.dbcache
         public static ArrayListMsg GetCodeTable(string v_sCodeType)
         {
             ArrayListMsg returnArray = new ArrayListMsg(); //存储码值对
-            ArrayListMsg arrLstKeyValue = new ArrayListMsg();//存储每个键值对
-            arrLstKeyValue = GetCodeTable();
+            ArrayListMsg arrLstKeyValue = GetCodeTable();//存储每个键值对
             foreach (object objKeyValue in arrLstKeyValue)
             {
                 ArrayListMsg row = (ArrayListMsg)objKeyValue;

@@ -147,8 +147,7 @@ namespace veldadex.trans.form.cust
         {
             ArrayListMsg alm = new ArrayListMsg();
 
-            ArrayListMsg almCodeTable = new ArrayListMsg();
-            almCodeTable = this.GetCodeTable();
+            ArrayListMsg almCodeTable = this.GetCodeTable();
             foreach (Object obj in almCodeTable)
             {
                 ArrayListMsg almTemp = (ArrayListMsg)obj;

@@ -505,8 +505,7 @@ namespace  veldadex.trans.form.risk
         /// <returns>填充后的时间</returns>
         private string Fill(string time)
         {
-            string result = "";
-            result = time;
+            string result = time;
             string[] split = result.Split(':');
             // Only the hour field is padded. Split always returns at least one element, so
             // split[0] exists even when there is no colon.
@@ -528,8 +527,7 @@ namespace  veldadex.trans.form.risk
             string[] split = time.Split(':');
             // This needs at least three colon-separated parts, so it is only called after
             // CheckInput has accepted the text. For example, "09:05:07" becomes "090507".
-            string result = split[0] + split[1] + split[2];
-            return result;
+            return split[0] + split[1] + split[2];
         }
 
         /// <summary>
@@ -543,8 +541,7 @@ namespace  veldadex.trans.form.risk
             {
                 // The value must hold an 8-character date followed by the time part. A value
                 // shorter than 8 characters would throw here.
-                string result = CommUtil.FormatDateTime(time.Substring(0, 8)) + " " + CommUtil.FormatTime(time.Substring(8));
-                return result;
+                return CommUtil.FormatDateTime(time.Substring(0, 8)) + " " + CommUtil.FormatTime(time.Substring(8));
             }
             return "";
         }
