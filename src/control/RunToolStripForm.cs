@@ -77,7 +77,7 @@ namespace veldadex.control
                 {
                     // Falls back to whichever registered form the hashtable enumerates first, not
                     // the most recently shown one.
-                    strKey = GetHtValue();
+                    strKey = GetFirstFormKey();
 
                     if (strKey != null)
                     {
@@ -136,7 +136,7 @@ namespace veldadex.control
             if (frmCurr != null) frmCurr.Size = new System.Drawing.Size(1024, 768);
         }
 
-        private string GetHtValue()
+        private string GetFirstFormKey()
         {
             string strKey = null;
             foreach (DictionaryEntry de in htForms)
@@ -159,9 +159,9 @@ namespace veldadex.control
         public void CloseAllForm()
         {
             // Relies on each Close removing the form from htForms; otherwise this loop never ends.
-            while (GetHtValue() != null)
+            while (GetFirstFormKey() != null)
             {
-                GetForm(GetHtValue()).Close();
+                GetForm(GetFirstFormKey()).Close();
             }
         }
     }

@@ -1754,13 +1754,13 @@ namespace veldadex.dbcache
                     ArrayListMsg alcTableCache = new ArrayListMsg();
                     // Each result row is read by position as [id, name, color], so the server
                     // column order must match.
-                    foreach (ArrayListMsg rowT3057 in txnRsp.query_result)
+                    foreach (ArrayListMsg rowT3088 in txnRsp.query_result)
                     {
-                        RiskLevel objRiskhndlInfo = new RiskLevel();
-                        objRiskhndlInfo.risklevel_id = rowT3057[0].ToString();
-                        objRiskhndlInfo.risklevel_name = rowT3057[1].ToString();
-                        objRiskhndlInfo.risklevel_color = rowT3057[2].ToString();
-                        alcTableCache.Add(objRiskhndlInfo);
+                        RiskLevel objRiskLevel = new RiskLevel();
+                        objRiskLevel.risklevel_id = rowT3088[0].ToString();
+                        objRiskLevel.risklevel_name = rowT3088[1].ToString();
+                        objRiskLevel.risklevel_color = rowT3088[2].ToString();
+                        alcTableCache.Add(objRiskLevel);
                     }
                     if (htTableCache.Contains(RISK_LEVEL))
                         htTableCache.Remove(RISK_LEVEL);
@@ -1769,15 +1769,15 @@ namespace veldadex.dbcache
                 }
                 return new RiskLevel[0];
             }
-            System.Collections.ArrayList alcRiskhndlInfoTemp = (System.Collections.ArrayList)htTableCache[RISK_LEVEL];
-            if (alcRiskhndlInfoTemp != null)
+            System.Collections.ArrayList alcRiskLevelTemp = (System.Collections.ArrayList)htTableCache[RISK_LEVEL];
+            if (alcRiskLevelTemp != null)
             {
-                RiskLevel[] objRiskhndlInfo = new RiskLevel[alcRiskhndlInfoTemp.Count];
-                for (int i = 0; i < objRiskhndlInfo.Length; ++i)
+                RiskLevel[] objRiskLevel = new RiskLevel[alcRiskLevelTemp.Count];
+                for (int i = 0; i < objRiskLevel.Length; ++i)
                 {
-                    objRiskhndlInfo[i] = (RiskLevel)alcRiskhndlInfoTemp[i];
+                    objRiskLevel[i] = (RiskLevel)alcRiskLevelTemp[i];
                 }
-                return objRiskhndlInfo;
+                return objRiskLevel;
             }
             return GetRiskLevel(true);
         }
@@ -2054,14 +2054,14 @@ namespace veldadex.dbcache
                 MsgUtil.TransForNormal(txnReq, txnRsp);
                 if (MsgUtil.CheckRspCode(txnRsp))
                 {
-                    object[] rspT9025 = txnRsp.htm_code_list.ToObjects(txnRsp.GetType());
+                    object[] rspT1007 = txnRsp.htm_code_list.ToObjects(txnRsp.GetType());
                     System.Collections.ArrayList alcTableCache = new System.Collections.ArrayList();
-                    foreach (RspT1007 rowT9025 in rspT9025)
+                    foreach (RspT1007 rowT1007 in rspT1007)
                     {
-                        CityCode objCustInfo = new CityCode();
-                        objCustInfo.city_code = rowT9025.city_code;
-                        objCustInfo.city_name = rowT9025.city_name;
-                        alcTableCache.Add(objCustInfo);
+                        CityCode objCityCode = new CityCode();
+                        objCityCode.city_code = rowT1007.city_code;
+                        objCityCode.city_name = rowT1007.city_name;
+                        alcTableCache.Add(objCityCode);
                     }
                     if (htTableCache.Contains(CITY_CODE_KEY))
                         htTableCache.Remove(CITY_CODE_KEY);
@@ -2070,15 +2070,15 @@ namespace veldadex.dbcache
                 }
                 return new CityCode[0];
             }
-            System.Collections.ArrayList alcCustGradeInfoTemp = (System.Collections.ArrayList)htTableCache[CITY_CODE_KEY];
-            if (alcCustGradeInfoTemp != null)
+            System.Collections.ArrayList alcCityCodeTemp = (System.Collections.ArrayList)htTableCache[CITY_CODE_KEY];
+            if (alcCityCodeTemp != null)
             {
-                CityCode[] objCustInfo = new CityCode[alcCustGradeInfoTemp.Count];
-                for (int i = 0; i < objCustInfo.Length; ++i)
+                CityCode[] objCityCode = new CityCode[alcCityCodeTemp.Count];
+                for (int i = 0; i < objCityCode.Length; ++i)
                 {
-                    objCustInfo[i] = (CityCode)alcCustGradeInfoTemp[i];
+                    objCityCode[i] = (CityCode)alcCityCodeTemp[i];
                 }
-                return objCustInfo;
+                return objCityCode;
             }
             return GetCityCodeInfo(true);
         }
@@ -2093,7 +2093,7 @@ namespace veldadex.dbcache
             v_cbcCityCode.Items.Clear();
             if (v_bIsFirstNull) v_cbcCityCode.AddItem(" ", " ");
             CityCode[] objGCityCode = GetCityCodeInfo(v_bIsNew);
-            foreach (CityCode objCustcode in objGCityCode) v_cbcCityCode.AddItem(objCustcode.city_code, objCustcode.city_name);
+            foreach (CityCode objCityCode in objGCityCode) v_cbcCityCode.AddItem(objCityCode.city_code, objCityCode.city_name);
         }
         /// <summary>
         /// 获取城市代码选择框

@@ -47,7 +47,7 @@ namespace veldadex.net
         public AutoUpdater()
         {
             string filePath = Path.Combine(Global.LOCAL_APP_PATH, FILENAME);
-            string ss = "<?xml version=\"1.0\" encoding=\"utf-8\"?>\r\n" +
+            string sDefaultConfig = "<?xml version=\"1.0\" encoding=\"utf-8\"?>\r\n" +
             "<Config xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\"" +
             " xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\">\r\n" +
             "  <UpdateFileList>\r\n" +
@@ -56,7 +56,7 @@ namespace veldadex.net
             {
                 using (StreamWriter sw = new StreamWriter(filePath, false))
                 {
-                    sw.Write(ss);
+                    sw.Write(sDefaultConfig);
                 }
             }
             config = Config.LoadConfig(Path.Combine(Global.LOCAL_APP_PATH, FILENAME));

@@ -214,8 +214,8 @@ namespace veldadex.trans
         {
             // The multiply happens before the cast, so the tenths digit is kept; two calls within
             // the same tenth of a second for one account give the same number.
-            int II_SECONDS_IN_DAY = (int)(DateTime.Now.TimeOfDay.TotalSeconds * 10);
-            return v_sAcctNo + II_SECONDS_IN_DAY.ToString();
+            int iTenthsSinceMidnight = (int)(DateTime.Now.TimeOfDay.TotalSeconds * 10);
+            return v_sAcctNo + iTenthsSinceMidnight.ToString();
         }
         /// <summary>
         /// Inverse of the exchange code mapping: 4043 is a sell and 4044 a buy, so odd and even

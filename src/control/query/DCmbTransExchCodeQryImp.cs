@@ -24,10 +24,10 @@ namespace veldadex.control.query{
 			DBCache.SetCodeTable(this,"exch_code");
 			for(int i=0;i<this.Items.Count;i++)
 			{
-				veldadex.control.ComboBoxCharItem ll = this.Items[i] as veldadex.control.ComboBoxCharItem;
+				veldadex.control.ComboBoxCharItem item = this.Items[i] as veldadex.control.ComboBoxCharItem;
 				// The entry whose value is "4061" is taken out of the list, so it cannot be picked
 				// as a query condition.
-				if(ll.ItemValue=="4061")
+				if(item.ItemValue=="4061")
 					this.Items.RemoveAt(i);
 			}
 		}

@@ -13,7 +13,7 @@ namespace veldadex.control.query
         private Button btnNext;
         private Button btnPrev;
 
-        private MonthQueryImp dtmp;
+        private MonthQueryImp monthQuery;
 
         public PanelMonth()
         {
@@ -105,8 +105,8 @@ namespace veldadex.control.query
                 }
             }
 
-            dtmp = panel;
-            BackColor = dtmp.PanelBackColor;
+            monthQuery = panel;
+            BackColor = monthQuery.PanelBackColor;
             BringToFront();
             Visible = true;
         }
@@ -173,11 +173,11 @@ namespace veldadex.control.query
 
         private void dgMonth_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            dtmp.DateText = lbYear.Text + Convert.ToString(dgMonth[e.ColumnIndex, e.RowIndex].Value);
+            monthQuery.DateText = lbYear.Text + Convert.ToString(dgMonth[e.ColumnIndex, e.RowIndex].Value);
             int month = Convert.ToInt32(dgMonth[e.ColumnIndex, e.RowIndex].Tag);
             string strYear = lbYear.Text.Replace("年", "");
             string strMonth = (month > 9) ? month.ToString() : "0" + month.ToString();
-            dtmp.DateValue = strYear + strMonth;
+            monthQuery.DateValue = strYear + strMonth;
             Visible = false;
         }
     }

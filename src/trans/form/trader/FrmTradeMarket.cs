@@ -168,20 +168,20 @@ namespace veldadex.trans.form.trader
             if (e.RowIndex >= 0)
             {
                 string sInstCode = dgvMarketProd.Rows[e.RowIndex].Cells["instID"].Value.ToString();
-                BcMsgInstQuotation aa = (BcMsgInstQuotation)Global.GHtInstQuotation[sInstCode];
-                if (aa != null)
+                BcMsgInstQuotation quotation = (BcMsgInstQuotation)Global.GHtInstQuotation[sInstCode];
+                if (quotation != null)
                 {
-                    SetMarketPriceData(aa);
+                    SetMarketPriceData(quotation);
                 }
             }
         }
 
         public void Refush_MarketProd(string v_sProd_Code)
         {
-            BcMsgInstQuotation aa = (BcMsgInstQuotation)Global.GHtInstQuotation[v_sProd_Code];
-            if (aa != null)
+            BcMsgInstQuotation quotation = (BcMsgInstQuotation)Global.GHtInstQuotation[v_sProd_Code];
+            if (quotation != null)
             {
-                SetMarketPriceData(aa);
+                SetMarketPriceData(quotation);
             }
         }
 
@@ -554,12 +554,12 @@ namespace veldadex.trans.form.trader
             {
                 if (m_alStorInfo != null)
                 {
-                    ProdCode aa = DBCache.GetProdCodeInfo(v_sProdCode);
-                    if (aa != null)
+                    ProdCode prod = DBCache.GetProdCodeInfo(v_sProdCode);
+                    if (prod != null)
                     {
                         foreach (RspT1020 p1020 in m_alStorInfo)
                         {
-                            if (p1020.s_variety_id.Equals(aa.variety_id))
+                            if (p1020.s_variety_id.Equals(prod.variety_id))
                             {
                                 return p1020;
                             }
@@ -768,13 +768,13 @@ namespace veldadex.trans.form.trader
             if (Global.GMainForm != null)
                 Global.GMainForm.Show_FrmTradeRequest();
 				string sPrice = dgvMarketPrice.SelectedCells[1].Value.ToString();
-				ProdCode aa = DBCache.GetProdCodeInfo(dgvMarketPrice.Columns[0].HeaderText);
+				ProdCode prod = DBCache.GetProdCodeInfo(dgvMarketPrice.Columns[0].HeaderText);
 				string str="";
 				// With no product info, str stays empty and order entry still opens with an empty
 				// code.
-				if(aa != null)
+				if(prod != null)
 				{
-					switch(aa.market_id)
+					switch(prod.market_id)
 					{
 						case "00":
 							// The side comes from the first character of the row label. Which code
