@@ -103,7 +103,7 @@ namespace veldadex.net
                     v_rspMsg.rsp_msg = "网络通讯异常!";
                     return false;
                 }
-                if (sTransRecvMsg != null && sTransRecvMsg.Length > ("00000000").Length)
+                if (sTransRecvMsg.Length > ("00000000").Length)
                 {
                     v_rspMsg.rsp_code = sTransRecvMsg.Substring(44, ("00000000").Length);
                     v_rspMsg.Parse(sTransRecvMsg);
