@@ -113,6 +113,7 @@ namespace veldadex.dbcache
         /// <returns></returns>
         public static BranchInfo[] GetBranchInfoByBank(bool v_bIsNew, string v_sBankNo)
         {
+            string sBankKey = BRANCH_INFO_KEY + ":" + v_sBankNo;
             //1：清空缓存；2,：加载缓存
             if (v_bIsNew)
             {
@@ -136,14 +137,14 @@ namespace veldadex.dbcache
                         objBranch.father_branch_id = rowT9010.parent_branch_id;
                         alcTableCache.Add(objBranch);
                     }
-                    if (htTableCache.Contains(BRANCH_INFO_KEY + ":" + v_sBankNo)) htTableCache.Remove(BRANCH_INFO_KEY + ":" + v_sBankNo);
-                    htTableCache.Add(BRANCH_INFO_KEY + ":" + v_sBankNo, alcTableCache);
+                    if (htTableCache.Contains(sBankKey)) htTableCache.Remove(sBankKey);
+                    htTableCache.Add(sBankKey, alcTableCache);
                     // On a cache hit the list is the one stored for this bank number.
                     return GetBranchInfoByBank(false, v_sBankNo);
                 }
                 return new BranchInfo[0];
             }
-            System.Collections.ArrayList alcTableCacheTemp = (System.Collections.ArrayList)htTableCache[BRANCH_INFO_KEY + ":" + v_sBankNo];
+            System.Collections.ArrayList alcTableCacheTemp = (System.Collections.ArrayList)htTableCache[sBankKey];
             if (alcTableCacheTemp != null)
             {
                 BranchInfo[] objBranchInfo = new BranchInfo[alcTableCacheTemp.Count];

@@ -142,9 +142,10 @@ namespace veldadex.menu
             if (tn == null)
             {
                 tn = new TreeNode();
-                // Hashtable.Add throws on a duplicate key, so each MenuID enters both tables once.
+                // Hashtable.Add throws on a duplicate key, so each MenuID enters the node table once.
                 m_htTreeNode.Add(v_MenuInfo.MenuID, tn);
             }
+            // A placeholder node has no info yet, so the info is added whether the node is new or not.
             if (!m_htMenuItemInfo.ContainsKey(v_MenuInfo.MenuID))
                 m_htMenuItemInfo.Add(v_MenuInfo.MenuID, v_MenuInfo);
             tn.Name = v_MenuInfo.MenuID;
