@@ -102,6 +102,25 @@ namespace RennovelManager.Tests
         }
 
         [Fact]
+        public void CancelledDownloadStopsDownloadingAndTheProgramGoesOn()
+        {
+            List<DownloadFileInfo> list = new List<DownloadFileInfo>();
+            for (int i = 0; i < 500; i++) list.Add(new DownloadFileInfo("ErrorDesc.ini", "ErrorDesc" + i + ".ini", "2.1.2009091823"));
+            using (Form first = new Form()) { first.Show(); first.Close(); }
+            UiDriver.When<FrmDownloadProcess>(f =>
+            {
+                UiDriver.WaitFor(() => Directory.Exists(TEMP_UPDATE) && Directory.GetFiles(TEMP_UPDATE).Length > 0);
+                using (new MessageBoxWatcher(DialogResult.Yes, b => b.Modal && !(b is FrmDownloadProcess)))
+                    UiDriver.Click(f, "btnCancel");
+            });
+            Assert.Equal(DialogResult.Cancel, new FrmDownloadProcess(list).ShowDialog());
+            int iCount = Directory.GetFiles(TEMP_UPDATE).Length;
+            UiDriver.WaitFor(() => false, 3000);
+            // The file being fetched when the user cancelled may still arrive, no other one.
+            Assert.InRange(Directory.GetFiles(TEMP_UPDATE).Length, iCount, iCount + 1);
+        }
+
+        [Fact]
         public void FileTheServerLacksIsReportedAndTheProgramStillStarts()
         {
             WriteLocalVersions("2.1.2009010100", "2.1.2009091823");

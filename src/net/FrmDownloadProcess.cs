@@ -73,6 +73,7 @@ namespace veldadex.net
                     
                     //下载文件
                     bool success = MsgUtil.DownLoadFile(file.DownloadUrl, System.IO.Path.Combine(Global.LOCAL_APP_PATH, "TempUpdate", file.FileFullName));
+                    if (Global.GDownloadForm == null) return;//用户已取消，窗口已关闭，不再下载
                     if(!success){Exit(false);return;}
 
                     //下载完一个文件，从列表中删除，保证列表中都是待下载的文件
@@ -88,7 +89,7 @@ namespace veldadex.net
                 else Exit(false);
 
             }//try
-            catch (Exception ex) { throw ex; }
+            catch (Exception ex) { CommUtil.WriteLog(CommUtil.GetExceptionMsg(ex)); }
         }//Procdownload func end
 
         /// <summary>
