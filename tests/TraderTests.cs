@@ -362,7 +362,7 @@ namespace RennovelManager.Tests
         [Fact]
         public void ProductsChosenForTheBoardAreShownAndKept()
         {
-            TestSession.Login();
+            MainForm main = TestSession.Login();
             string sIni = veldadex.comm.IniFile.GetAppFile("Config.ini");
             byte[] oldIni = System.IO.File.ReadAllBytes(sIni);
             ChooseBoardProduct("Au99.95", true);
@@ -378,6 +378,24 @@ namespace RennovelManager.Tests
                 System.IO.File.WriteAllBytes(sIni, oldIni);
             }
             Assert.Null(FlowRow(UiDriver.Field<DataGridView>(Global.GTransManager, "dgvMarketProd"), "instID", "Au99.95"));
+
+            // More than 20 products: the 21st still takes its quotes.
+            string sProducts = "";
+            for (int i = 1; i <= 20; i++) sProducts += "P" + i + "｜1｜∧";
+            try
+            {
+                veldadex.comm.IniFile.writeConfigByString("prod_code_stor", sProducts + "Au99.99｜1｜∧");
+                main.ReLoadMarketForm();
+                main.dealBcRecvMsg("ApiName=onRecvSpotQuotation#instID=Au99.99#name=黄金99.99#last=999.00#bid1=998.00#upDownRate=0#");
+                DataGridViewRow row = FlowRow(UiDriver.Field<DataGridView>(Global.GTransManager, "dgvMarketProd"), "instID", "Au99.99");
+                Assert.Equal(20, row.Index);
+                Assert.Equal("998.00", row.Cells["bid1"].Value);
+            }
+            finally
+            {
+                System.IO.File.WriteAllBytes(sIni, oldIni);
+                main.ReLoadMarketForm();
+            }
         }
 
         [Fact]
@@ -399,6 +417,12 @@ namespace RennovelManager.Tests
                         dgv.CurrentCell = row.Cells["name"];
                         row.Selected = true;
                         UiDriver.Click(f, "btnAddFont");
+                        UiDriver.Field<TabControl>(f, "tabControl1").SelectedIndex = 1;
+                        DataGridView colors = UiDriver.Field<DataGridView>(f, "dgvAllColor");
+                        row = FlowRow(colors, "id", "upDownRate");
+                        colors.CurrentCell = row.Cells["name"];
+                        row.Selected = true;
+                        UiDriver.Click(f, "btnAddColor");
                         // What the font and colour dialogs would set.
                         UiDriver.Field<Label>(f, "lblMktFont").Font = new System.Drawing.Font(System.Drawing.FontFamily.GenericSansSerif, 12f);
                         UiDriver.Field<Label>(f, "lblMktUpColor").BackColor = up;
@@ -416,6 +440,11 @@ namespace RennovelManager.Tests
                 Assert.Equal(12f, prod.RowTemplate.DefaultCellStyle.Font.Size);
                 main.dealBcRecvMsg("ApiName=onRecvSpotQuotation#instID=Au99.99#name=黄金99.99#last=999.00#upDownRate=0#");
                 Assert.Equal(up.ToArgb(), FlowRow(prod, "instID", "Au99.99").Cells["last"].Style.ForeColor.ToArgb());
+                // A falling product keeps the minus of its rate when the rate comes again unchanged.
+                string sFall = "ApiName=onRecvSpotQuotation#instID=Au99.99#name=黄金99.99#last=998.00#upDown=-1.00#upDownRate=0.35#";
+                main.dealBcRecvMsg(sFall);
+                main.dealBcRecvMsg(sFall);
+                Assert.Equal("-0.35", FlowRow(prod, "instID", "Au99.99").Cells["upDownRate"].Value);
             }
             finally
             {

@@ -168,7 +168,8 @@ namespace stub.server
             sb.Append("#volume=").Append(m_rand.Next(100, 1000))
               .Append("#highLimit=").Append(F(dBase * 1.1)).Append("#lowLimit=").Append(F(dBase * 0.9))
               .Append("#upDown=").Append(F(dLast - dBase))
-              .Append("#upDownRate=").Append((dBase == 0 ? 0 : (dLast - dBase) / dBase).ToString("0.0000", CultureInfo.InvariantCulture))
+              // The rate goes unsigned, in percent: the board adds the sign of upDown to it.
+              .Append("#upDownRate=").Append((dBase == 0 ? 0 : Math.Abs(dLast - dBase) / dBase * 100).ToString("0.0000", CultureInfo.InvariantCulture))
               .Append("#average=").Append(F(dLast))
               .Append("#quoteDate=").Append(DateTime.Now.ToString("yyyyMMdd"))
               .Append("#quoteTime=").Append(DateTime.Now.ToString("HH:mm:ss")).Append("#");

@@ -27,8 +27,8 @@ namespace veldadex.trans.form.trader
         private ArrayListMsg almRightFiled = null;
         /// <summary>
         /// Time in ticks of the last colour change for each cell of dgvMarketProd, indexed [row,
-        /// column], where 0 means the cell holds its normal colour. Only rows 0-19 and columns 0-59
-        /// are covered. The field is static, so every instance and the one fading thread share it.
+        /// column], where 0 means the cell holds its normal colour. InitMarketProd sizes it to the
+        /// board. The field is static, so every instance and the one fading thread share it.
         /// </summary>
         private static long[,] s_UpdateColorTime = new long[20, 60];
         private static Thread s_UpdateColorThread = null;
@@ -200,34 +200,40 @@ namespace veldadex.trans.form.trader
             {
                 try
                 {
-                    if (s_UpdateColorGrid != null)
+                    // The grid and the times are changed on the UI thread only, where quotes and the
+                    // product rows change them too.
+                    DataGridViewGold grid = s_UpdateColorGrid;
+                    if (grid != null) grid.Invoke(new MethodInvoker(delegate
                     {
-                        long lCurrMs = DateTime.Now.Ticks;
-                        for (int i = 0; i < 20; i++)
+                        if (s_UpdateColorGrid != null)
                         {
-                            for (int j = 0; j < 60; j++)
+                            long lCurrMs = DateTime.Now.Ticks;
+                            for (int i = 0; i < s_UpdateColorTime.GetLength(0); i++)
                             {
-                                // Row and column counts are checked because the grid may have
-                                // fewer rows or columns than the array.
-                                if (s_UpdateColorTime[i, j] != 0 &&
-                                    i < s_UpdateColorGrid.Rows.Count &&
-                                    j < s_UpdateColorGrid.Columns.Count)
+                                for (int j = 0; j < s_UpdateColorTime.GetLength(1); j++)
                                 {
-                                    // Ticks are 100 ns, so dividing by 10000 gives milliseconds. A
-                                    // gap of 25,000,000 ticks is 2,500 ms, which is compared
-                                    // against GMarketColorOverTime in ms.
-                                    long lMs = (lCurrMs - s_UpdateColorTime[i, j]) / 10000;
-                                    if (lMs > Global.GMarketColorOverTime)
+                                    // Row and column counts are checked because the grid may have
+                                    // fewer rows or columns than the array.
+                                    if (s_UpdateColorTime[i, j] != 0 &&
+                                        i < s_UpdateColorGrid.Rows.Count &&
+                                        j < s_UpdateColorGrid.Columns.Count)
                                     {
-                                        s_UpdateColorGrid.Rows[i].Cells[j].Style.ForeColor = IniFile.readConifgByColor("market_normal_color");
-                                        // Clearing the time stops the cell being reset again on
-                                        // later passes.
-                                        s_UpdateColorTime[i, j] = 0;
+                                        // Ticks are 100 ns, so dividing by 10000 gives milliseconds. A
+                                        // gap of 25,000,000 ticks is 2,500 ms, which is compared
+                                        // against GMarketColorOverTime in ms.
+                                        long lMs = (lCurrMs - s_UpdateColorTime[i, j]) / 10000;
+                                        if (lMs > Global.GMarketColorOverTime)
+                                        {
+                                            s_UpdateColorGrid.Rows[i].Cells[j].Style.ForeColor = IniFile.readConifgByColor("market_normal_color");
+                                            // Clearing the time stops the cell being reset again on
+                                            // later passes.
+                                            s_UpdateColorTime[i, j] = 0;
+                                        }
                                     }
                                 }
                             }
                         }
-                    }
+                    }));
                     // The sweep runs every 300 ms, so a colour returns to normal between the
                     // timeout and about 300 ms after it.
                     System.Threading.Thread.Sleep(300);
@@ -379,6 +385,7 @@ namespace veldadex.trans.form.trader
             m_sMarketColorFiled = aColorInfo.ToString();
 
             dgvMarketProd.AddColumn(aConfigInfo);
+            s_UpdateColorTime = new long[alStorProdCode.Count, dgvMarketProd.Columns.Count];
             dgvMarketProd.ConfigName = "MarketProdCode";
             aConfigInfo = dgvMarketProd.GetColumnVisiable();
             string strCfg1 = Application.StartupPath + "/config/" + this.dgvMarketProd.ConfigName + ".ini";
@@ -513,9 +520,10 @@ namespace veldadex.trans.form.trader
 
                                 // The shown rate may carry a "-" added below, so the old value is
                                 // made positive again before comparing. Old text "-1.25" and a new
-                                // 1.25 count as unchanged and skip recolouring.
+                                // 1.25 count as unchanged: the "-" is added again, and the colour
+                                // is left as it is.
                                 double dMax = (oldValue.Contains("-") ? dOldValue * -1 : dOldValue);
-                                if (dgc.Name.Equals("upDownRate") && dMax != dNewValue)
+                                if (dgc.Name.Equals("upDownRate"))
                                 {
                                     // The rate colour follows the sign of upDown, not the
                                     // direction of change. The grid needs an upDown column here,
@@ -525,10 +533,13 @@ namespace veldadex.trans.form.trader
                                         decimal.Parse(dgr.Cells["upDown"].Value.ToString()) < 0)
                                     {
                                         dgvc.Value = "-" + dgvc.Value;
-                                        dgvc.Style.ForeColor = IniFile.readConifgByColor("market_down_color");
-                                        s_UpdateColorTime[dgr.Index, dgc.Index] = DateTime.Now.Ticks;
+                                        if (dMax != dNewValue)
+                                        {
+                                            dgvc.Style.ForeColor = IniFile.readConifgByColor("market_down_color");
+                                            s_UpdateColorTime[dgr.Index, dgc.Index] = DateTime.Now.Ticks;
+                                        }
                                     }
-                                    else
+                                    else if (dMax != dNewValue)
                                     {
                                         dgvc.Style.ForeColor = IniFile.readConifgByColor("market_up_color");
                                         s_UpdateColorTime[dgr.Index, dgc.Index] = DateTime.Now.Ticks;
