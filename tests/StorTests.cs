@@ -54,6 +54,12 @@ namespace RennovelManager.Tests
                 UiDriver.Click(f, "btnCancelApply");
                 Assert.Contains("撤销申请成功", w.All);
                 Assert.Equal(iBefore, lsv.Items.Count);
+
+                // A sheet with its sheet number from the server is withdrawn by that number too.
+                Assert.Equal("L0001", lsv.Items[0].Text);
+                lsv.Items[0].Selected = true;
+                UiDriver.Click(f, "btnCancelApply");
+                Assert.Equal(iBefore - 1, lsv.Items.Count);
             }
             f.Close();
         }
@@ -131,7 +137,11 @@ namespace RennovelManager.Tests
             Assert.Equal(1, dgv.RowCount);
             dgv.CurrentCell = dgv.Rows[0].Cells["sheet_no"];
             Assert.Equal("dsTakeSheet|dsTakeSheetDetail", PrintedPages(f, "btnPrint"));
-            Assert.Equal("dsStorOutPrint", PrintedPages(f, "btnStorOutPrint"));
+            // The minimum pick-up of the sheet's variety (Au99.99: 1000 g) is printed with it.
+            object oMinPickUp = null;
+            Assert.Equal("dsStorOutPrint", PrintedPages(f, "btnStorOutPrint",
+                rv => oMinPickUp = ((System.Data.DataTable)((DataGridView)ReportTabs(rv).TabPages[0].Controls[0]).DataSource).Rows[0]["variety_min_pickup"]));
+            Assert.Equal("1KG", oMinPickUp);
             f.Close();
         }
 
@@ -190,8 +200,8 @@ namespace RennovelManager.Tests
             f.Close();
         }
 
-        /// <summary>Clicks a print button and returns the data sources of the report window it opens, closing it.</summary>
-        private static string PrintedPages(Form v_form, string v_sButton)
+        /// <summary>Clicks a print button and returns the data sources of the report window it opens, closing it (after v_look, if given, has read it).</summary>
+        private static string PrintedPages(Form v_form, string v_sButton, Action<frmReportView> v_look = null)
         {
             List<Form> known = new List<Form>();
             foreach (Form f in Application.OpenForms) known.Add(f);
@@ -205,6 +215,7 @@ namespace RennovelManager.Tests
             }, 5000);
             Assert.NotNull(rv);
             string s = ReportPages(rv);
+            if (v_look != null) v_look(rv);
             rv.Close();
             return s;
         }
@@ -212,10 +223,14 @@ namespace RennovelManager.Tests
         /// <summary>The data sources the report shows, one tab each (an error shows one tab "错误").</summary>
         private static string ReportPages(frmReportView v_rv)
         {
-            TabControl tabs = (TabControl)UiDriver.Field<Control>(v_rv, "rptViewer").Controls[0];
             List<string> names = new List<string>();
-            foreach (TabPage p in tabs.TabPages) names.Add(p.Text);
+            foreach (TabPage p in ReportTabs(v_rv).TabPages) names.Add(p.Text);
             return string.Join("|", names);
+        }
+
+        private static TabControl ReportTabs(frmReportView v_rv)
+        {
+            return (TabControl)UiDriver.Field<Control>(v_rv, "rptViewer").Controls[0];
         }
     }
 }

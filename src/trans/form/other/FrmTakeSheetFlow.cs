@@ -593,11 +593,10 @@ namespace veldadex.trans.form.other
         /// sColumnText, sColumnName and sColumnWidth must keep the same 21 entries in the same
         /// order. The rows built in btnQry_Click follow this order too.
         /// </summary>
-        private const string sColumnText = "本地提货单编号,仓库名称,提货类型,交割品种代码,自提重量,交提重量,标准提货总重,提货单状态,是否允许更改,复核状态,复核日期,申请日期,申请交易日期,申请提货日期,申请录入人,撤单日期,撤单时间,撤销交易日期,撤单录入人,本地提货单编号,是否允许更改标识";
-        private const string sColumnName = "local_sheet_no,stor_id,draw_type,variety_id,self_draw,trade_draw,app_amount,stat,edit_flag,check_stat,c_date,app_date,app_exch_date,app_start_date,app_record,cancel_date,cancel_time,cancel_exch_date,cancel_record,local_sheet_no,edit_flag_id";
+        private const string sColumnText = "本地提货单编号,仓库名称,提货类型,交割品种代码,自提重量,交提重量,标准提货总重,提货单状态,是否允许更改,复核状态,复核日期,申请日期,申请交易日期,申请提货日期,申请录入人,撤单日期,撤单时间,撤销交易日期,撤单录入人,提货单编号,是否允许更改标识";
+        private const string sColumnName = "local_sheet_no,stor_id,draw_type,variety_id,self_draw,trade_draw,app_amount,stat,edit_flag,check_stat,c_date,app_date,app_exch_date,app_start_date,app_record,cancel_date,cancel_time,cancel_exch_date,cancel_record,sheet_no,edit_flag_id";
         /// <summary>
-        /// The last two widths of 0 hide the second local_sheet_no and the raw edit_flag_id
-        /// columns.
+        /// The last two widths of 0 hide the sheet_no and the raw edit_flag_id columns.
         /// </summary>
         private const string sColumnWidth = "100,80,80,80,80,80,80,80,80,80,80,80,80,80,80,80,80,80,80,0,0";
         private const string sTextAlignColumns = "self_draw,trade_draw,app_amount";
@@ -918,7 +917,7 @@ namespace veldadex.trans.form.other
                         alTemp.Add(rspT5010.cancel_record);
                         // These two values fill the hidden columns and carry the raw sheet number
                         // and edit flag, not display text.
-                        alTemp.Add(rspT5010.local_sheet_no);
+                        alTemp.Add(rspT5010.sheet_no);
                         alTemp.Add(rspT5010.edit_flag);
                         alData.Add(alTemp);
                     }

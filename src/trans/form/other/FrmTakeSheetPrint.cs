@@ -173,16 +173,15 @@ namespace veldadex.trans.form.other
 
 
 		/// <summary>
-		/// 根据品种名称获取最小提货量
+		/// 根据品种代码获取最小提货量
 		/// </summary>
-		private string GetVarietyMinPickUpByName(string sVarietyName)
+		private string GetVarietyMinPickUpById(string sVarietyId)
 		{
-			// Takes the first variety whose name matches, and returns an empty string when none
-			// does.
+			// Takes the variety with this code, and returns an empty string when there is none.
 			Variety[] varts = DBCache.GetVariety(false);
 			foreach (Variety vart in varts)
 			{
-				if (vart.name == sVarietyName)
+				if (vart.variety_id == sVarietyId)
 				{
 					// min_pickup is divided by 1000 and tagged KG, so 1000 gives "1KG" and 500
 					// gives "0.5KG".
@@ -296,7 +295,7 @@ namespace veldadex.trans.form.other
 			string stor_name 	= dgvInFlow["stor_name", iRowSelect].Value.ToString();
 			string stor_id      = dgvInFlow["stor_id", iRowSelect].Value.ToString();
 			string variety_id   = dgvInFlow["variety_id", iRowSelect].Value.ToString();
-			string variety_min_pickup = GetVarietyMinPickUpByName(dgvInFlow["variety_id", iRowSelect].Value.ToString());
+			string variety_min_pickup = GetVarietyMinPickUpById(dgvInFlow["variety_id", iRowSelect].Value.ToString());
 			string app_amount   = dgvInFlow["app_amount", iRowSelect].Value.ToString();
 			try
 			{
