@@ -1009,7 +1009,7 @@ namespace veldadex.trans.form.other
 				string stor_id = Convert.ToString(alm[14]);				// 仓库代码
 
 				string variety_id = Convert.ToString(alm[8]);			// 品种
-				string variety_min_pickup = GetVarietyMinPickUpByName(Convert.ToString(alm[8]));
+				string variety_min_pickup = GetVarietyMinPickUpById(Convert.ToString(alm[8]));
 				string app_amount = Convert.ToString(alm[9]);			// 重量
 				try
 				{
@@ -1204,7 +1204,7 @@ namespace veldadex.trans.form.other
 
 			string variety_id = this.dgvInFlow["variety_id", iRowSelect].Value.ToString();
 
-			string variety_min_pickup = GetVarietyMinPickUpByName(this.dgvInFlow["variety_id", iRowSelect].Value.ToString());
+			string variety_min_pickup = GetVarietyMinPickUpById(this.dgvInFlow["variety_id", iRowSelect].Value.ToString());
 
 			string app_amount = this.dgvInFlow["app_amount", iRowSelect].Value.ToString();
 			
@@ -1261,15 +1261,15 @@ namespace veldadex.trans.form.other
 			return dtStorOutReport;
 		}
 
-		private string GetVarietyMinPickUpByName(string sVarietyName)
+		private string GetVarietyMinPickUpById(string sVarietyId)
 		{
             Variety[] al = DBCache.GetVariety(false);
 			foreach (Variety v in al)
 			{
-				if (v.name == sVarietyName)
+				if (v.variety_id == sVarietyId)
 				{
 					// Converts grams to a kilogram label: 1000 becomes "1KG". Matching is by
-					// variety name, not id, and no match gives an empty string.
+					// variety code, and no match gives an empty string.
 					return Convert.ToString(v.min_pickup / 1000d) + "KG";
 				}
 			}

@@ -51,7 +51,7 @@ namespace veldadex.trans.form.stor
 
         /// <summary>
         /// Fetched once when the form is built, and setVarietyValue searches this array.
-        /// GetVarietyMinPickUpByName asks DBCache again on each call.
+        /// GetVarietyMinPickUpById asks DBCache again on each call.
         /// </summary>
         private Variety[] almVariety = DBCache.GetVariety(false);
         private Variety variety = new Variety();
@@ -932,8 +932,8 @@ namespace veldadex.trans.form.stor
                     string stor_name = Convert.ToString(alm[15]);
                     string stor_id = Convert.ToString(alm[14]);
                     string variety_id = Convert.ToString(alm[8]);
-                    // Looked up by name because alm[8] carries the variety name, not its id.
-                    string variety_min_pickup = GetVarietyMinPickUpByName(Convert.ToString(alm[8]));
+                    // alm[8] is the sheet's variety code (variety_id).
+                    string variety_min_pickup = GetVarietyMinPickUpById(Convert.ToString(alm[8]));
                     string app_amount = Convert.ToString(alm[9]);
                     try
                     {
@@ -1104,7 +1104,7 @@ namespace veldadex.trans.form.stor
             string stor_name = dgvInFlow["stor_name", iRowSelect].Value.ToString();
             string stor_id = dgvInFlow["stor_id", iRowSelect].Value.ToString();
             string variety_id = dgvInFlow["variety_id", iRowSelect].Value.ToString();
-            string variety_min_pickup = GetVarietyMinPickUpByName(dgvInFlow["variety_id", iRowSelect].Value.ToString());
+            string variety_min_pickup = GetVarietyMinPickUpById(dgvInFlow["variety_id", iRowSelect].Value.ToString());
             string app_amount = dgvInFlow["app_amount", iRowSelect].Value.ToString();
             try
             {
@@ -1149,15 +1149,15 @@ namespace veldadex.trans.form.stor
             return dtReport;
         }
 
-        private string GetVarietyMinPickUpByName(string sVarietyName)
+        private string GetVarietyMinPickUpById(string sVarietyId)
         {
             Variety[] arrVar = (Variety[])DBCache.GetVariety(false);
             foreach (Variety varInfo in arrVar)
             {
-                if (varInfo.name == sVarietyName)
+                if (varInfo.variety_id == sVarietyId)
                 {
                     // Converts grams to kilograms and adds a unit suffix, so a min_pickup of 500
-                    // gives "0.5KG". A name with no match returns an empty string.
+                    // gives "0.5KG". A code with no match returns an empty string.
                     return Convert.ToString(varInfo.min_pickup / 1000d) + "KG";
                 }
             }
